@@ -1,0 +1,20 @@
+using UnityEngine;
+
+public class ChannelXM : MonoBehaviour
+{
+    public static void Login()
+    {
+    }
+
+    /// <summary>
+    /// Every value is a string, including balance, VIP level and user level.
+    /// </summary>
+    public static void PurchaseGoods(string orderID, string goodsName, string productCode, string cpUserInfo, string userBalance, string vipLevel, string guildID, string userLv, string userName, string serverName)
+    {
+
+    }
+
+    public static void PurchaseGoods_UsingAB(int goodsID, string goodsName, float price, string orderID, string cpprivateinfo)
+    {
+    }
+}

@@ -1,0 +1,33 @@
+using UnityEngine;
+
+public class ChannelYJ
+{
+    public static void Login()
+    {
+    }
+
+    public static void Logout()
+    {
+    }
+
+    public static void Exit()
+    {
+    }
+
+    //------------------------
+    public static void UploadRoleInfo(string roleId, string roleName, string roleLevel, string zoneId, string zoonName)
+    {
+    }
+
+    //The input order: game role ID, game role name, game role level, server ID, server name
+    public static void SetData(string key, string roleId, string roleName, string roleLevel, string zoneId,
+        string zoonName)
+    {
+    }
+
+
+    //------------------------
+    public static void PurchaseGoods(int amount, string itemName, int count, string callBackInfo)
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using UnityEngine;
+
+
+
+
+
+public class UIMainLoadedPanel : MonoBehaviour {
+
+    public GameObject topBottomAnchorRoot;
+
+    public GameObject targetPanel;
+}

@@ -1,0 +1,26 @@
+using UnityEngine;
+
+
+
+
+
+public class UIMainMoreBtn : MonoBehaviour {
+
+    public GameObject moreBtnPanel;
+
+
+    public void OnClick()
+    {
+        UIMain.Instance.ClearAccumulatedTimeInMainState();
+        moreBtnPanel.gameObject.SetActive(true);
+        moreBtnPanel.GetComponent<Animation>().Play("MoreBtnPanelPopUpAnimation");
+        UIMain.Instance.theFxHideFlagManager.Hide(2048); 
+    }
+
+    public void OnCloseMoreBtnPanelClicked()
+    {
+        UIMain.Instance.ClearAccumulatedTimeInMainState();
+        moreBtnPanel.GetComponent<Animation>().Play("MoreBtnPanelCloseAnimation");
+        UIMain.Instance.theFxHideFlagManager.Show(2048);
+    }
+}

@@ -1,0 +1,52 @@
+using System;
+using ProtoBuf;
+
+namespace lanmetia
+{
+/// <summary>
+/// Item use request; itemId and num are both required and are written even when zero.
+/// </summary>
+[global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ItemUseProto")]
+public class ItemUseProto : global::ProtoBuf.IExtensible
+{
+	
+	private int _itemId;
+	[global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"itemId", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+	public int itemId
+	{
+		get { return _itemId; }
+		set { _itemId = value; }
+	}
+	
+	/// <summary>
+	/// Count to use; nothing in the contract stops a zero or negative value, so the receiver must
+	/// range-check it.
+	/// </summary>
+	private int _num;
+	[global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+	public int num
+	{
+		get { return _num; }
+		set { _num = value; }
+	}
+	
+	/// <summary>
+	/// Optional slot index; 0 is both the default and unsent, so slot 0 cannot be told apart from
+	/// no index.
+	/// </summary>
+	private int _itemIndex;
+	[global::ProtoBuf.ProtoMember(3, IsRequired = false, Name=@"itemIndex", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+	[global::System.ComponentModel.DefaultValue(default(int))]
+	public int itemIndex
+	{
+		get { return _itemIndex; }
+		set { _itemIndex = value; }
+	}
+	private global::ProtoBuf.IExtension extensionObject;
+
+	global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{ return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+
+}
+
+}
