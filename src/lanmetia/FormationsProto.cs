@@ -1,0 +1,16 @@
+using ProtoBuf;
+using System;
+
+namespace lanmetia
+{
+	[Serializable, ProtoContract(Name="FormationsProto")]
+	public class FormationsProto : IExtensible
+	{
+		private IExtension extensionObject;
+
+		IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return Extensible.GetExtensionObject(ref this.extensionObject, createIfMissing);
+		}
+	}
+}
