@@ -1,0 +1,41 @@
+// Stand-in for the Unity engine's UnityEngine.Resources and TextAsset: the engine is not here, so
+// Resources.Load reads the files of the Resources/ folder beside the program (path without extension).
+using System;
+using System.IO;
+using System.Text;
+
+namespace UnityEngine
+{
+    public class TextAsset : Object
+    {
+        private readonly byte[] data;
+        public TextAsset(byte[] data) { this.data = data; }
+        public byte[] bytes { get { return data; } }
+        public string text { get { return Encoding.UTF8.GetString(data); } }
+    }
+
+    public static class Resources
+    {
+        /// <summary>The Resources/ folder; a setting (UNITY_RESOURCES) can move it.</summary>
+        public static string RootPath
+        {
+            get { return Environment.GetEnvironmentVariable("UNITY_RESOURCES") ?? Path.Combine(AppContext.BaseDirectory, "Resources"); }
+        }
+
+        public static Object Load(string path)
+        {
+            string dir = Path.Combine(RootPath, Path.GetDirectoryName(path) ?? "");
+            if (!Directory.Exists(dir)) return null;
+            string name = Path.GetFileName(path);
+            foreach (string file in Directory.GetFiles(dir, name + ".*"))
+                if (Path.GetFileNameWithoutExtension(file) == name)
+                    return new TextAsset(File.ReadAllBytes(file)) { name = name };
+            return null;
+        }
+
+        public static T Load<T>(string path) where T : Object
+        {
+            return Load(path) as T;
+        }
+    }
+}
