@@ -30,8 +30,8 @@ public static string BUNDLE_IDENTIFIER = "com.pelmeria.dark";
 public static string VERSION		= "3.0.4";
 public static int	VERSION_CODE	= 304; 
 
-public static string HOST = "login-eu.game.example";
-public static int PORT = 8088;
+public static string HOST = System.Environment.GetEnvironmentVariable("GAME_HOST") ?? "login-eu.game.example";
+public static int PORT = int.TryParse(System.Environment.GetEnvironmentVariable("GAME_PORT"), out int port) ? port : 8088;
 public static string LOGIN_ADDRESS = "http://"+ GameDefine.HOST + ":" + GameDefine.PORT + "/projectg_login/pc";
 public static string COLLECT_ADDRESS = "http://" + GameDefine.HOST + ":" + GameDefine.PORT + "/projectg_info";
 public static string REGISTER_ADDRESS = "http://" + GameDefine.HOST + ":" + GameDefine.PORT + "/register/tryRegister"; 
