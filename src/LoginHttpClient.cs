@@ -9,8 +9,9 @@ using System.Threading.Tasks;
 /// plain text: a first line with the result code ("0" is success; otherwise a second line holds the
 /// message) and then tab-separated lines:
 ///   login (LOGIN_ADDRESS): "notice\ttext" (a line break in the text as \n), "server\tid\tname\thost\tport"
-///   ResVersion_ADDRESS: "version\tN", "message\ttext", "list\turl\tmd5" (url: the file list at
-///   ResList_ADDRESS, one "name\tsize\tmd5\turl" line a file; md5: that list's MD5 in hex)
+///   ResVersion_ADDRESS: "version\tN", and when the asked version is older "message\ttext" and
+///   "list\turl\tmd5": url is the file list at ResList_ADDRESS (a plain file, no result line: one
+///   "name\tsize\tmd5\turl" line a file), md5 that list's MD5 in lower-case hex
 /// Answers wait in a queue and their callbacks run in Update, on the frame loop.
 /// </summary>
 public class LoginHttpClient
