@@ -1,0 +1,18 @@
+// Stand-in for the Unity engine's UnityEngine.Time: simulated time, advanced by the frame loop
+// (PlayerLoop) by a fixed 1/60 s a frame, so every run is deterministic.
+namespace UnityEngine
+{
+    public static class Time
+    {
+        internal const float FrameLength = 1f / 60f;
+
+        internal static int frames;
+
+        public static float deltaTime { get { return FrameLength; } }
+        public static float unscaledDeltaTime { get { return FrameLength; } }
+        public static float time { get { return (float)(frames / 60.0); } }
+        public static float unscaledTime { get { return time; } }
+        public static float realtimeSinceStartup { get { return time; } }
+        public static int frameCount { get { return frames; } }
+    }
+}
