@@ -75,7 +75,7 @@ namespace UnityEngine
             {
                 foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                 {
-                    if (f.IsInitOnly || f.IsNotSerialized) continue;
+                    if (f.IsInitOnly || (f.Attributes & FieldAttributes.NotSerialized) != 0) continue;
                     if (!f.IsPublic && f.GetCustomAttribute<SerializeField>() == null) continue;
                     object value = CopyValue(f.GetValue(source), f.FieldType, map, 0);
                     if (value != Skip) f.SetValue(copy, value);
@@ -91,7 +91,7 @@ namespace UnityEngine
             if (t.IsArray) return t.GetArrayRank() == 1 && Serializable(t.GetElementType());
             if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>)) return Serializable(t.GetGenericArguments()[0]);
             if (t.IsGenericType) return false;
-            return t.IsValueType || t.IsSerializable;
+            return t.IsValueType || (t.Attributes & TypeAttributes.Serializable) != 0;
         }
 
         private static object CopyValue(object value, Type type, Dictionary<object, object> map, int depth)
@@ -117,7 +117,7 @@ namespace UnityEngine
             object copy = Activator.CreateInstance(value.GetType(), true);
             foreach (FieldInfo f in value.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
             {
-                if (f.IsInitOnly || f.IsNotSerialized) continue;
+                if (f.IsInitOnly || (f.Attributes & FieldAttributes.NotSerialized) != 0) continue;
                 if (!f.IsPublic && f.GetCustomAttribute<SerializeField>() == null) continue;
                 object v = CopyValue(f.GetValue(value), f.FieldType, map, depth + 1);
                 if (v != Skip) f.SetValue(copy, v);

@@ -196,6 +196,13 @@ namespace UnityEngine
 
         internal static void Register(GameObject go) { objects.Add(go); }
 
+        /// <summary>Takes an object tree out of the scene (an asset: no messages, not found).</summary>
+        internal static void Unregister(GameObject go)
+        {
+            objects.Remove(go);
+            foreach (Transform child in go.transform.children) Unregister(child.owner);
+        }
+
         internal static Component AddComponent(GameObject go, Type type, Views.Wiring wiring)
         {
             if (type.IsAbstract || !typeof(Component).IsAssignableFrom(type) || type == typeof(Transform))

@@ -24,7 +24,6 @@ namespace UnityEngine
         internal const int MaxDepth = 8;
 
         private static readonly Dictionary<string, Type> types = new Dictionary<string, Type>();
-        private static bool referencesLoaded;
 
         internal static string FilePath { get { return Path.Combine(Resources.RootPath, "Views.txt"); } }
 
@@ -85,40 +84,37 @@ namespace UnityEngine
                 go.SetActive(true);
         }
 
+        /// <summary>An object outside the scene holding those components (wired), as a prefab asset is.</summary>
+        internal static GameObject BuildAsset(string name, IEnumerable<string> typeNames)
+        {
+            Entries e = Read();
+            GameObject go = new GameObject(name);
+            go.active = false;
+            foreach (string typeName in typeNames)
+            {
+                Type t = FindType(typeName.Trim());
+                if (t == null) Debug.LogError("Views: no component type " + typeName.Trim() + " for asset " + name);
+                else PlayerLoop.AddComponent(go, t, new Wiring(e, 0));
+            }
+            PlayerLoop.Unregister(go);
+            go.active = true;
+            return go;
+        }
+
         internal static Type FindType(string name)
         {
             Type found;
             if (types.TryGetValue(name, out found)) return found;
-            found = Search(name);
-            if (found == null && !referencesLoaded)
-            {
-                referencesLoaded = true;
-                LoadReferences(Assembly.GetEntryAssembly(), new HashSet<string>());
-                found = Search(name);
-            }
-            if (found != null) types[name] = found;
-            return found;
-        }
-
-        private static Type Search(string name)
-        {
             foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
             {
                 Type t = a.GetType(name) ?? a.GetType("UnityEngine." + name);
-                if (t != null) return t;
+                if (t != null)
+                {
+                    types[name] = t;
+                    return t;
+                }
             }
             return null;
-        }
-
-        private static void LoadReferences(Assembly a, HashSet<string> seen)
-        {
-            if (a == null) return;
-            foreach (AssemblyName r in a.GetReferencedAssemblies())
-            {
-                if (!seen.Add(r.FullName) || r.Name.StartsWith("System") || r.Name.StartsWith("Microsoft")) continue;
-                try { LoadReferences(Assembly.Load(r), seen); }
-                catch (Exception) { }
-            }
         }
 
         private static bool IsStandIn(Type t)
@@ -143,7 +139,7 @@ namespace UnityEngine
                 {
                     foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                     {
-                        if (f.IsInitOnly || f.IsNotSerialized) continue;
+                        if (f.IsInitOnly || (f.Attributes & FieldAttributes.NotSerialized) != 0) continue;
                         if (!f.IsPublic && f.GetCustomAttribute<SerializeField>() == null) continue;
                         if (!Holds(f.FieldType) || Filled(f.GetValue(c))) continue;
                         object value = Make(c, f.FieldType, f.Name, Entry(c.GetType(), f.Name));
