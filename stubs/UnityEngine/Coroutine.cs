@@ -15,6 +15,7 @@ namespace UnityEngine
         internal IEnumerator routine;
         internal object waitingOn;
         internal double resumeAt;
+        internal int resumeFrame;
         internal bool endOfFrame;
         internal bool done;
 

@@ -54,6 +54,11 @@ namespace UnityEngine
 
         internal static AsyncOperation RequestScene(string name)
         {
+            if (!Views.HasScene(name))
+            {
+                Debug.LogError("Scene '" + name + "' couldn't be loaded: it is not in " + Views.FilePath);
+                return null;
+            }
             pendingScene = name;
             pendingOperation = new AsyncOperation();
             return pendingOperation;
@@ -124,7 +129,7 @@ namespace UnityEngine
             }
             foreach (KeyValuePair<Object, double> pending in pendingDestroy.ToArray())
             {
-                if (pending.Value > Time.frames / 60.0 + 1e-9) continue;
+                if (pending.Value > Time.frames / 60.0 + 1e-5) continue;
                 pendingDestroy.Remove(pending);
                 DestroyNow(pending.Key);
             }
@@ -400,28 +405,31 @@ namespace UnityEngine
             if (!more)
             {
                 Finish(co);
+                // What waits on this coroutine goes on at once.
+                foreach (Coroutine waiting in running.ToArray())
+                    if (waiting.waitingOn == co && !waiting.done) Advance(waiting);
                 return;
             }
             object y = co.routine.Current;
             co.waitingOn = null;
             co.endOfFrame = false;
+            co.resumeFrame = Time.frames + 1;
             co.resumeAt = Time.frames / 60.0;
             if (y is WaitForSeconds) co.resumeAt += ((WaitForSeconds)y).seconds;
             else if (y is WaitForEndOfFrame) co.endOfFrame = true;
             else if (y is Coroutine || y is AsyncOperation) co.waitingOn = y;
             else if (y is IEnumerator) co.waitingOn = StartCoroutine(co.owner, (IEnumerator)y);
-            else co.resumeAt += 1e-6;
         }
 
         private static void ResumeCoroutines(bool endOfFrame)
         {
-            double now = Time.frames / 60.0 + 1e-9;
+            double now = Time.frames / 60.0 + 1e-5;
             foreach (Coroutine co in running.ToArray())
             {
                 if (co.done || co.endOfFrame != endOfFrame) continue;
                 if (co.waitingOn is Coroutine && !((Coroutine)co.waitingOn).done) continue;
                 if (co.waitingOn is AsyncOperation && !((AsyncOperation)co.waitingOn).isDone) continue;
-                if (co.waitingOn == null && !endOfFrame && co.resumeAt > now) continue;
+                if (co.waitingOn == null && !endOfFrame && (Time.frames < co.resumeFrame || co.resumeAt > now)) continue;
                 Advance(co);
             }
         }

@@ -1,7 +1,7 @@
 // Stand-in for what Unity's scene and prefab files hold (they are not here): builds a scene's root
 // objects from Resources/Views.txt and wires each built component's serialized fields (public or
-// [SerializeField], of an engine-object type, or arrays/lists of them). A field whose type an ancestor
-// object holds points at that ancestor's component; another component field gets a new child object
+// [SerializeField], of an engine-object type, or arrays/lists of them). A field whose type another component
+// of its object or an ancestor object holds points at that component; another component field gets a new child object
 // holding that component (wired the same way); a GameObject or Transform field gets an empty child
 // named after the field; arrays and lists get DefaultCount elements. Views.txt lines:
 //   SceneName: RootType1, RootType2      the scene's root objects, one per component type
@@ -218,6 +218,8 @@ namespace UnityEngine
                 {
                     if (entry != null && entry.Count == 1 && FindType(entry[0]) != null && type.IsAssignableFrom(FindType(entry[0])))
                         type = FindType(entry[0]);
+                    foreach (Component other in owner.owner.components)
+                        if ((object)other != owner && type.IsInstanceOfType(other)) return other;
                     for (Transform t = owner.transform.parentTransform; t != null; t = t.parentTransform)
                     {
                         Component held = t.owner.GetComponent(type);
