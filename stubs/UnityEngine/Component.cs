@@ -21,14 +21,6 @@ namespace UnityEngine
             set { if (owner != null) owner.name = value; else base.name = value; }
         }
 
-        public string tag
-        {
-            get { return owner.tag; }
-            set { owner.tag = value; }
-        }
-
-        public bool CompareTag(string tag) { return owner.CompareTag(tag); }
-
         public Component GetComponent(Type type) { return owner.GetComponent(type); }
 
         public T GetComponent<T>() { return owner.GetComponent<T>(); }
@@ -83,7 +75,5 @@ namespace UnityEngine
         public void StopCoroutine(IEnumerator routine) { PlayerLoop.StopCoroutine(this, routine); }
 
         public void StopAllCoroutines() { PlayerLoop.StopAllCoroutines(this); }
-
-        public static void print(object message) { Debug.Log(message); }
     }
 }

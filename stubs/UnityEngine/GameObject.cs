@@ -32,8 +32,6 @@ namespace UnityEngine
 
         public int layer { get; set; }
 
-        public string tag { get; set; } = "Untagged";
-
         public bool activeSelf { get { return active; } }
 
         public bool activeInHierarchy
@@ -53,8 +51,6 @@ namespace UnityEngine
             active = value;
             PlayerLoop.ActivationChanged(this, was);
         }
-
-        public bool CompareTag(string tag) { return this.tag == tag; }
 
         public Component AddComponent(Type componentType) { return PlayerLoop.AddComponent(this, componentType, null); }
 

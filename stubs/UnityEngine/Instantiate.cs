@@ -47,7 +47,6 @@ namespace UnityEngine
             GameObject go = new GameObject(source.name);
             go.active = source.active;
             go.layer = source.layer;
-            go.tag = source.tag;
             if (parent != null) go.transform.SetParent(parent.transform, false);
             go.transform.localPosition = source.transform.localPosition;
             go.transform.localRotation = source.transform.localRotation;

@@ -8,7 +8,7 @@ namespace UnityEngine
 {
     public static class PlayerPrefs
     {
-        // Each key holds { type, value as text }, type one of "int", "float", "string".
+        // Each key holds { type, value as text }, type "int" or "string".
         private static Dictionary<string, string[]> values;
         private static string loadedFrom;
 
@@ -54,25 +54,11 @@ namespace UnityEngine
         public static int GetInt(string key) { return GetInt(key, 0); }
         public static void SetInt(string key, int value) { Set(key, "int", value.ToString(System.Globalization.CultureInfo.InvariantCulture)); }
 
-        public static float GetFloat(string key, float defaultValue)
-        {
-            string v = Get(key, "float");
-            return v == null ? defaultValue : float.Parse(v, System.Globalization.CultureInfo.InvariantCulture);
-        }
-        public static float GetFloat(string key) { return GetFloat(key, 0f); }
-        public static void SetFloat(string key, float value) { Set(key, "float", value.ToString("R", System.Globalization.CultureInfo.InvariantCulture)); }
-
         public static bool HasKey(string key) { return Values.ContainsKey(key); }
 
         public static void DeleteKey(string key)
         {
             if (Values.Remove(key)) Save();
-        }
-
-        public static void DeleteAll()
-        {
-            Values.Clear();
-            Save();
         }
 
         public static void Save()

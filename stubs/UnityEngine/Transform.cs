@@ -88,8 +88,6 @@ namespace UnityEngine
             return t;
         }
 
-        public Transform FindChild(string name) { return Find(name); }
-
         public Vector3 lossyScale
         {
             get
