@@ -1,0 +1,18 @@
+/// <summary>
+/// One piece of equipment the player holds (or a fresh one of a kind, for display): its kind
+/// (ItemID), rank, raise (stars), awake level and whether it is equipped.
+/// </summary>
+public class C_Weapon
+{
+    public int ItemID;
+    public int rank;
+    public int raise;
+    public int awakeLevel;
+    public bool Equipped;
+
+    /// <summary>A fresh piece of the equipment kind equipmentID.</summary>
+    public C_Weapon(int equipmentID)
+    {
+        ItemID = equipmentID;
+    }
+}
