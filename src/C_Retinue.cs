@@ -12,9 +12,10 @@ public class C_Retinue
     public int relatedFormationID = -1;
     public int specialWeaponID;
 
-    /// <summary>A fresh follower of the kind retinueID, in no formation.</summary>
+    /// <summary>A fresh follower of the kind retinueID, at the kind's starting rank, in no formation.</summary>
     public C_Retinue(int retinueID)
     {
         ItemID = retinueID;
+        rank = RetinueConfigManger.GetRetinueConfig(retinueID).rank;
     }
 }

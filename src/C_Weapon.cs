@@ -10,9 +10,10 @@ public class C_Weapon
     public int awakeLevel;
     public bool Equipped;
 
-    /// <summary>A fresh piece of the equipment kind equipmentID.</summary>
+    /// <summary>A fresh piece of the equipment kind equipmentID, at the kind's starting rank.</summary>
     public C_Weapon(int equipmentID)
     {
         ItemID = equipmentID;
+        rank = EquipmentConfigManger.GetEquipmentConfig(equipmentID).rank;
     }
 }
