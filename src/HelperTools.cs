@@ -1,4 +1,5 @@
 using System.Numerics;
+using UnityEngine;
 
 /// <summary>
 /// Small helpers the screens share: names, rarity sprites, number texts, input checks.
@@ -22,6 +23,18 @@ public class HelperTools
 
     /// <summary>Units of the short number form, for thousand, million, billion, trillion.</summary>
     private static readonly string[] units = { "", "K", "M", "B", "T" };
+
+    /// <summary>A new copy of the UI prefab Resources/UIPrefab/UI/&lt;name&gt;.</summary>
+    public static GameObject NewUI(string name)
+    {
+        return UnityEngine.Object.Instantiate(Resources.Load(GameDefine.UIPrefabPath + name)) as GameObject;
+    }
+
+    /// <summary>A new copy of the character model Resources/CharacterPrefab/&lt;name&gt;.</summary>
+    public static GameObject NewHero(string name)
+    {
+        return UnityEngine.Object.Instantiate(Resources.Load(GameDefine.HeroModelPath + name)) as GameObject;
+    }
 
     /// <summary>The name part of a rarity sprite: 1 "White" up to 8 "Red"; above 8 "Shinning".</summary>
     public static string GetRarityName(int rarityColorID)
