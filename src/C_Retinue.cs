@@ -18,4 +18,16 @@ public class C_Retinue
         ItemID = retinueID;
         rank = RetinueConfigManger.GetRetinueConfig(retinueID).rank;
     }
+
+    /// <summary>A follower the player holds, as the enter-game data carries it.</summary>
+    public static C_Retinue CreateFromRetinueProto(lanmetia.RetinueProto proto)
+    {
+        C_Retinue retinue = new C_Retinue(proto.id);
+        retinue.rank = proto.rank;
+        retinue.raise = proto.raise;
+        retinue.awakeLevel = proto.awakeLevel;
+        retinue.relatedFormationID = proto.formationId;
+        retinue.specialWeaponID = proto.specialWeaponId;
+        return retinue;
+    }
 }

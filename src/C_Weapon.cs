@@ -16,4 +16,15 @@ public class C_Weapon
         ItemID = equipmentID;
         rank = EquipmentConfigManger.GetEquipmentConfig(equipmentID).rank;
     }
+
+    /// <summary>A piece the player holds, as the enter-game data carries it.</summary>
+    public static C_Weapon CreateFromWeaponProto(lanmetia.WeaponProto proto)
+    {
+        C_Weapon weapon = new C_Weapon(proto.id);
+        weapon.rank = proto.rank;
+        weapon.raise = proto.raise;
+        weapon.awakeLevel = proto.awakeLevel;
+        weapon.Equipped = proto.equipped;
+        return weapon;
+    }
 }

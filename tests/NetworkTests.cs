@@ -60,9 +60,9 @@ public class NetworkTests : IDisposable
         Assert.Equal("Aldric", player.name);
         Assert.Equal(300, player.diamond);
         Assert.Equal(2, player.viplevel);
-        Assert.Contains(player.items.items, item => item.id == 1001 && item.num == 5);
-        Assert.Equal(2, player.weapons.weapons.Count);
-        Assert.Equal(4002, player.retinues[1].id);
+        Assert.Contains(player.items.items, item => item.id == 50007 && item.num == 5);
+        Assert.Equal(3, player.weapons.weapons.Count);
+        Assert.Equal(2002, player.retinues[1].id);
     }
 
     [Fact]

@@ -52,8 +52,20 @@ namespace GameServer
                     case "account": state.AddAccount(f[1], f[2], false); break;
                     case "player": players.Add(f); break;
                     case "item": state.StartItems().items.Add(new ItemProto { id = int.Parse(f[1]), num = int.Parse(f[2]) }); break;
-                    case "weapon": state.StartWeapons().weapons.Add(new WeaponProto { id = int.Parse(f[1]), level = int.Parse(f[2]) }); break;
-                    case "retinue": state.mStart.retinues.Add(new RetinueProto { id = int.Parse(f[1]), rank = int.Parse(f[2]) }); break;
+                    case "weapon": state.StartWeapons().weapons.Add(new WeaponProto { id = int.Parse(f[1]), level = int.Parse(f[2]), rank = int.Parse(f[3]), raise = int.Parse(f[4]), awakeLevel = int.Parse(f[5]), equipped = bool.Parse(f[6]) }); break;
+                    case "retinue": state.mStart.retinues.Add(new RetinueProto { id = int.Parse(f[1]), rank = int.Parse(f[2]), raise = int.Parse(f[3]), awakeLevel = int.Parse(f[4]), formationId = int.Parse(f[5]), specialWeaponId = int.Parse(f[6]) }); break;
+                    case "diamondBought": state.mStart.diamondBought.Add(int.Parse(f[1])); break;
+                    case "wishTimes": state.mStart.wish = new WishProto { chargeTimes = int.Parse(f[1]) }; break;
+                    case "bossTimes": state.mStart.bossInfo = new BossInfoProto { buyTimes = int.Parse(f[1]), battleTimes = int.Parse(f[2]) }; break;
+                    case "monthCard": state.StartVipMonth().infos.Add(new VipMonthInfoProto { id = int.Parse(f[1]), vipLastDate = DaysFromNow(int.Parse(f[2])) }); break;
+                    case "contSign": state.StartContSign(int.Parse(f[1]), int.Parse(f[2])); break;
+                    case "signDay": state.mStart.contSign.detail.Add(SignDay(f)); break;
+                    case "wanted": state.StartWanted(int.Parse(f[1]), int.Parse(f[2])); break;
+                    case "wantedBoss": (f[1] == "share" ? state.mStart.wantedInfo.shareList : state.mStart.wantedInfo.wantedList).Add(WantedBoss(f)); break;
+                    case "wantedReward": state.mStart.wantedInfo.rewardList.Add(WantedReward(f)); break;
+                    case "wantedGot": state.mStart.wantedInfo.alreadyGotList.Add(int.Parse(f[1])); break;
+                    case "belief": state.mStart.belief = Belief(f); break;
+                    case "beliefBlock": state.mStart.belief.blocks.Add(BeliefBlock(f)); break;
                     default:
                         PropertyInfo member = typeof(EnterGameCharProto).GetProperty(f[0]);
                         member.SetValue(state.mStart, Convert.ChangeType(f[1], member.PropertyType, CultureInfo.InvariantCulture));
@@ -91,6 +103,14 @@ namespace GameServer
             player.cid = mNextCid++;
             player.name = name;
             player.isMale = isMale;
+            if (player.wantedInfo != null)
+            {
+                foreach (WantedBossDetailProto boss in player.wantedInfo.wantedList)
+                {
+                    boss.finderId = player.cid;
+                    boss.finderName = name;
+                }
+            }
             account.chars[serverId] = player;
             names.Add(name);
             return player;
@@ -103,6 +123,104 @@ namespace GameServer
                 mStart.items = new ItemsProto();
             }
             return mStart.items;
+        }
+
+        /// <summary>Today's number in days since 1970 in local time, as the client counts sign-in days.</summary>
+        public static int Today()
+        {
+            DateTimeOffset now = DateTimeOffset.Now;
+            return (int)((now.ToUnixTimeMilliseconds() + (long)now.Offset.TotalMilliseconds) / 86400000L);
+        }
+
+        /// <summary>The time the given number of days from now, in milliseconds since 1970; 0 for 0 days.</summary>
+        private static long DaysFromNow(int days)
+        {
+            return days == 0 ? 0 : DateTimeOffset.UtcNow.AddDays(days).ToUnixTimeMilliseconds();
+        }
+
+        /// <summary>Reads a reward "type:id:num".</summary>
+        private static RewardItemProto Reward(string text)
+        {
+            string[] p = text.Split(':');
+            return new RewardItemProto { type = int.Parse(p[0]), id = int.Parse(p[1]), num = int.Parse(p[2]) };
+        }
+
+        /// <summary>signDay day vipLevel isGotten reward...</summary>
+        private static ContSignDetailProto SignDay(string[] f)
+        {
+            ContSignDetailProto day = new ContSignDetailProto { day = int.Parse(f[1]), viplevel = int.Parse(f[2]), isGotten = int.Parse(f[3]) };
+            for (int i = 4; i < f.Length; i++)
+            {
+                day.reward.Add(Reward(f[i]));
+            }
+            return day;
+        }
+
+        /// <summary>
+        /// wantedBoss own|share instId bossId level quality maxHp curHp minutesLeft attacked [finderName [killerName]];
+        /// the character itself is the finder of its own bosses.
+        /// </summary>
+        private static WantedBossDetailProto WantedBoss(string[] f)
+        {
+            return new WantedBossDetailProto
+            {
+                instId = int.Parse(f[2]), bossId = int.Parse(f[3]), level = int.Parse(f[4]), quality = int.Parse(f[5]),
+                initHP = double.Parse(f[6], CultureInfo.InvariantCulture), curHP = double.Parse(f[7], CultureInfo.InvariantCulture),
+                escapeTime = DateTimeOffset.UtcNow.AddMinutes(int.Parse(f[8])).ToUnixTimeMilliseconds(),
+                isAttend = bool.Parse(f[9]), finderName = f.Length > 10 ? f[10] : string.Empty, killerName = f.Length > 11 ? f[11] : string.Empty,
+            };
+        }
+
+        /// <summary>wantedReward id killNum itemId:num...</summary>
+        private static WantedRewardProto WantedReward(string[] f)
+        {
+            WantedRewardProto reward = new WantedRewardProto { id = int.Parse(f[1]), killNum = int.Parse(f[2]) };
+            for (int i = 3; i < f.Length; i++)
+            {
+                string[] p = f[i].Split(':');
+                reward.rewards.Add(new ItemProto { id = int.Parse(p[0]), num = int.Parse(p[1]) });
+            }
+            return reward;
+        }
+
+        /// <summary>belief currentBlockIndex diceNum beliefPoint beliefThisRound beliefAddPct battleAddPct buyDice buyControlledDice</summary>
+        private static BeliefProto Belief(string[] f)
+        {
+            return new BeliefProto
+            {
+                currentBlockIndex = int.Parse(f[1]), diceNum = int.Parse(f[2]), beliefPoint = int.Parse(f[3]), beliefThisRound = int.Parse(f[4]),
+                beliefAddPct = int.Parse(f[5]), battleAddPct = int.Parse(f[6]), buyDiceNumToday = int.Parse(f[7]), buyMobileDiceNumToday = int.Parse(f[8]),
+            };
+        }
+
+        /// <summary>beliefBlock index type structureId specialStructureId bossId bossDifficulty isBigBlock brotherIndex</summary>
+        private static BeliefBlockProto BeliefBlock(string[] f)
+        {
+            return new BeliefBlockProto
+            {
+                index = int.Parse(f[1]), type = int.Parse(f[2]), structureId = int.Parse(f[3]), specialStructureId = int.Parse(f[4]),
+                bossId = int.Parse(f[5]), bossDifficulty = int.Parse(f[6]), isBigBlock = bool.Parse(f[7]), brotherIndex = int.Parse(f[8]),
+            };
+        }
+
+        /// <summary>The sign-in of this month: signNum days signed, the last one daysAgo days before today.</summary>
+        private void StartContSign(int signNum, int daysAgo)
+        {
+            mStart.contSign = new ContSignProto { signMonth = DateTime.Now.Month, signNum = signNum, lastSignDay = Today() - daysAgo };
+        }
+
+        private void StartWanted(int killNum, int diamondTimes)
+        {
+            mStart.wantedInfo = new WantedProto { killNum = killNum, diamondTimes = diamondTimes };
+        }
+
+        private VipMonthProto StartVipMonth()
+        {
+            if (mStart.vipMonth == null)
+            {
+                mStart.vipMonth = new VipMonthProto();
+            }
+            return mStart.vipMonth;
         }
 
         private WeaponsProto StartWeapons()
