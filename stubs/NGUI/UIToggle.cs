@@ -15,11 +15,7 @@ public class UIToggle : MonoBehaviour
 
     private bool mIsActive;
 
-    public bool value
-    {
-        get { return mIsActive; }
-        set { Set(value, true); }
-    }
+    public bool value { get { return mIsActive; } }
 
     void OnEnable() { list.Add(this); }
 
