@@ -141,6 +141,8 @@ namespace UnityEngine
                     {
                         if (f.IsInitOnly || (f.Attributes & FieldAttributes.NotSerialized) != 0) continue;
                         if (!f.IsPublic && f.GetCustomAttribute<SerializeField>() == null) continue;
+                        if (SerializedPlainList(f.FieldType) && f.GetValue(c) == null)
+                            f.SetValue(c, f.FieldType.IsArray ? Array.CreateInstance(Element(f.FieldType), 0) : Activator.CreateInstance(f.FieldType));
                         if (!Holds(f.FieldType) || Filled(f.GetValue(c))) continue;
                         object value = Make(c, f.FieldType, f.Name, Entry(c.GetType(), f.Name));
                         if (value != null) f.SetValue(c, value);
@@ -163,6 +165,13 @@ namespace UnityEngine
                 if (typeof(Object).IsAssignableFrom(t)) return true;
                 Type element = Element(t);
                 return element != null && typeof(Object).IsAssignableFrom(element);
+            }
+
+            /// <summary>An array or list of a [Serializable] plain class: Unity gives it an empty one, not null.</summary>
+            private static bool SerializedPlainList(Type t)
+            {
+                Type element = Element(t);
+                return element != null && element.IsClass && !typeof(Object).IsAssignableFrom(element) && element.IsSerializable;
             }
 
             private static Type Element(Type t)
