@@ -1,4 +1,4 @@
-using System.Numerics;
+using BigInteger = System.Numerics.BigInteger;
 using UnityEngine;
 
 /// <summary>
@@ -73,6 +73,45 @@ public class HelperTools
             text += " +" + awakeLevel;
         }
         return text;
+    }
+
+    /// <summary>
+    /// Shows an awake level N above 0 as "+N" right after the rarity label, and hides the label at
+    /// 0. Without an awake label yet, one is made as a copy of the rarity label beside it; the label
+    /// used is returned, for the caller to keep.
+    /// </summary>
+    public static UILabel SetAwakeLevelLabel(UILabel awakeLevelLabel, UILabel rarityLabel, int awakeLevel)
+    {
+        if (awakeLevelLabel == null)
+        {
+            GameObject copy = UnityEngine.Object.Instantiate(rarityLabel.gameObject, rarityLabel.transform.parent);
+            copy.name = "AwakeLevelLabel";
+            awakeLevelLabel = copy.GetComponent<UILabel>();
+        }
+        awakeLevelLabel.text = awakeLevel > 0 ? "+" + awakeLevel : string.Empty;
+        awakeLevelLabel.gameObject.SetActive(awakeLevel > 0);
+        UpdateAwakeLevelLabelAndPlusValue(awakeLevelLabel, rarityLabel);
+        return awakeLevelLabel;
+    }
+
+    /// <summary>Keeps the awake label ("+N") just after the rarity label's printed text.</summary>
+    public static void UpdateAwakeLevelLabelAndPlusValue(UILabel awakeLevelLabel, UILabel rarityLabel)
+    {
+        awakeLevelLabel.transform.localPosition = rarityLabel.transform.localPosition + new Vector3(rarityLabel.printedSize.x, 0, 0);
+    }
+
+    /// <summary>One star slot at level starLevel (0 empty): the sprite "Star" and the level.</summary>
+    public static void SetStarSprite(UISprite star, int starLevel)
+    {
+        star.spriteName = "Star" + starLevel;
+    }
+
+    /// <summary>Tints the shining glow of an item frame in its rarity's colour (above 8 gold).</summary>
+    public static void SetShinningEffectColor(GameObject shinningEffect, int rarityColorID)
+    {
+        string tag = rarityColorID >= 1 && rarityColorID <= rarityColors.Length ? rarityColors[rarityColorID - 1] : "[FFD700]";
+        int rgb = System.Convert.ToInt32(tag.Substring(1, 6), 16);
+        shinningEffect.GetComponent<UISprite>().color = new Color((rgb >> 16) / 255f, ((rgb >> 8) & 0xFF) / 255f, (rgb & 0xFF) / 255f);
     }
 
     /// <summary>True for an aptitude total of Dream quality or above.</summary>

@@ -112,3 +112,29 @@ public class RechargeConfigManagerTests
         Assert.Equal(12, RechargeConfigManager.GetVipConfigOrTopVIP(20).vipLevel);
     }
 }
+
+public class RankRaiseItemStarRootTests
+{
+    [Fact]
+    public void SharesStarsOverFiveSlotsAndSwitchesToTheNumberAboveForty()
+    {
+        RankRaiseItemStarRoot root = new UnityEngine.GameObject("stars").AddComponent<RankRaiseItemStarRoot>();
+        root.stars = new UISprite[5];
+        for (int i = 0; i < 5; i++)
+        {
+            root.stars[i] = new UnityEngine.GameObject("star" + i).AddComponent<UISprite>();
+        }
+        root.fiveStarVersionRoot = new UnityEngine.GameObject("five");
+        root.starNumVersionRoot = new UnityEngine.GameObject("number");
+        root.starNumLabel = root.starNumVersionRoot.AddComponent<UILabel>();
+
+        root.SetStarNum(7);
+        Assert.Equal(new[] { "Star2", "Star2", "Star1", "Star1", "Star1" }, System.Array.ConvertAll(root.stars, s => s.spriteName));
+        Assert.False(root.starNumVersionRoot.activeSelf);
+
+        root.SetStarNum(41);
+        Assert.True(root.starNumVersionRoot.activeSelf);
+        Assert.False(root.fiveStarVersionRoot.activeSelf);
+        Assert.Equal("x 41", root.starNumLabel.text);
+    }
+}
