@@ -1,0 +1,274 @@
+using UnityEngine;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+
+/// <summary>
+/// Root of the main scene. It opens the screens (FadeToUIState, ReturnToLastUIState), pops up the
+/// shared message box, notices and reward panel, and holds the managers the screens reach through
+/// Instance.
+/// </summary>
+public class UIMain : MonoBehaviour
+{
+    static private UIMain instance;
+    public static UIMain Instance { get { return instance; } }
+
+    // The screen of each UIState (GetUIStatePanel). A screen whose class is not in the build yet is
+    // a plain object here; its issue puts the typed panel field in its place.
+    public GameObject mainStatePanel;
+    public GameObject activityStatePanel;
+    public GameObject wishStatePanel;
+    public GameObject wantedBossStatePanel;
+    public GameObject preachingStatePanel;
+    public GameObject achievementStatePanel;
+    public GameObject rechargeStatePanel;
+    public GameObject relicPackageStatePanel;
+
+    public VIPHoneyTrapPanel theVIPHoneyTrapPanel;
+    public GeneralPopUpPanel theGeneralPopUpPanel;
+    public SelfDisappearPopUpPanel theSelfDisappearPopUpPanel;
+    public GetItemPanel theGetItemPanel;
+
+    /// <summary>Blocks every touch on the main screen while it is shown.</summary>
+    public GameObject bafflePlate;
+
+    public PopUpManager thePopUpManager;
+    public FxHideFlagManager theFxHideFlagManager;
+    public AttributeChangeManager theAttributeChangeManager;
+    public TutorialManager theTutorialManager;
+
+    private UIState recentUIState = UIState.MainState;
+
+    /// <summary>The states left for the recent one, the last on top; going home empties it.</summary>
+    private Stack<UIState> lastUIStateStack = new Stack<UIState>();
+
+    /// <summary>Time spent in the main state since the player last did something there.</summary>
+    private float accumulatedTimeInMainState;
+
+    private Action buyTimesServerResponseAction;
+
+    void Awake()
+    {
+        instance = this;
+
+        // Every screen and pop-up starts hidden; Init opens the main state.
+        foreach (UIState state in Enum.GetValues(typeof(UIState)))
+        {
+            SetPanelActive(GetUIStatePanel(state), false);
+        }
+        theVIPHoneyTrapPanel.gameObject.SetActive(false);
+        theGeneralPopUpPanel.gameObject.SetActive(false);
+        theSelfDisappearPopUpPanel.gameObject.SetActive(false);
+        theGetItemPanel.gameObject.SetActive(false);
+        bafflePlate.SetActive(false);
+    }
+
+    void Update()
+    {
+        if (recentUIState == UIState.MainState)
+        {
+            accumulatedTimeInMainState += Time.deltaTime;
+        }
+    }
+
+    /// <summary>
+    /// Called by LoadingManager once the main scene is loaded: the main state, then the screen the
+    /// load was for.
+    /// </summary>
+    public void Init(FadeToAfterLoadMainScene targetPanel)
+    {
+        lastUIStateStack.Clear();
+        ShowUIState(UIState.MainState);
+
+        if (targetPanel == FadeToAfterLoadMainScene.Recharge)
+        {
+            FadeToUIState(UIState.RechargeState);
+        }
+        // GuildBossState: the guild boss screen is not among the first commit's screens, so the
+        // main state stays.
+    }
+
+    /// <summary>
+    /// Opens that screen and hides the others; ReturnToLastUIState comes back to the one left.
+    /// Going to the main state forgets the way back.
+    /// </summary>
+    public void FadeToUIState(UIState targetState)
+    {
+        if (targetState == UIState.MainState)
+        {
+            lastUIStateStack.Clear();
+        }
+        else if (targetState != recentUIState)
+        {
+            lastUIStateStack.Push(recentUIState);
+        }
+
+        ShowUIState(targetState);
+        ApplyUIStateInfo(targetState);
+    }
+
+    /// <summary>Back to the screen left for the recent one (the main state if none).</summary>
+    public void ReturnToLastUIState()
+    {
+        ShowUIState(lastUIStateStack.Count > 0 ? lastUIStateStack.Pop() : UIState.MainState);
+    }
+
+    /// <summary>
+    /// The one place where a screen gets its data as it opens. A screen whose data came with the
+    /// enter-game data fills itself from GameData here; one whose data the server keeps sends its
+    /// request here, and the reply fills it (through the response dispatcher).
+    /// </summary>
+    private void ApplyUIStateInfo(UIState targetState)
+    {
+        switch (targetState)
+        {
+            case UIState.MainState:
+                accumulatedTimeInMainState = 0.0f;
+                break;
+            case UIState.ActivityState:
+                // The activity issue: ask for the activity list; the reply calls
+                // ActivityPropRoot.ApplyInfo(C_EnterActivityResponse).
+                break;
+            case UIState.WishState:
+                // The wish issue: ask for the wish ranking; the reply calls
+                // theWishPanel.ApplyInfo(List<C_WishRankDetail>).
+                break;
+            case UIState.WantedBossState:
+                // The wanted boss issue: theWantedBossPanel.Init().
+                break;
+            case UIState.PreachingState:
+                // The preaching issue: PreachingPanel.ApplyInfo().
+                break;
+            case UIState.AchievementState:
+                // The activity issue: ask for the achievements; the reply calls
+                // AchievementPanel.ApplyInfo(C_AchievementInfo).
+                break;
+            case UIState.RechargeState:
+                // The recharge issue: RechargePanel.ApplyInfo().
+                break;
+            case UIState.RelicPackageState:
+                // The relic screen that opens it calls RelicPackagePanel.ApplyInfo(slotID).
+                break;
+        }
+    }
+
+    private void ShowUIState(UIState targetState)
+    {
+        recentUIState = targetState;
+        foreach (UIState state in Enum.GetValues(typeof(UIState)))
+        {
+            SetPanelActive(GetUIStatePanel(state), state == targetState);
+        }
+    }
+
+    /// <summary>The screen object of a state.</summary>
+    public GameObject GetUIStatePanel(UIState state)
+    {
+        switch (state)
+        {
+            case UIState.ActivityState:
+                return activityStatePanel;
+            case UIState.WishState:
+                return wishStatePanel;
+            case UIState.WantedBossState:
+                return wantedBossStatePanel;
+            case UIState.PreachingState:
+                return preachingStatePanel;
+            case UIState.AchievementState:
+                return achievementStatePanel;
+            case UIState.RechargeState:
+                return rechargeStatePanel;
+            case UIState.RelicPackageState:
+                return relicPackageStatePanel;
+            default:
+                return mainStatePanel;
+        }
+    }
+
+    private static void SetPanelActive(GameObject panel, bool active)
+    {
+        if (panel != null)
+        {
+            panel.SetActive(active);
+        }
+    }
+
+    /// <summary>A message box with a confirm and a cancel button (a null action only closes).</summary>
+    public void PopUpMessageBox(string title, string content, Action confirmAction, Action cancelAction)
+    {
+        theGeneralPopUpPanel.PopUpMessageBox(title, content, null, null, confirmAction, cancelAction);
+    }
+
+    /// <summary>The same with the buttons' own texts.</summary>
+    public void PopUpMessageBox(string title, string content, string confirmBtnText, string cancelBtnText,
+        Action confirmAction, Action cancelAction)
+    {
+        theGeneralPopUpPanel.PopUpMessageBox(title, content, confirmBtnText, cancelBtnText, confirmAction, cancelAction);
+    }
+
+    public void PopUpSingelBtnMessageBox(string title, string content)
+    {
+        theGeneralPopUpPanel.PopUpSingleBtnMessageBox(title, content);
+    }
+
+    public void PopUpSelfDisappearPopUpPanel(string content)
+    {
+        theSelfDisappearPopUpPanel.PopUp(content);
+    }
+
+    public void PopUpSelfDisappearPopUpPanel(List<C_Item> itemList)
+    {
+        theSelfDisappearPopUpPanel.PopUp(itemList);
+    }
+
+    public void PopUpGetItemPanel(List<C_Item> itemList)
+    {
+        theGetItemPanel.PopUp(itemList);
+    }
+
+    public void ShowBafflePlate()
+    {
+        bafflePlate.SetActive(true);
+    }
+
+    public void HideBafflePlate()
+    {
+        bafflePlate.SetActive(false);
+    }
+
+    /// <summary>Keeps the action the next buy-times reply runs (OnBuyTimesServerResponse).</summary>
+    public void RegisterBuyTimesServerResponse(Action inputAction)
+    {
+        buyTimesServerResponseAction = inputAction;
+    }
+
+    /// <summary>The buy-times reply: runs the registered action once.</summary>
+    public void OnBuyTimesServerResponse()
+    {
+        Action action = buyTimesServerResponseAction;
+        buyTimesServerResponseAction = null;
+        if (action != null)
+        {
+            action();
+        }
+    }
+
+    public void ClearAccumulatedTimeInMainState()
+    {
+        accumulatedTimeInMainState = 0.0f;
+    }
+
+    /// <summary>
+    /// Frees the main screen's atlases before a battle: LoadingManager starts the battle scene's
+    /// load once this reports them unloaded. The engine stand-in keeps no atlas textures, so there
+    /// is nothing to free and it reports on the next frame.
+    /// </summary>
+    public IEnumerator UnloadUIAtlas()
+    {
+        LoadingManager.Instance.UIMainStartUnload();
+
+        yield return null;
+
+        LoadingManager.Instance.UIMainUnloadFinished();
+    }
+}
