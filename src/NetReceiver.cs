@@ -1,0 +1,89 @@
+using System;
+using System.Collections.Generic;
+using lanmetia;
+using UnityEngine;
+
+/// <summary>
+/// The response dispatcher: each reply of the game socket, by its MessageID, goes to the method that
+/// turns it into the client's own data and calls the screen waiting for it. GameMain.Update drains the
+/// socket into Dispatch, so every method here runs on the frame loop. A later screen adds its reply the
+/// same way: one On line in the constructor and one method.
+/// </summary>
+public class NetReceiver
+{
+    private static NetReceiver sInstance = new NetReceiver();
+    public static NetReceiver instance { get { return sInstance; } }
+
+    private readonly Dictionary<MessageID, Action<NetFrame>> mHandlers = new Dictionary<MessageID, Action<NetFrame>>();
+
+    private NetReceiver()
+    {
+        On<LoginResponseProto>(MessageID.LOGIN_RESULT, RECEIVE_LOGIN_RESULT);
+        On<CreateCharResponseProto>(MessageID.CREATE_CHAR_RESULT, RECEIVE_CREATECHAR_RESULT);
+        On<EnterGameCharProto>(MessageID.ENTER_GAME_CHAR, RECEIVE_ENTER_GAME_CHAR);
+    }
+
+    private void On<T>(MessageID id, Action<T> handler)
+    {
+        mHandlers[id] = frame => handler(frame.Read<T>());
+    }
+
+    public void Dispatch(NetFrame frame)
+    {
+        Action<NetFrame> handler;
+        if (mHandlers.TryGetValue(frame.id, out handler))
+        {
+            handler(frame);
+        }
+        else
+        {
+            Debug.LogWarning("NetReceiver: no handler for message " + frame.id);
+        }
+    }
+
+    /// <summary>0: entered, the player follows (ENTER_GAME_CHAR); 1: no character on this server yet; below 0: an error code.</summary>
+    private void RECEIVE_LOGIN_RESULT(LoginResponseProto response)
+    {
+        if (response.result >= 0)
+        {
+            GameMain.instance.ReceiveLoginAccount(response.accountType, AESTool.AesDecrypt(response.account, GameDefine.AESpassword));
+        }
+        if (UIStart.instance == null)
+        {
+            // A login again from inside the game (LoadingManager.EnterLoadingScreenAndStartReLogIn)
+            // that does not enter goes back to the start scene.
+            if (response.result != 0)
+            {
+                LoadingManager.Instance.BackToStartScene();
+            }
+        }
+        else if (response.result == 1)
+        {
+            UIStart.instance.ReceiveNoChar();
+        }
+        else if (response.result < 0)
+        {
+            UIStart.instance.ReceiveEnterError(ErrorCodeConfigManager.GetErrorCode(Mathf.Abs(response.result)));
+        }
+    }
+
+    /// <summary>1: created, the player follows (ENTER_GAME_CHAR); 0: the name is taken; below 0: an error code.</summary>
+    private void RECEIVE_CREATECHAR_RESULT(CreateCharResponseProto response)
+    {
+        if (response.result != 1)
+        {
+            UIStart.instance.ReceiveCreateCharError(response.result);
+        }
+    }
+
+    private void RECEIVE_ENTER_GAME_CHAR(EnterGameCharProto player)
+    {
+        GameData.Instance.InitPlayerInfo(player);
+
+        if (UIStart.instance != null)
+        {
+            UIStart.instance.ReceiveEnterSuccess(GameMain.mAccountType);
+        }
+        LoadingManager.Instance.StartLoadMainScene();
+    }
+}

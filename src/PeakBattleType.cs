@@ -1,0 +1,7 @@
+/// <summary>
+/// Why PeakScene is loaded (LoadingManager.recentPeakBattleType).
+/// </summary>
+public enum PeakBattleType
+{
+    Test,
+}
