@@ -1,7 +1,7 @@
 // Stand-in for what Unity's scene and prefab files hold (they are not here): builds a scene's root
 // objects from Resources/Views.txt and wires each built component's serialized fields (public or
-// [SerializeField], of an engine-object type, or arrays/lists of them). A field whose type an ancestor
-// object holds points at that ancestor's component; another component field gets a new child object
+// [SerializeField], of an engine-object type, or arrays/lists of them). A field whose type another component
+// of its object or an ancestor object holds points at that component; another component field gets a new child object
 // holding that component (wired the same way); a GameObject or Transform field gets an empty child
 // named after the field; arrays and lists get DefaultCount elements. Views.txt lines:
 //   SceneName: RootType1, RootType2      the scene's root objects, one per component type
@@ -24,7 +24,6 @@ namespace UnityEngine
         internal const int MaxDepth = 8;
 
         private static readonly Dictionary<string, Type> types = new Dictionary<string, Type>();
-        private static bool referencesLoaded;
 
         internal static string FilePath { get { return Path.Combine(Resources.RootPath, "Views.txt"); } }
 
@@ -85,40 +84,37 @@ namespace UnityEngine
                 go.SetActive(true);
         }
 
+        /// <summary>An object outside the scene holding those components (wired), as a prefab asset is.</summary>
+        internal static GameObject BuildAsset(string name, IEnumerable<string> typeNames)
+        {
+            Entries e = Read();
+            GameObject go = new GameObject(name);
+            go.active = false;
+            foreach (string typeName in typeNames)
+            {
+                Type t = FindType(typeName.Trim());
+                if (t == null) Debug.LogError("Views: no component type " + typeName.Trim() + " for asset " + name);
+                else PlayerLoop.AddComponent(go, t, new Wiring(e, 0));
+            }
+            PlayerLoop.Unregister(go);
+            go.active = true;
+            return go;
+        }
+
         internal static Type FindType(string name)
         {
             Type found;
             if (types.TryGetValue(name, out found)) return found;
-            found = Search(name);
-            if (found == null && !referencesLoaded)
-            {
-                referencesLoaded = true;
-                LoadReferences(Assembly.GetEntryAssembly(), new HashSet<string>());
-                found = Search(name);
-            }
-            if (found != null) types[name] = found;
-            return found;
-        }
-
-        private static Type Search(string name)
-        {
             foreach (Assembly a in AppDomain.CurrentDomain.GetAssemblies())
             {
                 Type t = a.GetType(name) ?? a.GetType("UnityEngine." + name);
-                if (t != null) return t;
+                if (t != null)
+                {
+                    types[name] = t;
+                    return t;
+                }
             }
             return null;
-        }
-
-        private static void LoadReferences(Assembly a, HashSet<string> seen)
-        {
-            if (a == null) return;
-            foreach (AssemblyName r in a.GetReferencedAssemblies())
-            {
-                if (!seen.Add(r.FullName) || r.Name.StartsWith("System") || r.Name.StartsWith("Microsoft")) continue;
-                try { LoadReferences(Assembly.Load(r), seen); }
-                catch (Exception) { }
-            }
         }
 
         private static bool IsStandIn(Type t)
@@ -143,7 +139,7 @@ namespace UnityEngine
                 {
                     foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                     {
-                        if (f.IsInitOnly || f.IsNotSerialized) continue;
+                        if (f.IsInitOnly || (f.Attributes & FieldAttributes.NotSerialized) != 0) continue;
                         if (!f.IsPublic && f.GetCustomAttribute<SerializeField>() == null) continue;
                         if (!Holds(f.FieldType) || Filled(f.GetValue(c))) continue;
                         object value = Make(c, f.FieldType, f.Name, Entry(c.GetType(), f.Name));
@@ -222,6 +218,8 @@ namespace UnityEngine
                 {
                     if (entry != null && entry.Count == 1 && FindType(entry[0]) != null && type.IsAssignableFrom(FindType(entry[0])))
                         type = FindType(entry[0]);
+                    foreach (Component other in owner.owner.components)
+                        if ((object)other != owner && type.IsInstanceOfType(other)) return other;
                     for (Transform t = owner.transform.parentTransform; t != null; t = t.parentTransform)
                     {
                         Component held = t.owner.GetComponent(type);
