@@ -19,6 +19,7 @@ public class BattleManager : MonoBehaviour
     private GameObject mLevelConfig;
     private bool mCameraTrack;
     private int mPauseMask;
+    private C_PlayerInfo mPlayerInfo;
 
     void Awake()
     {
@@ -42,8 +43,10 @@ public class BattleManager : MonoBehaviour
         mCameraTrack = false;
     }
 
+    /// <summary>The battle fights with the player as the enter-game data and the screens left it.</summary>
     public void InitAccountInfo()
     {
+        mPlayerInfo = GameData.Instance.playerInfo;
     }
 
     /// <summary>A battle starts unpaused; LoadingManager pauses it until the loading screen is gone.</summary>
@@ -71,6 +74,7 @@ public class BattleManager : MonoBehaviour
     public void Clear()
     {
         mLevelConfig = null;
+        mPlayerInfo = null;
         mPauseMask = 0;
     }
 }

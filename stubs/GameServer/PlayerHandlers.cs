@@ -9,12 +9,15 @@ namespace GameServer
 {
     public static class PlayerHandlers
     {
-        /// <summary>Error codes answered in LoginResponseProto/CreateCharResponseProto.result.</summary>
-        public const int WrongAccountOrPassword = -1;
-        public const int UnknownServer = -2;
-        public const int AlreadyHasChar = -3;
-        public const int NotLoggedIn = -4;
-        public const int EmptyName = -5;
+        /// <summary>
+        /// Error codes answered in LoginResponseProto/CreateCharResponseProto.result: the negated ID of
+        /// the client's ErrorCodeConfig row that names the error.
+        /// </summary>
+        public const int WrongAccountOrPassword = -5;
+        public const int UnknownServer = -6;
+        public const int AlreadyHasChar = -4;
+        public const int NotLoggedIn = -7;
+        public const int EmptyName = -3;
 
         public static void Register(Dictionary<MessageID, Action<Session, NetFrame>> handlers, ServerState state)
         {

@@ -8,6 +8,7 @@
 //   Type.field: TypeA, TypeB             the components a GameObject field's object holds, or one
 //                                        component type per element of an array/list field
 //   Type.field: 3                        an array/list field's length
+//   Type.field:                          (nothing) a single field the scene leaves unassigned (null)
 // Fields of the stand-in libraries' own types (UnityEngine, NGUI) are not wired; missing art (any
 // other engine-object field) is a blank placeholder object.
 using System;
@@ -142,7 +143,9 @@ namespace UnityEngine
                         if (f.IsInitOnly || (f.Attributes & FieldAttributes.NotSerialized) != 0) continue;
                         if (!f.IsPublic && f.GetCustomAttribute<SerializeField>() == null) continue;
                         if (!Holds(f.FieldType) || Filled(f.GetValue(c))) continue;
-                        object value = Make(c, f.FieldType, f.Name, Entry(c.GetType(), f.Name));
+                        List<string> entry = Entry(c.GetType(), f.Name);
+                        if (entry != null && entry.Count == 0 && Element(f.FieldType) == null) continue;
+                        object value = Make(c, f.FieldType, f.Name, entry);
                         if (value != null) f.SetValue(c, value);
                     }
                 }
