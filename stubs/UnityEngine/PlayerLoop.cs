@@ -328,8 +328,8 @@ namespace UnityEngine
             active = active && go.active;
             foreach (Component c in go.components.ToArray()) DestroyComponent(c, active);
             foreach (Transform child in go.transform.children.ToArray()) DestroyTree(child.owner, active);
-            go.destroyed = true;
             objects.Remove(go);
+            go.destroyed = true;
         }
 
         private static void DestroyComponent(Component c, bool active)
