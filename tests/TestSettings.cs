@@ -4,9 +4,6 @@ using System.Net.Sockets;
 using System.Runtime.CompilerServices;
 using Xunit;
 
-// Tests share process-wide state (GameDefine's addresses, the stand-in server's port): one at a time.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 static class TestSettings
 {
     /// <summary>

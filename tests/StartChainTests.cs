@@ -1,0 +1,172 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using GameServer;
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// The start chain through the running program: the first scene (resource check), StartScene's login,
+/// the enter and character creation, against the stand-in server started in-process.
+/// </summary>
+public class StartChainTests : IDisposable
+{
+    private readonly StandInServer server = new StandInServer();
+    private bool serverStarted;
+
+    public StartChainTests()
+    {
+        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH",
+            Path.Combine(Path.GetTempPath(), "StartChainTests-" + Guid.NewGuid().ToString("N")));
+        PlayerLoop.Reset();
+    }
+
+    public void Dispose()
+    {
+        PlayerLoop.Reset();
+        if (serverStarted)
+        {
+            server.Stop();
+        }
+        Directory.Delete(Application.persistentDataPath, true);
+        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", null);
+    }
+
+    private void StartServer()
+    {
+        server.Start(GameDefine.PORT);
+        serverStarted = true;
+    }
+
+    private static void RunUntil(Func<bool> done)
+    {
+        Stopwatch watch = Stopwatch.StartNew();
+        while (!done())
+        {
+            Assert.True(watch.ElapsedMilliseconds < 15000, "the program did not get there");
+            PlayerLoop.Step(1);
+            Thread.Sleep(1);
+        }
+    }
+
+    private static string VersionFile
+    {
+        get { return AssetBundleUtility.GetFileFolder() + "/" + AssetBundleUtility.versionFileName; }
+    }
+
+    /// <summary>Local resources as new as the server's, the program started, up to the login panel.</summary>
+    private UIStart StartAtLogin()
+    {
+        StartServer();
+        File.WriteAllText(VersionFile, server.State.resVersion.ToString());
+        PlayerLoop.LoadScene(PlayerLoop.FirstScene);
+        RunUntil(() => UIStart.instance != null && !UIStart.instance.loadingPartPanel.activeSelf);
+        return UIStart.instance;
+    }
+
+    /// <summary>Registers a new account through the panels and enters the chosen server with it.</summary>
+    private static void RegisterAndEnter(UIStart start, string account, int serverID)
+    {
+        start.loginPartPanel.OnAccountBtnClick();
+        start.accountPartPanel.OnRegisterBtnClick();
+        start.registerPartPanel.accountInput.value = account;
+        start.registerPartPanel.passwordInput.value = "pw-" + account;
+        start.registerPartPanel.OnRegisterBtnClick();
+        RunUntil(() => start.loginPartPanel.accountLabel.text == account);
+
+        start.loginPartPanel.OnServerBtnClick();
+        start.serverPartPanel.OnServerClick(serverID);
+        start.loginPartPanel.OnLoginBtnClick();
+        RunUntil(() => !start.loginPartPanel.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void NewerServerResourcesAreFetchedAndTheNewVersionWritten()
+    {
+        StartServer();
+        PlayerLoop.LoadScene(PlayerLoop.FirstScene);
+        RunUntil(() => UIStart_AssetBundle.instance.popUpPanel.contentLabel.text.Length > 0);
+
+        UIStart_AssetBundle.instance.popUpPanel.OnSingleBtnClicked();
+        RunUntil(() => PlayerLoop.SceneName == GameDefine.START_SCENE);
+
+        string served = Path.Combine(StandInServer.DataFolder, "Res", "patch_notes.txt");
+        Assert.Equal(File.ReadAllBytes(served), File.ReadAllBytes(AssetBundleUtility.GetFileFolder() + "/patch_notes.txt"));
+        Assert.Equal(server.State.resVersion.ToString(), File.ReadAllText(VersionFile));
+    }
+
+    [Fact]
+    public void CurrentResourcesGoStraightToStartScene()
+    {
+        StartServer();
+        File.WriteAllText(VersionFile, server.State.resVersion.ToString());
+        PlayerLoop.LoadScene(PlayerLoop.FirstScene);
+        RunUntil(() => PlayerLoop.SceneName == GameDefine.START_SCENE);
+
+        Assert.False(File.Exists(AssetBundleUtility.GetFileFolder() + "/patch_notes.txt"));
+    }
+
+    [Fact]
+    public void NewAccountWithoutCharacterCreatesOneAndEntersMainScene()
+    {
+        PlayerPrefs.SetString("Servers", "2:");
+        UIStart start = StartAtLogin();
+
+        RegisterAndEnter(start, "newhero", 1);
+        Assert.True(start.createCharPanel.gameObject.activeSelf);
+
+        start.createCharPanel.nameInput.value = "Brenna";
+        start.createCharPanel.OnFemaleBtnClick();
+        start.createCharPanel.OnCreateBtnClick();
+        RunUntil(() => LoadingManager.Instance.RecentSceneType == SCENE_TYPE.MainScene);
+
+        Assert.Equal("MainScene", PlayerLoop.SceneName);
+        Assert.NotNull(UIMain.Instance);
+        Assert.Equal("Brenna", GameData.Instance.playerInfo.name);
+        Assert.Equal("1:2:", PlayerPrefs.GetString("Servers"));
+    }
+
+    [Fact]
+    public void ShortAndEmojiNamesAreRefusedWithoutARequestAndATakenNameIsShown()
+    {
+        UIStart start = StartAtLogin();
+        RegisterAndEnter(start, "namer", 1);
+        GeneralPopUpPanel popUp = start.popUpPanel;
+
+        start.createCharPanel.nameInput.value = "Ab";
+        start.createCharPanel.OnCreateBtnClick();
+        Assert.Equal(LSCManager.GetLS(LSInfo.玩家名长度限制在3_7), popUp.contentLabel.text);
+        popUp.OnSingleBtnClicked();
+
+        start.createCharPanel.nameInput.value = "Hero\U0001F600";
+        start.createCharPanel.OnCreateBtnClick();
+        Assert.Equal(LSCManager.GetLS(LSInfo.输入信息中包含无法识别内容请重新输入), popUp.contentLabel.text);
+        popUp.OnSingleBtnClicked();
+
+        // Only a sent request puts up the black screen with a tip.
+        Assert.Equal(string.Empty, LoadingManager.Instance.tipsLabelOnLoadingBlackScreen.text ?? string.Empty);
+
+        start.createCharPanel.nameInput.value = "Aldric";
+        start.createCharPanel.OnCreateBtnClick();
+        RunUntil(() => popUp.contentLabel.text == LSCManager.GetLS(LSInfo.玩家名重复));
+        Assert.Equal(SCENE_TYPE.StartScene, LoadingManager.Instance.RecentSceneType);
+    }
+
+    [Fact]
+    public void LoginErrorPopsUpAndItsButtonRetries()
+    {
+        // The kept NetworkSys of the first scene, then the login with the login server down.
+        PlayerLoop.LoadScene(PlayerLoop.FirstScene);
+        PlayerLoop.LoadScene(GameDefine.START_SCENE);
+        RunUntil(() => UIStart.instance.popUpPanel.contentLabel.text.Length > 0);
+        Assert.Equal(LSCManager.GetLS(LSInfo.提示), UIStart.instance.popUpPanel.titleLabel.text);
+        Assert.True(UIStart.instance.loadingPartPanel.activeSelf);
+
+        StartServer();
+        UIStart.instance.popUpPanel.OnSingleBtnClicked();
+        RunUntil(() => !UIStart.instance.loadingPartPanel.activeSelf);
+
+        Assert.Equal("Dusk", UIStart.instance.loginPartPanel.serverNameLabel.text);
+    }
+}
