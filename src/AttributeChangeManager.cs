@@ -20,6 +20,11 @@ public class AttributeChangeManager : MonoBehaviour
     private Queue<int> diamondChangeQueue = new Queue<int>();
     private float shownTime = -1.0f;
 
+    void Awake()
+    {
+        attributeChangeLabel.gameObject.SetActive(false);
+    }
+
     public static void SetLandMarkWithOutTriggerAnimation(C_PlayerInfo playerInfo)
     {
         landMarkDiamond = playerInfo.Diamond;
