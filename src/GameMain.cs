@@ -10,7 +10,10 @@ public class GameMain : MonoBehaviour
     private static GameMain sInstance;
     public static GameMain instance { get { return sInstance; } }
 
-    /// <summary>0 logged out, 1 guest, 2 registered account, 3 the remembered account of the last run.</summary>
+    /// <summary>
+    /// The account type the login sends and the game server answers: 0 logged out (enters as a guest),
+    /// 1 guest, 2 registered; UIStart begins with 3, the account remembered from the last run.
+    /// </summary>
     public static int mAccountType;
 
     public WaitingServerPanel waitingServerPanel;
@@ -49,9 +52,10 @@ public class GameMain : MonoBehaviour
         mPassword = password;
     }
 
-    /// <summary>The account the game server logged in (a guest learns the one made for it).</summary>
+    /// <summary>The account the game server logged in last (a guest learns the one made for it).</summary>
     public string Account { get { return mAccount; } }
 
+    /// <summary>The login's answer: the account type and account the game server logged in.</summary>
     public void ReceiveLoginAccount(int accountType, string account)
     {
         mAccountType = accountType;
