@@ -145,7 +145,7 @@ public class StartChainTests : IDisposable
         popUp.OnSingleBtnClicked();
 
         // Only a sent request puts up the black screen with a tip.
-        Assert.Equal(string.Empty, LoadingManager.Instance.tipsLabelOnLoadingBlackScreen.text ?? string.Empty);
+        Assert.Equal(string.Empty, LoadingManager.Instance.tipsLabelOnLoadingBlackScreen.text);
 
         start.createCharPanel.nameInput.value = "Aldric";
         start.createCharPanel.OnCreateBtnClick();
