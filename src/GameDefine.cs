@@ -21,7 +21,7 @@ public class GameDefine {
     public const int MILSECOND_ONE_DAY = 86400000;
     public const int MILSECOND_ONE_WEEK = 604800000;
 
-public static string EDITOR_CHANNEL_NAME = "ANDROID_EU"; 
+public static string EDITOR_CHANNEL_NAME = System.Environment.GetEnvironmentVariable("GAME_CHANNEL") ?? "ANDROID_EU"; 
 public static int THIRD_PARTY_ID = 139;
 
 public static string GAME_NAME = "Battle of Darkness";

@@ -5,7 +5,7 @@ using UnityEngine;
 /// holds the login (account, password, server) and the socket to the chosen game server, and drains
 /// that socket's replies into the response dispatcher on the frame loop.
 /// </summary>
-public class GameMain : MonoBehaviour
+public partial class GameMain : MonoBehaviour
 {
     private static GameMain sInstance;
     public static GameMain instance { get { return sInstance; } }
@@ -34,6 +34,7 @@ public class GameMain : MonoBehaviour
     {
         DontDestroyOnLoad(gameObject);
         LeaveWaitServerPanel();
+        ChannelInit();
     }
 
     void Update()
@@ -50,6 +51,12 @@ public class GameMain : MonoBehaviour
         mAccountType = accountType;
         mAccount = account;
         mPassword = password;
+        if (mSDKAccount != null)
+        {
+            mAccountType = 1;
+            mAccount = mSDKAccount;
+            mPassword = string.Empty;
+        }
     }
 
     /// <summary>The account the game server logged in last (a guest learns the one made for it).</summary>
