@@ -6,7 +6,9 @@
 // named after the field; arrays and lists get DefaultCount elements. Views.txt lines:
 //   SceneName: RootType1, RootType2      the scene's root objects, one per component type
 //   Type.field: TypeA, TypeB             the components a GameObject field's object holds, or one
-//                                        component type per element of an array/list field
+//                                        component type per element of an array/list field, or
+//                                        those a component field's new object holds beside its
+//                                        own (a button's Collider)
 //   Type.field: 3                        an array/list field's length
 //   Type.field:                          (nothing) a single field the scene leaves unassigned (null)
 // Fields of the stand-in libraries' own types (UnityEngine, NGUI) are not wired; missing art (any
@@ -238,7 +240,16 @@ namespace UnityEngine
                         if ((object)held != null) return held;
                     }
                     if (depth >= MaxDepth || type.IsAbstract) return null;
-                    return PlayerLoop.AddComponent(Child(owner, name), type, new Wiring(entries, depth + 1));
+                    GameObject made = Child(owner, name);
+                    Component component = PlayerLoop.AddComponent(made, type, new Wiring(entries, depth + 1));
+                    if (entry != null && entry.Count > 1)
+                        foreach (string typeName in entry)
+                        {
+                            Type t = FindType(typeName);
+                            if (t == null) Debug.LogError("Views: no component type " + typeName + " for " + owner.GetType().Name + "." + name);
+                            else if (!t.IsAssignableFrom(type)) PlayerLoop.AddComponent(made, t, new Wiring(entries, depth + 1));
+                        }
+                    return component;
                 }
                 if (type.IsAbstract) return null;
                 try
