@@ -12,6 +12,15 @@ public class BattleManager : MonoBehaviour
     /// <summary>Pause bit set while a tutorial step holds the battle.</summary>
     private const int TutorialMask = 2;
 
+    /// <summary>Pause bits set while a pop-up over the battle holds it.</summary>
+    public static class PauseType
+    {
+        /// <summary>Held at a node of the route until the battle may go on to the next one.</summary>
+        public const int PAUSE_SPECIAL = 4;
+        /// <summary>Held while a purchase (stamina, recharge) waits for the player and the server.</summary>
+        public const int PAUSE_WAIT_BUY_SUCCESS_RESPONSE = 8;
+    }
+
     public TutorialManager theTutorialManager;
     public AttributeChangeManager theAttributeChangeManager;
 
@@ -20,6 +29,8 @@ public class BattleManager : MonoBehaviour
     private bool mCameraTrack;
     private int mPauseMask;
     private C_PlayerInfo mPlayerInfo;
+    private int mRouteNode;
+    private bool mFightingBoss;
 
     void Awake()
     {
@@ -65,6 +76,23 @@ public class BattleManager : MonoBehaviour
         mPauseMask &= ~mask;
     }
 
+    public bool IsPause(int mask)
+    {
+        return (mPauseMask & mask) != 0;
+    }
+
+    /// <summary>The server let the battle go on: the camera track moves to its next node.</summary>
+    public void OnTrackRouteToNextNodeAndServerAlreadyConfirmed()
+    {
+        mRouteNode++;
+    }
+
+    /// <summary>The player (with stamina enough now) starts the stage's boss fight.</summary>
+    public void OnFightBossBtnClicked()
+    {
+        mFightingBoss = true;
+    }
+
     public void PauseForTutorial()
     {
         Pause(TutorialMask);
@@ -76,5 +104,7 @@ public class BattleManager : MonoBehaviour
         mLevelConfig = null;
         mPlayerInfo = null;
         mPauseMask = 0;
+        mRouteNode = 0;
+        mFightingBoss = false;
     }
 }

@@ -21,10 +21,12 @@ public class UIMain : MonoBehaviour
     public GameObject wantedBossStatePanel;
     public GameObject preachingStatePanel;
     public GameObject achievementStatePanel;
-    public GameObject rechargeStatePanel;
+    public RechargePanel theRechargePanel;
     public GameObject relicPackageStatePanel;
 
     public VIPHoneyTrapPanel theVIPHoneyTrapPanel;
+    public QuickBuyStaminaPopUp theQuickBuyStaminaPopUp;
+    public BindingPanel theBindingPanel;
     public GeneralPopUpPanel theGeneralPopUpPanel;
     public SelfDisappearPopUpPanel theSelfDisappearPopUpPanel;
     public GetItemPanel theGetItemPanel;
@@ -57,6 +59,8 @@ public class UIMain : MonoBehaviour
             SetPanelActive(GetUIStatePanel(state), false);
         }
         theVIPHoneyTrapPanel.gameObject.SetActive(false);
+        theQuickBuyStaminaPopUp.gameObject.SetActive(false);
+        theBindingPanel.gameObject.SetActive(false);
         theGeneralPopUpPanel.gameObject.SetActive(false);
         theSelfDisappearPopUpPanel.gameObject.SetActive(false);
         theGetItemPanel.gameObject.SetActive(false);
@@ -144,7 +148,7 @@ public class UIMain : MonoBehaviour
                 // AchievementPanel.ApplyInfo(C_AchievementInfo).
                 break;
             case UIState.RechargeState:
-                // The recharge issue: RechargePanel.ApplyInfo().
+                theRechargePanel.ApplyInfo();
                 break;
             case UIState.RelicPackageState:
                 // The relic screen that opens it calls RelicPackagePanel.ApplyInfo(slotID).
@@ -177,7 +181,7 @@ public class UIMain : MonoBehaviour
             case UIState.AchievementState:
                 return achievementStatePanel;
             case UIState.RechargeState:
-                return rechargeStatePanel;
+                return theRechargePanel.gameObject;
             case UIState.RelicPackageState:
                 return relicPackageStatePanel;
             default:
@@ -224,6 +228,21 @@ public class UIMain : MonoBehaviour
     public void PopUpGetItemPanel(List<C_Item> itemList)
     {
         theGetItemPanel.PopUp(itemList);
+    }
+
+    /// <summary>
+    /// Where the player lacks stamina: offers a stamina potion or a purchase with diamonds;
+    /// onSuccess runs once the server confirms either.
+    /// </summary>
+    public void PopUpQuickBuyStaminaPopUp(Action onSuccess)
+    {
+        theQuickBuyStaminaPopUp.PopUp(onSuccess);
+    }
+
+    /// <summary>The same with nothing more to do after (typed input: call UIMain.PopUpQuickBuyStaminaPopUp).</summary>
+    public void PopUpQuickBuyStaminaPopUp()
+    {
+        PopUpQuickBuyStaminaPopUp(null);
     }
 
     public void ShowBafflePlate()

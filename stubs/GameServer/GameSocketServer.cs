@@ -37,6 +37,7 @@ namespace GameServer
         private readonly ServerState mState;
         private readonly Dictionary<MessageID, Action<Session, NetFrame>> mHandlers = new Dictionary<MessageID, Action<Session, NetFrame>>();
         private readonly List<TcpClient> mClients = new List<TcpClient>();
+        private readonly List<Session> mSessions = new List<Session>();
         private TcpListener mListener;
 
         public int Port { get; private set; }
@@ -45,6 +46,16 @@ namespace GameServer
         {
             mState = state;
             PlayerHandlers.Register(mHandlers, state);
+            RechargeHandlers.Register(mHandlers, state);
+        }
+
+        /// <summary>The connection of the character with that id while it is in the game; null otherwise.</summary>
+        public Session SessionOf(int cid)
+        {
+            lock (mSessions)
+            {
+                return mSessions.Find(s => s.account != null && s.account.chars.ContainsKey(s.serverId) && s.account.chars[s.serverId].cid == cid);
+            }
         }
 
         public void Start(int port)
@@ -98,6 +109,10 @@ namespace GameServer
         {
             TcpClient client = (TcpClient)state;
             Session session = new Session(client.GetStream());
+            lock (mSessions)
+            {
+                mSessions.Add(session);
+            }
             try
             {
                 NetFrame frame;
@@ -119,6 +134,10 @@ namespace GameServer
             catch (Exception e)
             {
                 Console.WriteLine("game server: connection ended: " + e.Message);
+            }
+            lock (mSessions)
+            {
+                mSessions.Remove(session);
             }
             lock (mClients)
             {

@@ -20,6 +20,8 @@ namespace GameServer
 
         public int GamePort { get { return mGame.Port; } }
 
+        public GameSocketServer Game { get { return mGame; } }
+
         /// <summary>Starts both servers with a fresh state from the seed file.</summary>
         public void Start(int port)
         {

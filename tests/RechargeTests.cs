@@ -1,0 +1,240 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using GameServer;
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// The recharge screen, the VIP prompt, the first-charge reward and the stamina pop-up through the
+/// running program: the seeded player logs in through the start screen, then each job runs on the
+/// screens against the stand-in server.
+/// </summary>
+public class RechargeTests : IDisposable
+{
+    private readonly StandInServer server = new StandInServer();
+
+    public RechargeTests()
+    {
+        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH",
+            Path.Combine(Path.GetTempPath(), "RechargeTests-" + Guid.NewGuid().ToString("N")));
+        PlayerLoop.Reset();
+        server.Start(GameDefine.PORT);
+    }
+
+    public void Dispose()
+    {
+        AndroidJavaObject.PayAnswersPaidForTests = false;
+        PlayerLoop.Reset();
+        server.Stop();
+        Directory.Delete(Application.persistentDataPath, true);
+        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", null);
+    }
+
+    private static void RunUntil(Func<bool> done)
+    {
+        Stopwatch watch = Stopwatch.StartNew();
+        while (!done())
+        {
+            Assert.True(watch.ElapsedMilliseconds < 15000, "the program did not get there");
+            PlayerLoop.Step(1);
+            Thread.Sleep(1);
+        }
+    }
+
+    private static C_PlayerInfo Player
+    {
+        get { return GameData.Instance.playerInfo; }
+    }
+
+    private lanmetia.EnterGameCharProto Seeded
+    {
+        get { return server.State.accounts["player01"].chars[1]; }
+    }
+
+    /// <summary>The seeded player logged in, in the main scene.</summary>
+    private UIMain Enter()
+    {
+        PlayerPrefs.SetString("Account", "player01");
+        PlayerPrefs.SetString("Password", "secret01");
+        PlayerPrefs.SetString("Servers", "1:");
+        File.WriteAllText(AssetBundleUtility.GetFileFolder() + "/" + AssetBundleUtility.versionFileName, server.State.resVersion.ToString());
+        PlayerLoop.LoadScene(PlayerLoop.FirstScene);
+        RunUntil(() => UIStart.instance != null && !UIStart.instance.loadingPartPanel.activeSelf);
+        UIStart.instance.loginPartPanel.OnLoginBtnClick();
+        RunUntil(() => LoadingManager.Instance.RecentSceneType == SCENE_TYPE.MainScene && UIMain.Instance != null);
+        return UIMain.Instance;
+    }
+
+    private RechargePanel OpenRecharge()
+    {
+        UIMain main = Enter();
+        main.FadeToUIState(UIState.RechargeState);
+        return main.theRechargePanel;
+    }
+
+    private static RechargeVIPItemProp Row(RechargePanel panel, int index)
+    {
+        return panel.theRechargeVIPItemRoot.vipItemRoot.transform.GetChild(index).GetComponent<RechargeVIPItemProp>();
+    }
+
+    [Fact]
+    public void RechargeScreenShowsVipLevelProgressAndAmountStillNeededFromTheVipTable()
+    {
+        Seeded.viplevel = 2;
+        Seeded.vipexp = 450;
+        RechargePanel panel = OpenRecharge();
+
+        // VIP 2 needs 300, VIP 3 needs 1000: 150 of the 700 between them.
+        Assert.Equal("2", panel.vipLevelL.spriteName);
+        Assert.False(panel.vipLevelR.gameObject.activeSelf);
+        Assert.Equal(150f / 700f, panel.vipExpSlider.value, 4);
+        Assert.Equal("450/1000", panel.vipExpProgress.text);
+        Assert.Equal(string.Format(LSCManager.GetLS(LSInfo.升级至VIP_还需要充值_元), "3", 550), panel.vipLevelUpNeedLabel.text);
+
+        // One row a pack; the 6 pack was bought before, so only it has no double-diamond mark.
+        Assert.Equal(RechargeConfigManager.rechargeConfigDic.Count, panel.theRechargeVIPItemRoot.vipItemRoot.transform.childCount);
+        Assert.Equal("60 Diamonds", Row(panel, 0).itemNameLabel.text);
+        Assert.False(Row(panel, 0).markSprite.gameObject.activeSelf);
+        Assert.Equal("DoubleReward", Row(panel, 1).markSprite.spriteName);
+        // Month card 1 runs (seed: 12 days left); card 2 does not.
+        Assert.Equal(string.Format(LSCManager.GetLS(LSInfo.持续至_), DateTime.Now.AddDays(12).ToString("yyyy/MM/dd")),
+            panel.theRechargeVIPItemRoot.theMonthCardInfo.effctLabel.text);
+    }
+
+    [Fact]
+    public void PrivilegePreviewPagesThroughTheLevelsAndStopsAtBothEnds()
+    {
+        Seeded.viplevel = 1;
+        RechargePanel panel = OpenRecharge();
+        RechargeVIPPrivilegePreviewInfo preview = panel.vipPrivilegeRoot;
+
+        panel.AllPrivilegePreviewClick();
+        preview.LastLevelPreview();
+        Assert.Equal("0", preview.vipLevelNumSprite1.spriteName);
+        Assert.False(preview.lastLevelPreviewBtn.activeSelf);
+
+        for (int level = 1; level <= RechargeConfigManager.topVIPLevel; level++)
+        {
+            preview.NextLevelPreview();
+        }
+        Assert.Equal("1", preview.vipLevelNumSprite1.spriteName);
+        Assert.Equal("2", preview.vipLevelNumSprite2.spriteName);
+        Assert.Equal(string.Format(LSCManager.GetLS(LSInfo.需要充值_元), 1000000), preview.conditionLabel.text);
+        Assert.False(preview.nextLevelPreviewBtn.activeSelf);
+        Assert.True(preview.lastLevelPreviewBtn.activeSelf);
+    }
+
+    [Fact]
+    public void BuyingADiamondPackIsAnsweredNotPaidThePlayerIsToldAndNothingIsGiven()
+    {
+        RechargePanel panel = OpenRecharge();
+
+        Row(panel, 1).BuyDiamondClick();
+        Assert.False(GameMain.instance.waitingServerPanel.gameObject.activeSelf);
+        Assert.Equal(LSCManager.GetLS(LSInfo.支付失败), UIMain.Instance.theGeneralPopUpPanel.contentLabel.text);
+
+        PlayerLoop.Step(30);
+        Assert.Equal(300, Player.Diamond);
+        Assert.Equal(2, Player.vipLevel);
+        Assert.Equal(150, Player.vipExp);
+        Assert.Equal(300, Seeded.diamond);
+        Assert.DoesNotContain(30, Player.doubleAmountEverBoughtList);
+    }
+
+    [Fact]
+    public void PaidOrdersFromTheBillingPlatformUpdateTheDiamondsVipAndCardsAndRedrawTheScreen()
+    {
+        Seeded.viplevel = 2;
+        Seeded.vipexp = 450;
+        RechargePanel panel = OpenRecharge();
+        AndroidJavaObject.PayAnswersPaidForTests = true;
+
+        // The 60 pack, never bought: 600 diamonds doubled, 600 VIP experience reaching VIP 3. The SDK
+        // answers paid; the billing platform then tells the server.
+        Row(panel, 2).BuyDiamondClick();
+        Assert.Equal(LSCManager.GetLS(LSInfo.支付成功), UIMain.Instance.theGeneralPopUpPanel.contentLabel.text);
+        Assert.True(RechargeHandlers.Paid(server, Player.ID, 10003));
+        RunUntil(() => Player.vipLevel == 3);
+        Assert.Equal(300 + 1200, Player.Diamond);
+        Assert.Equal(1050, Player.vipExp);
+        Assert.Contains(60, Player.doubleAmountEverBoughtList);
+        Assert.Equal("3", panel.vipLevelL.spriteName);
+        Assert.Equal("HOT", Row(panel, 2).markSprite.spriteName);
+
+        panel.theRechargeVIPItemRoot.theLuxuryMonthCardInfo.BuyLuxuryMonthCardClick();
+        Assert.True(RechargeHandlers.Paid(server, Player.ID, 20002));
+        RunUntil(() => Player.vipMonthInfoList.Find(c => c.id == 2).vipLastDate > 0);
+        Assert.Equal(string.Format(LSCManager.GetLS(LSInfo.持续至_), DateTime.Now.AddDays(RechargeHandlers.MonthCardDays).ToString("yyyy/MM/dd")),
+            panel.theRechargeVIPItemRoot.theLuxuryMonthCardInfo.effctLabel.text);
+    }
+
+    [Fact]
+    public void FirstChargeRewardIsClaimedOnceAndAClaimAgainIsRefused()
+    {
+        RechargePanel panel = OpenRecharge();
+        Assert.True(Player.VIPFirstCanClaim);
+
+        Row(panel, 0).ClaimFirstChargeReward();
+        RunUntil(() => UIMain.Instance.theGetItemPanel.gameObject.activeSelf);
+        Assert.Equal(300, Player.GetItemNum(48012));
+        Assert.Equal(5 + 5, Player.GetItemNum(50007));
+        Assert.False(Player.VIPFirstCanClaim);
+
+        Row(panel, 0).ClaimFirstChargeReward();
+        RunUntil(() => UIMain.Instance.theGeneralPopUpPanel.gameObject.activeSelf);
+        Assert.Equal(ErrorCodeConfigManager.GetErrorCode(-RechargeHandlers.NoFirstChargeReward), UIMain.Instance.theGeneralPopUpPanel.contentLabel.text);
+        Assert.Equal(300, Player.GetItemNum(48012));
+    }
+
+    [Fact]
+    public void StaminaPotionIsUsedAndTheCallbackRuns()
+    {
+        UIMain main = Enter();
+        bool done = false;
+        main.PopUpQuickBuyStaminaPopUp(() => done = true);
+        Assert.Equal("x4", main.theQuickBuyStaminaPopUp.staminaPotionNumLabel.text);
+
+        main.theQuickBuyStaminaPopUp.OnUsePotionBtnClicked();
+        RunUntil(() => done);
+        Assert.Equal(3, Player.GetItemNum(200001));
+        Assert.False(main.theQuickBuyStaminaPopUp.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void StaminaIsBoughtForTheConsumeTablesDiamondsAndTheCallbackRuns()
+    {
+        UIMain main = Enter();
+        bool done = false;
+        // One bought today (seed): the second costs the table's price for purchase 2.
+        int price = RechargeConfigManager.GetConsumeConfig(2).buyStaminaConsume;
+        main.PopUpQuickBuyStaminaPopUp(() => done = true);
+        Assert.Equal("x" + price, main.theQuickBuyStaminaPopUp.diamondNumLabel.text);
+
+        main.theQuickBuyStaminaPopUp.OnBuyStaminaBtnClicked();
+        RunUntil(() => done);
+        Assert.Equal(300 - price, Player.Diamond);
+        Assert.Equal(2, Player.bossBattleChallengeInfo.buyTimes);
+    }
+
+    [Fact]
+    public void AtTheVipLimitBuyingStaminaOpensTheVipPromptAndItsButtonOpensTheRechargeScreen()
+    {
+        // VIP 2 allows 3 purchases a day; VIP 3 is the first to allow more.
+        Seeded.bossInfo.buyTimes = 3;
+        UIMain main = Enter();
+        main.PopUpQuickBuyStaminaPopUp();
+        main.theQuickBuyStaminaPopUp.OnBuyStaminaBtnClicked();
+
+        VIPHoneyTrapPanel prompt = main.theVIPHoneyTrapPanel;
+        Assert.True(prompt.gameObject.activeSelf);
+        Assert.StartsWith(string.Format(LSCManager.GetLS(LSInfo.您的VIP等级不够_需要VIP_), 3), prompt.contentLabel.text);
+        Assert.Equal(300, Player.Diamond);
+
+        prompt.GoToRechargePanel();
+        Assert.False(prompt.gameObject.activeSelf);
+        Assert.True(main.theRechargePanel.gameObject.activeSelf);
+        Assert.Equal("2", main.theRechargePanel.vipLevelL.spriteName);
+    }
+}
