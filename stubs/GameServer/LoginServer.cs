@@ -100,7 +100,15 @@ namespace GameServer
             catch (Exception e)
             {
                 Console.WriteLine("login server: " + path + " failed: " + e);
-                context.Response.StatusCode = 500;
+                try
+                {
+                    context.Response.StatusCode = 500;
+                }
+                catch (ObjectDisposedException)
+                {
+                    // Stop closed the listener while this request was answered: nobody waits for it.
+                    return;
+                }
             }
             context.Response.Close();
         }
