@@ -71,6 +71,17 @@ namespace lanmetia
       get { return _convertNum; }
       set { _convertNum = value; }
     }
+    /// <summary>
+    /// The player's diamonds after the conversion was paid. Reads as 0 when it is not sent.
+    /// </summary>
+    private int _diamond = default(int);
+    [global::System.ComponentModel.DefaultValueAttribute(default(int))]
+    [ProtoBuf.ProtoMember(7, IsRequired = false, Name = @"diamond", DataFormat = ProtoBuf.DataFormat.TwosComplement)]
+    public int diamond
+    {
+      get { return _diamond; }
+      set { _diamond = value; }
+    }
     private ProtoBuf.IExtension extensionObject;
     /// <summary>
     /// Stores unknown tags.
