@@ -27,6 +27,8 @@ namespace GameServer
         public readonly Dictionary<string, Account> accounts = new Dictionary<string, Account>();
         /// <summary>Every character name in use, on any server.</summary>
         public readonly HashSet<string> names = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        /// <summary>The seed's wish lines (wishRankSize, wishBy), which WishHandlers reads.</summary>
+        public readonly List<string[]> wishSeed = new List<string[]>();
 
         private readonly EnterGameCharProto mStart = new EnterGameCharProto { name = string.Empty };
         private int mNextCid = 10001;
@@ -56,6 +58,7 @@ namespace GameServer
                     case "retinue": state.mStart.retinues.Add(new RetinueProto { id = int.Parse(f[1]), rank = int.Parse(f[2]), raise = int.Parse(f[3]), awakeLevel = int.Parse(f[4]), formationId = int.Parse(f[5]), specialWeaponId = int.Parse(f[6]) }); break;
                     case "diamondBought": state.mStart.diamondBought.Add(int.Parse(f[1])); break;
                     case "wishTimes": state.mStart.wish = new WishProto { chargeTimes = int.Parse(f[1]) }; break;
+                    case "wishRankSize": case "wishBy": state.wishSeed.Add(f); break;
                     case "bossTimes": state.mStart.bossInfo = new BossInfoProto { buyTimes = int.Parse(f[1]), battleTimes = int.Parse(f[2]) }; break;
                     case "monthCard": state.StartVipMonth().infos.Add(new VipMonthInfoProto { id = int.Parse(f[1]), vipLastDate = DaysFromNow(int.Parse(f[2])) }); break;
                     case "contSign": state.StartContSign(int.Parse(f[1]), int.Parse(f[2])); break;
