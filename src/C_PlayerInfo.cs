@@ -9,6 +9,7 @@ public class C_PlayerInfo
 {
     public int ID;
     public string name = string.Empty;
+    public int level;
     public int Diamond;
     public int vipLevel;
     public double vipExp;
@@ -42,6 +43,7 @@ public class C_PlayerInfo
     {
         ID = proto.cid;
         name = proto.name;
+        level = proto.lv;
         Diamond = proto.diamond;
         vipLevel = proto.viplevel;
         vipExp = proto.vipexp;

@@ -12,6 +12,9 @@ public class HelperTools
     /// </summary>
     public const int DreamQualityAptitude = 16;
 
+    /// <summary>The player level from which each function opens, by FortunateDefine.FunctionType.</summary>
+    private static readonly int[] functionUnlockLevels = { 10 };
+
     /// <summary>Plain digits are shown below this; from it on, a short form with a unit.</summary>
     private const int ShortFormFrom = 100000;
 
@@ -73,6 +76,12 @@ public class HelperTools
             text += " +" + awakeLevel;
         }
         return text;
+    }
+
+    /// <summary>True once the player's level has reached the level the function opens at.</summary>
+    public static bool CheckFunctionUnlocked(FortunateDefine.FunctionType function)
+    {
+        return GameData.Instance.playerInfo.level >= functionUnlockLevels[(int)function];
     }
 
     /// <summary>True for an aptitude total of Dream quality or above.</summary>
