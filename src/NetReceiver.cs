@@ -9,7 +9,7 @@ using UnityEngine;
 /// socket into Dispatch, so every method here runs on the frame loop. A later screen adds its reply the
 /// same way: one On line in the constructor and one method.
 /// </summary>
-public class NetReceiver
+public partial class NetReceiver
 {
     private static NetReceiver sInstance = new NetReceiver();
     public static NetReceiver instance { get { return sInstance; } }
@@ -21,6 +21,11 @@ public class NetReceiver
         On<LoginResponseProto>(MessageID.LOGIN_RESULT, RECEIVE_LOGIN_RESULT);
         On<CreateCharResponseProto>(MessageID.CREATE_CHAR_RESULT, RECEIVE_CREATECHAR_RESULT);
         On<EnterGameCharProto>(MessageID.ENTER_GAME_CHAR, RECEIVE_ENTER_GAME_CHAR);
+
+        // Wish, wish ranking and soul transfer (NetReceiver.Wish.cs).
+        On<WishRankProto>(MessageID.WISH_RANK_RESULT, RECEIVE_WISH_RANK);
+        On<WishResponseProto>(MessageID.WISH_ITEM_RESULT, RECEIVE_WISH_ITEM);
+        On<SoulConvertResponseProto>(MessageID.SOUL_CONVERT_RESULT, RECEIVE_SOUL_CONVERT);
     }
 
     private void On<T>(MessageID id, Action<T> handler)

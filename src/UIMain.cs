@@ -17,7 +17,7 @@ public class UIMain : MonoBehaviour
     // a plain object here; its issue puts the typed panel field in its place.
     public GameObject mainStatePanel;
     public GameObject activityStatePanel;
-    public GameObject wishStatePanel;
+    public WishPanel theWishPanel;
     public GameObject wantedBossStatePanel;
     public GameObject preachingStatePanel;
     public GameObject achievementStatePanel;
@@ -130,8 +130,9 @@ public class UIMain : MonoBehaviour
                 // ActivityPropRoot.ApplyInfo(C_EnterActivityResponse).
                 break;
             case UIState.WishState:
-                // The wish issue: ask for the wish ranking; the reply calls
-                // theWishPanel.ApplyInfo(List<C_WishRankDetail>).
+                // The reply (NetReceiver.RECEIVE_WISH_RANK) calls theWishPanel.ApplyInfo.
+                GameMain.instance.EnterWaitServerPanel();
+                NetSender.instance.SendWishRank();
                 break;
             case UIState.WantedBossState:
                 // The wanted boss issue: theWantedBossPanel.Init().
@@ -169,7 +170,7 @@ public class UIMain : MonoBehaviour
             case UIState.ActivityState:
                 return activityStatePanel;
             case UIState.WishState:
-                return wishStatePanel;
+                return theWishPanel.gameObject;
             case UIState.WantedBossState:
                 return wantedBossStatePanel;
             case UIState.PreachingState:

@@ -40,6 +40,12 @@ public class WishPanelRankPropRoot : UICustomPropRoot
 			return -1;
 		}
 		
+		// Unranked rows (rank 0) go after the ranked ones.
+		if ((a.rank <= 0) != (b.rank <= 0))
+		{
+			return a.rank <= 0 ? 1 : -1;
+		}
+		
 		if (a.rank < b.rank)
 		{
 			return -1;
