@@ -15,4 +15,110 @@ public enum MessageID
     CREATE_CHAR_RESULT = 4,
     /// <summary>server: EnterGameCharProto, the player's whole state, after a login or a creation that entered</summary>
     ENTER_GAME_CHAR = 5,
+
+    // The activity centre and its reward screens (issue 7): 100-199.
+    /// <summary>client: no body; asks for the activity list</summary>
+    ENTER_ACTIVITY = 100,
+    /// <summary>server: EnterActivityResponseProto, the running activities</summary>
+    ENTER_ACTIVITY_RESULT = 101,
+    /// <summary>client: ActivityInfoRequestProto (mainId); answered by the INFO reply of that activity's kind</summary>
+    ACTIVITY_INFO = 102,
+    /// <summary>server: ActivityLoginProto, an accumulated-login activity</summary>
+    ACTIVITY_LOGIN_INFO = 103,
+    /// <summary>server: ActivityUpgradeProto, a reach-level activity</summary>
+    ACTIVITY_UPGRADE_INFO = 104,
+    /// <summary>server: ActivityRechargeProto, an accumulated-recharge activity</summary>
+    ACTIVITY_RECHARGE_INFO = 105,
+    /// <summary>server: ActivitySpendProto, a single-recharge activity</summary>
+    ACTIVITY_ONCE_RECHARGE_INFO = 106,
+    /// <summary>server: ActivitySeckillProto, a flash-sale activity</summary>
+    ACTIVITY_SECKILL_INFO = 107,
+    /// <summary>server: ActivityEquipResponseProto, a lottery activity (its rare items follow as ACTIVITY_SPECIAL_ITEM_CHANGE)</summary>
+    ACTIVITY_EQUIP_INFO = 108,
+    /// <summary>server: ActivitySpecialItemChangeProto, every rare item of a lottery and how many are left</summary>
+    ACTIVITY_SPECIAL_ITEM_CHANGE = 109,
+    /// <summary>server: ActivityAltarInfoProto, the altar's windows</summary>
+    ACTIVITY_ALTAR_INFO = 110,
+    /// <summary>server: ActivityFoundationProto, the growth fund's own page</summary>
+    ACTIVITY_FOUNDATION_INFO = 111,
+    /// <summary>server: VipGiftProto, the VIP daily gifts</summary>
+    ACTIVITY_DAILY_GIFT_INFO = 112,
+    /// <summary>server: VipGiftProto, the VIP one-time gifts</summary>
+    ACTIVITY_ONCE_GIFT_INFO = 113,
+    /// <summary>server: VipGiftProto, the VIP weekly packs</summary>
+    ACTIVITY_WEEKLY_GIFT_INFO = 114,
+    /// <summary>client: ActivityGetRewardRequestProto (mainId, tier id)</summary>
+    ACTIVITY_TLALOGIN_GET_REWARD = 115,
+    /// <summary>server: ActivityGetRewardResponseProto (result 0 claimed)</summary>
+    ACTIVITY_TLALOGIN_GET_REWARD_RESULT = 116,
+    /// <summary>client: ActivityGetRewardRequestProto, a reach-level or growth-fund tier</summary>
+    ACTIVITY_UPGRADE_GET_REWARD = 117,
+    /// <summary>server: ActivityGetRewardResponseProto</summary>
+    ACTIVITY_UPGRADE_GET_REWARD_RESULT = 118,
+    /// <summary>client: ActivityGetRewardRequestProto</summary>
+    ACTIVITY_RECHARGE_GET_REWARD = 119,
+    /// <summary>server: ActivityGetRewardResponseProto</summary>
+    ACTIVITY_RECHARGE_GET_REWARD_RESULT = 120,
+    /// <summary>client: ActivityGetRewardRequestProto</summary>
+    ACTIVITY_ONCE_RECHARGE_GET_REWARD = 121,
+    /// <summary>server: ActivityGetRewardResponseProto</summary>
+    ACTIVITY_ONCE_RECHARGE_GET_REWARD_RESULT = 122,
+    /// <summary>client: ActivitySeckillRequestProto (mainId, offer id, provide item ids)</summary>
+    ACTIVITY_SECKILL = 123,
+    /// <summary>server: ActivitySeckillResponseProto (result 0 bought)</summary>
+    ACTIVITY_SECKILL_RESULT = 124,
+    /// <summary>client: DrawActivityEquipRequestProto (tab id, box 1-6, 0 takes all)</summary>
+    DRAW_ACTIVITY_EQUIP = 125,
+    /// <summary>server: DrawActivityEquipResponseProto (result 0 drawn)</summary>
+    DRAW_ACTIVITY_EQUIP_RESULT = 126,
+    /// <summary>client: ActivityInfoRequestProto (tab id)</summary>
+    REFRESH_ACTIVITY_EQUIP = 127,
+    /// <summary>server: RefreshActivityEquipProto (result 0: the new box items)</summary>
+    REFRESH_ACTIVITY_EQUIP_RESULT = 128,
+    /// <summary>client: ActivityInfoRequestProto (tab id)</summary>
+    ACTIVITY_RANK_INFO = 129,
+    /// <summary>server: ActivityRankInfoProto</summary>
+    ACTIVITY_RANK_INFO_RESULT = 130,
+    /// <summary>client: ActivityAltarRequestProto (window id)</summary>
+    ACTIVITY_ALTAR_PRAY = 131,
+    /// <summary>server: ActivityAltarResponseProto (result 0 given)</summary>
+    ACTIVITY_ALTAR_PRAY_RESULT = 132,
+    /// <summary>client: ActivityInfoRequestProto; answered by ACTIVITY_FOUNDATION_INFO</summary>
+    ACTIVITY_FOUNDATION_GET_INFO = 133,
+    /// <summary>client: ActivityInfoRequestProto; answered by ACTIVITY_FOUNDATION_NUM_INFO</summary>
+    ACTIVITY_FOUNDATION_GET_NUM_INFO = 134,
+    /// <summary>server: ActivityFoundationNumProto, the growth fund's buyers page</summary>
+    ACTIVITY_FOUNDATION_NUM_INFO = 135,
+    /// <summary>client: ActivityInfoRequestProto</summary>
+    ACTIVITY_FOUNDATION_BUY = 136,
+    /// <summary>server: ActivityFoundationProto (result 0 bought; diamond: diamonds left)</summary>
+    ACTIVITY_FOUNDATION_BUY_RESULT = 137,
+    /// <summary>client: GetCouponFromManagerProto (server id, player id, code)</summary>
+    COUPON_GET_REWARD = 138,
+    /// <summary>server: ReturnCouponInfoProto (result 0 redeemed; rewardStr the items)</summary>
+    COUPON_GET_REWARD_RESULT = 139,
+    /// <summary>client: ContSignRequestProto (day)</summary>
+    CONTSIGN_SIGN = 140,
+    /// <summary>server: ContSignResponseProto (result 0 signed)</summary>
+    CONTSIGN_SIGN_RESULT = 141,
+    /// <summary>client: VipGiftClaimRequestProto (VIP level)</summary>
+    ACTIVITY_DAILY_GIFT_CLAIM = 142,
+    /// <summary>server: VipGiftClaimResponseProto (result 0 given)</summary>
+    ACTIVITY_DAILY_GIFT_CLAIM_RESULT = 143,
+    /// <summary>client: VipGiftClaimRequestProto</summary>
+    ACTIVITY_ONCE_GIFT_CLAIM = 144,
+    /// <summary>server: VipGiftClaimResponseProto</summary>
+    ACTIVITY_ONCE_GIFT_CLAIM_RESULT = 145,
+    /// <summary>client: VipGiftClaimRequestProto</summary>
+    ACTIVITY_WEEKLY_GIFT_CLAIM = 146,
+    /// <summary>server: VipGiftClaimResponseProto (diamond: diamonds left)</summary>
+    ACTIVITY_WEEKLY_GIFT_CLAIM_RESULT = 147,
+    /// <summary>client: no body; asks for the achievements</summary>
+    ACHIEVEMENT_INFO = 148,
+    /// <summary>server: AchievementInfoProto</summary>
+    ACHIEVEMENT_INFO_RESULT = 149,
+    /// <summary>client: AchievementRewardRequestProto (achievement id)</summary>
+    ACHIEVEMENT_GET_REWARD = 150,
+    /// <summary>server: AchievementRewardResponseProto (result 0 given)</summary>
+    ACHIEVEMENT_GET_REWARD_RESULT = 151,
 }

@@ -25,6 +25,10 @@ namespace lanmetia
         /// False is not written, so a reader cannot tell "not bought" from an omitted field.
         /// </summary>
         private bool _isBuy = default(bool);
+        /// <summary>
+        /// The diamonds the player has left, sent with the answer to a purchase.
+        /// </summary>
+        private int _diamond = default(int);
         private global::ProtoBuf.IExtension extensionObject;
         [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = "result", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
         public int result
@@ -53,6 +57,14 @@ namespace lanmetia
         {
             get { return _isBuy; }
             set { _isBuy = value; }
+        }
+
+        [global::System.ComponentModel.DefaultValueAttribute(default(int))]
+        [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name = "diamond", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        public int diamond
+        {
+            get { return _diamond; }
+            set { _diamond = value; }
         }
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
         {

@@ -768,6 +768,30 @@ namespace lanmetia {
         {
             get { return _honours; }
         }
+        private bool _isMale = default(bool);
+        [global::ProtoBuf.ProtoMember(9, IsRequired = false, Name="isMale", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.ComponentModel.DefaultValueAttribute(default(bool))]
+        public bool isMale
+        {
+            get { return _isMale; }
+            set { _isMale = value; }
+        }
+        private int _reborns = default(int);
+        [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name="reborns", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValueAttribute(default(int))]
+        public int reborns
+        {
+            get { return _reborns; }
+            set { _reborns = value; }
+        }
+        private int _peakArenaGrade = default(int);
+        [global::ProtoBuf.ProtoMember(11, IsRequired = false, Name="peakArenaGrade", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.ComponentModel.DefaultValueAttribute(default(int))]
+        public int peakArenaGrade
+        {
+            get { return _peakArenaGrade; }
+            set { _peakArenaGrade = value; }
+        }
         
         private global::ProtoBuf.IExtension extensionObject;
         global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

@@ -27,6 +27,8 @@ namespace GameServer
         public readonly Dictionary<string, Account> accounts = new Dictionary<string, Account>();
         /// <summary>Every character name in use, on any server.</summary>
         public readonly HashSet<string> names = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        /// <summary>The seed's activity lines (ActivityHandlers reads them for each character).</summary>
+        public readonly List<string[]> activitySeed = new List<string[]>();
 
         private readonly EnterGameCharProto mStart = new EnterGameCharProto { name = string.Empty };
         private int mNextCid = 10001;
@@ -66,6 +68,7 @@ namespace GameServer
                     case "wantedGot": state.mStart.wantedInfo.alreadyGotList.Add(int.Parse(f[1])); break;
                     case "belief": state.mStart.belief = Belief(f); break;
                     case "beliefBlock": state.mStart.belief.blocks.Add(BeliefBlock(f)); break;
+                    case "activity": state.activitySeed.Add(f); break;
                     default:
                         PropertyInfo member = typeof(EnterGameCharProto).GetProperty(f[0]);
                         member.SetValue(state.mStart, Convert.ChangeType(f[1], member.PropertyType, CultureInfo.InvariantCulture));
