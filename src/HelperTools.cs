@@ -4,7 +4,7 @@ using UnityEngine;
 /// <summary>
 /// Small helpers the screens share: names, rarity sprites, number texts, input checks.
 /// </summary>
-public class HelperTools
+public partial class HelperTools
 {
     /// <summary>
     /// Aptitude total from which equipment and followers are of Dream quality or above, the ones

@@ -5,7 +5,7 @@ using lanmetia;
 /// arguments and sending it on GameMain's connection under its MessageID. A later screen adds its
 /// request the same way: a method here, its id in MessageID, its reply in NetReceiver.
 /// </summary>
-public class NetSender
+public partial class NetSender
 {
     private static NetSender sInstance = new NetSender();
     public static NetSender instance { get { return sInstance; } }
@@ -39,7 +39,7 @@ public class NetSender
 
     private void Send(MessageID id, object message)
     {
-        if (!GameMain.instance.Send(id, message))
+        if (GameMain.instance == null || !GameMain.instance.Send(id, message))
         {
             UnityEngine.Debug.LogWarning("NetSender: " + id + " not sent, no connection");
         }

@@ -16,11 +16,11 @@ public class UIMain : MonoBehaviour
     // The screen of each UIState (GetUIStatePanel). A screen whose class is not in the build yet is
     // a plain object here; its issue puts the typed panel field in its place.
     public GameObject mainStatePanel;
-    public GameObject activityStatePanel;
+    public ActivityPanel theActivityPanel;
     public GameObject wishStatePanel;
     public GameObject wantedBossStatePanel;
     public GameObject preachingStatePanel;
-    public GameObject achievementStatePanel;
+    public AchievementPanel theAchievementPanel;
     public GameObject rechargeStatePanel;
     public GameObject relicPackageStatePanel;
 
@@ -126,8 +126,8 @@ public class UIMain : MonoBehaviour
                 accumulatedTimeInMainState = 0.0f;
                 break;
             case UIState.ActivityState:
-                // The activity issue: ask for the activity list; the reply calls
-                // ActivityPropRoot.ApplyInfo(C_EnterActivityResponse).
+                // The reply calls ActivityPropRoot.ApplyInfo(C_EnterActivityResponse) through the panel.
+                NetSender.instance.SEND_ENTER_ACTIVITY();
                 break;
             case UIState.WishState:
                 // The wish issue: ask for the wish ranking; the reply calls
@@ -140,8 +140,8 @@ public class UIMain : MonoBehaviour
                 // The preaching issue: PreachingPanel.ApplyInfo().
                 break;
             case UIState.AchievementState:
-                // The activity issue: ask for the achievements; the reply calls
-                // AchievementPanel.ApplyInfo(C_AchievementInfo).
+                // The reply calls AchievementPanel.ApplyInfo(C_AchievementInfo).
+                NetSender.instance.SEND_ACHIEVEMENT_INFO();
                 break;
             case UIState.RechargeState:
                 // The recharge issue: RechargePanel.ApplyInfo().
@@ -167,7 +167,7 @@ public class UIMain : MonoBehaviour
         switch (state)
         {
             case UIState.ActivityState:
-                return activityStatePanel;
+                return theActivityPanel.gameObject;
             case UIState.WishState:
                 return wishStatePanel;
             case UIState.WantedBossState:
@@ -175,7 +175,7 @@ public class UIMain : MonoBehaviour
             case UIState.PreachingState:
                 return preachingStatePanel;
             case UIState.AchievementState:
-                return achievementStatePanel;
+                return theAchievementPanel.gameObject;
             case UIState.RechargeState:
                 return rechargeStatePanel;
             case UIState.RelicPackageState:

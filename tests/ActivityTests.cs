@@ -1,0 +1,343 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using GameServer;
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// The activity centre and the achievements through the running program: the seeded player logs in
+/// through the start screen, then each job runs on the screens against the stand-in server.
+/// </summary>
+public class ActivityTests : IDisposable
+{
+    private readonly StandInServer server = new StandInServer();
+
+    public ActivityTests()
+    {
+        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH",
+            Path.Combine(Path.GetTempPath(), "ActivityTests-" + Guid.NewGuid().ToString("N")));
+        PlayerLoop.Reset();
+        server.Start(GameDefine.PORT);
+    }
+
+    public void Dispose()
+    {
+        PlayerLoop.Reset();
+        server.Stop();
+        Directory.Delete(Application.persistentDataPath, true);
+        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", null);
+    }
+
+    private static void RunUntil(Func<bool> done)
+    {
+        Stopwatch watch = Stopwatch.StartNew();
+        while (!done())
+        {
+            Assert.True(watch.ElapsedMilliseconds < 15000, "the program did not get there");
+            PlayerLoop.Step(1);
+            Thread.Sleep(1);
+        }
+    }
+
+    private static C_PlayerInfo Player
+    {
+        get { return GameData.Instance.playerInfo; }
+    }
+
+    /// <summary>The seeded player (its diamonds set first) logged in, in the main scene.</summary>
+    private UIMain Enter(int diamond = 300)
+    {
+        server.State.accounts["player01"].chars[1].diamond = diamond;
+        PlayerPrefs.SetString("Account", "player01");
+        PlayerPrefs.SetString("Password", "secret01");
+        PlayerPrefs.SetString("Servers", "1:");
+        File.WriteAllText(AssetBundleUtility.GetFileFolder() + "/" + AssetBundleUtility.versionFileName, server.State.resVersion.ToString());
+        PlayerLoop.LoadScene(PlayerLoop.FirstScene);
+        RunUntil(() => UIStart.instance != null && !UIStart.instance.loadingPartPanel.activeSelf);
+        UIStart.instance.loginPartPanel.OnLoginBtnClick();
+        RunUntil(() => LoadingManager.Instance.RecentSceneType == SCENE_TYPE.MainScene && UIMain.Instance != null);
+        return UIMain.Instance;
+    }
+
+    /// <summary>The activity centre with its list, then the screen of one activity.</summary>
+    private ActivityPanel Open(ActivityPanel.ActivityType type, int mainID, Func<ActivityPanel, GameObject> screen, int diamond = 300)
+    {
+        UIMain main = Enter(diamond);
+        main.FadeToUIState(UIState.ActivityState);
+        ActivityPanel panel = main.theActivityPanel;
+        RunUntil(() => panel.theActivityPropRoot.customPropList.Count > 0);
+        panel.OnActivityPropClicked(type, mainID);
+        RunUntil(() => screen(panel).activeSelf);
+        return panel;
+    }
+
+    private static T Row<T>(UICustomPropRoot root, int index) where T : Component
+    {
+        return root.customPropList[index].GetComponent<T>();
+    }
+
+    [Fact]
+    public void OpeningTheCentreListsSignInFirstThenTheServersActivitiesAndShowsTheSignIn()
+    {
+        UIMain main = Enter();
+        main.FadeToUIState(UIState.ActivityState);
+        ActivityPanel panel = main.theActivityPanel;
+        RunUntil(() => panel.theActivityPropRoot.customPropList.Count > 0);
+
+        Assert.Equal(13, panel.theActivityPropRoot.customPropList.Count);
+        Assert.Equal(LSCManager.GetLS(LSInfo.签到), Row<ActivityProp>(panel.theActivityPropRoot, 0).activityNameLabel.text);
+        ActivityProp login = Row<ActivityProp>(panel.theActivityPropRoot, 1);
+        Assert.Equal("Login Festival", login.activityNameLabel.text);
+        Assert.Equal(ActivityPanel.ActivityType.AccumulatedLogInActivity, login.relatedActivityType);
+        Assert.True(panel.theSignInPanel.gameObject.activeSelf);
+        Assert.False(panel.theAccumulatedLogInActivityPanel.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void AccumulatedLoginTierIsClaimedOnceAndAClaimAgainIsRefused()
+    {
+        ActivityPanel panel = Open(ActivityPanel.ActivityType.AccumulatedLogInActivity, 1001, p => p.theAccumulatedLogInActivityPanel.gameObject);
+        AccumulatedLogInItemProp first = Row<AccumulatedLogInItemProp>(panel.theAccumulatedLogInActivityPanel.thePropRoot, 0);
+        Assert.Equal("Login Festival", panel.theAccumulatedLogInActivityPanel.titleLabel.text);
+        Assert.Equal("3/1", first.progressLabel.text);
+
+        first.OnClaimRewardBtnClicked();
+        RunUntil(() => first.claimedMarks[0].activeSelf);
+        Assert.False(first.claimRewardBtn.activeSelf);
+        Assert.Equal(6, Player.GetItemNum(50007));
+
+        NetSender.instance.SEND_ACTIVITY_TLALOGIN_GET_REWARD(1001, 1);
+        RunUntil(() => UIMain.Instance.theGeneralPopUpPanel.gameObject.activeSelf);
+        Assert.Equal(LSCManager.GetLS(LSInfo.所以不能领), UIMain.Instance.theGeneralPopUpPanel.contentLabel.text);
+        Assert.Equal(6, Player.GetItemNum(50007));
+    }
+
+    [Fact]
+    public void ReachLevelTierAtThePlayersLevelIsClaimedAndAHigherOneIsNot()
+    {
+        ActivityPanel panel = Open(ActivityPanel.ActivityType.TimeLimitReachLevelActivity, 1002, p => p.theTimeLimitReachLevelActivityPanel.gameObject);
+        UICustomPropRoot root = panel.theTimeLimitReachLevelActivityPanel.thePropRoot;
+        TimeLimitReachLevelItemProp level10 = Row<TimeLimitReachLevelItemProp>(root, 0);
+        Assert.Equal("12/10", level10.progressLabel.text);
+        Assert.True(Row<TimeLimitReachLevelItemProp>(root, 1).notAchievedBtn.activeSelf);
+
+        level10.OnClaimRewardBtnClicked();
+        RunUntil(() => level10.claimedMarks[0].activeSelf);
+        Assert.Equal(7, Player.GetItemNum(50007));
+    }
+
+    [Fact]
+    public void RechargeTierReachedIsClaimed()
+    {
+        ActivityPanel panel = Open(ActivityPanel.ActivityType.TimeLimitRechargeActivity, 1003, p => p.theTimeLimitRechargeActivityPanel.gameObject);
+        TimeLimitRechargeItemProp first = Row<TimeLimitRechargeItemProp>(panel.theTimeLimitRechargeActivityPanel.thePropRoot, 0);
+        Assert.True(first.claimRewardBtn.activeSelf);
+        Assert.True(Row<TimeLimitRechargeItemProp>(panel.theTimeLimitRechargeActivityPanel.thePropRoot, 1).rechargeBtn.activeSelf);
+
+        first.OnClaimRewardBtnClicked();
+        RunUntil(() => first.claimedMarks[0].activeSelf);
+        Assert.Equal(3, Player.GetItemNum(50006));
+    }
+
+    [Fact]
+    public void SingleChargeClaimTakesOneEarnedClaim()
+    {
+        ActivityPanel panel = Open(ActivityPanel.ActivityType.TimeLimitSingleChargeActivity, 1004, p => p.theTimeLimitSingleChargeActivityPanel.gameObject);
+        TimeLimitSingleChargeItemProp first = Row<TimeLimitSingleChargeItemProp>(panel.theTimeLimitSingleChargeActivityPanel.thePropRoot, 0);
+        Assert.Equal("1/2", first.progressLabel.text);
+
+        first.OnClaimRewardBtnClicked();
+        RunUntil(() => first.progressLabel.text == "0/1");
+        Assert.True(first.notAchievedBtn.activeSelf);
+        Assert.Equal(6, Player.GetItemNum(50007));
+    }
+
+    [Fact]
+    public void SecKillBuysWithItsCostAndASoldOutOfferIsRefusedWithItsMessage()
+    {
+        ActivityPanel panel = Open(ActivityPanel.ActivityType.TimeLimitSecKillActivity, 1006, p => p.theTimeLimitSecKillActivityPanel.gameObject);
+        UICustomPropRoot root = panel.theTimeLimitSecKillActivityPanel.thePropRoot;
+        TimeLimitSecKillItemProp offer = Row<TimeLimitSecKillItemProp>(root, 0);
+        Assert.Equal("8/10", offer.progressLabel.text);
+        Assert.Equal("5/2", offer.secKillItemCountLabel[0].countLabel.text);
+
+        offer.OnClaimRewardBtnClicked();
+        RunUntil(() => offer.claimedMark.activeSelf);
+        Assert.Equal(3, Player.GetItemNum(50007));
+        Assert.Equal(2, Player.GetItemNum(50017));
+        Assert.Equal("7/10", offer.progressLabel.text);
+
+        TimeLimitSecKillItemProp soldOut = Row<TimeLimitSecKillItemProp>(root, 1);
+        Assert.True(soldOut.soldOutBtn.activeSelf);
+        soldOut.OnClaimRewardBtnClicked();
+        Assert.Equal(LSCManager.GetLS(LSInfo.购买次数已用完), UIMain.Instance.theGeneralPopUpPanel.contentLabel.text);
+        Assert.Equal(4, Player.GetItemNum(200001));
+    }
+
+    [Fact]
+    public void LotteryDrawGivesTheBoxItemTakeShowsTheNextBoxesAndRefreshTakesItsDiamonds()
+    {
+        ActivityPanel panel = Open(ActivityPanel.ActivityType.TimeLimitLotteryActivity, 1007, p => p.theTimeLimitLotteryActivity.gameObject, 1000);
+        TimeLimitLotteryActivity lottery = panel.theTimeLimitLotteryActivity;
+        RunUntil(() => lottery.singleBoxes[3].rareEffect.activeSelf);
+        Assert.Equal(30003, lottery.singleBoxes[2].theGeneralItem.OperatingItemCache.ItemID);
+
+        lottery.OnStartBtnClicked();
+        Assert.True(lottery.singleBoxes[2].closedBox.activeSelf);
+        lottery.singleBoxes[2].OnClick();
+        RunUntil(() => lottery.TakeBtn.activeSelf);
+        Assert.True(lottery.singleBoxes[2].openedBox.activeSelf);
+        Assert.False(lottery.singleBoxes[0].closedBox.activeSelf);
+        Assert.Equal(1, Player.GetItemNum(30003));
+        Assert.Equal(1000, Player.Diamond);
+        Assert.Equal("10", lottery.recentPointLabel.text);
+
+        lottery.OnTakeBtnClicked();
+        Assert.Equal(30002, lottery.singleBoxes[0].theGeneralItem.OperatingItemCache.ItemID);
+        lottery.OnStartBtnClicked();
+        lottery.singleBoxes[0].OnClick();
+        RunUntil(() => lottery.TakeBtn.activeSelf);
+        Assert.Equal(800, Player.Diamond);
+        Assert.Equal(7, Player.GetItemNum(30002));
+
+        lottery.OnTakeBtnClicked();
+        lottery.OnRefreshBtnClicked();
+        RunUntil(() => Player.Diamond == 300);
+        Assert.Equal(30001, lottery.singleBoxes[0].theGeneralItem.OperatingItemCache.ItemID);
+        Assert.True(lottery.startBtn.activeSelf);
+    }
+
+    [Fact]
+    public void PrayingAtTheOpenAltarGivesItsDiamondsOnce()
+    {
+        ActivityPanel panel = Open(ActivityPanel.ActivityType.AccestorAltarActivity, 1008, p => p.theAccestorAltarActivityPanel.gameObject);
+        AccestorAltarActivityPanel altar = panel.theAccestorAltarActivityPanel;
+        Assert.True(altar.claimRewardBtn.activeSelf);
+
+        altar.OnClaimRewardBtnClicked();
+        RunUntil(() => altar.claimedMark.activeSelf);
+        Assert.Equal(350, Player.Diamond);
+        Assert.Contains("50 " + LSCManager.GetLS(LSInfo.钻石), UIMain.Instance.theSelfDisappearPopUpPanel.contentLabel.text);
+    }
+
+    [Fact]
+    public void FoundationIsBoughtWithItsDiamondsAndItsPagesSwitch()
+    {
+        ActivityPanel panel = Open(ActivityPanel.ActivityType.FoundationActivity, 1009, p => p.theFoundationActivityPanel.gameObject);
+        FoundationActivityPanel fund = panel.theFoundationActivityPanel;
+        Assert.True(fund.foundationRoot.activeSelf);
+        Assert.True(fund.Purchase.activeSelf);
+
+        fund.OnBuyFoundationBtnClicked();
+        RunUntil(() => fund.NotPurchase.activeSelf);
+        Assert.Equal(200, Player.Diamond);
+
+        fund.OnFoundationNumTabBtnClicked();
+        RunUntil(() => fund.foundationNumRoot.activeSelf);
+        Assert.False(fund.foundationRoot.activeSelf);
+        Assert.Equal("5", fund.activityRoot.totalBuyNumLabel.text);
+        Assert.True(fund.NotPurchaseNumber.activeSelf);
+
+        fund.OnFoundationTabBtnClicked();
+        RunUntil(() => fund.foundationRoot.activeSelf);
+        Assert.Equal(2, fund.activityRoot.customPropList.Count);
+    }
+
+    [Fact]
+    public void CouponShortCodeIsRefusedWithoutARequestAndAGoodCodeIsGoodOnce()
+    {
+        ActivityPanel panel = Open(ActivityPanel.ActivityType.CouponActivity, 1010, p => p.theCouponActivity.gameObject);
+        CouponActivity coupon = panel.theCouponActivity;
+        GeneralPopUpPanel popUp = UIMain.Instance.theGeneralPopUpPanel;
+
+        coupon.couponCodeInput.value = "WELCOME";
+        coupon.OnClaimRewardBtnClicked();
+        Assert.Equal(LSCManager.GetLS(LSInfo.兑换码错误), popUp.contentLabel.text);
+        Assert.False(GameMain.instance.waitingServerPanel.solidWaitingServerPanel.activeSelf);
+        popUp.OnSingleBtnClicked();
+
+        coupon.couponCodeInput.value = "WELCOME2026";
+        coupon.OnClaimRewardBtnClicked();
+        RunUntil(() => UIMain.Instance.theGetItemPanel.gameObject.activeSelf);
+        Assert.Equal(7, Player.GetItemNum(50007));
+        Assert.Equal(string.Empty, coupon.couponCodeInput.value);
+
+        // Past the screen's five seconds between requests, the same code again.
+        GameTimeManager.instance.SyncServerTime(GameTimeManager.instance.Local_MS + 6000);
+        coupon.couponCodeInput.value = "WELCOME2026";
+        coupon.OnClaimRewardBtnClicked();
+        RunUntil(() => popUp.gameObject.activeSelf);
+        Assert.Equal(LSCManager.GetLS(LSInfo.兑换码错误), popUp.contentLabel.text);
+        Assert.Equal(7, Player.GetItemNum(50007));
+    }
+
+    [Fact]
+    public void SignInClaimsTodaysDayAndCountsIt()
+    {
+        ActivityPanel panel = Open(ActivityPanel.ActivityType.SignInActivity, 101, p => p.theSignInPanel.gameObject);
+        SignInItemProp day3 = Row<SignInItemProp>(panel.theSignInPanel.thePropRoot, 0);
+        Assert.Equal(string.Format(LSCManager.GetLS(LSInfo.第_天), 3), day3.titleLabel.text);
+        Assert.True(day3.claimRewardBtn.activeSelf);
+
+        day3.OnClaimRewardBtnClicked();
+        RunUntil(() => day3.gottenMarkArr[0].activeSelf);
+        Assert.Equal(3, Player.ContSign.signNum);
+        Assert.Equal(4, Player.GetItemNum(50006));
+        Assert.True(Row<SignInItemProp>(panel.theSignInPanel.thePropRoot, 1).notAchievedBtn.activeSelf);
+    }
+
+    [Fact]
+    public void VIPDailyAndOneTimeGiftsOfThePlayersLevelAreClaimed()
+    {
+        ActivityPanel panel = Open(ActivityPanel.ActivityType.VIPDailyRewardActivity, 1011, p => p.theVIPDailyRewardActivity.gameObject);
+        VIPDailyRewardProp daily = Row<VIPDailyRewardProp>(panel.theVIPDailyRewardActivity.thePropRoot, 0);
+        Assert.True(Row<VIPDailyRewardProp>(panel.theVIPDailyRewardActivity.thePropRoot, 1).BecomeVIPBtn.activeSelf);
+        daily.OnClaimRewardBtnClicked();
+        RunUntil(() => !daily.claimRewardBtn.activeSelf);
+        Assert.Equal(6, Player.GetItemNum(50007));
+
+        panel.OnActivityPropClicked(ActivityPanel.ActivityType.VIPSingleTimeRewardActivity, 1012);
+        RunUntil(() => panel.theVIPSingleTimeRewardActivity.gameObject.activeSelf);
+        VIPSingleTimeRewardProp once = Row<VIPSingleTimeRewardProp>(panel.theVIPSingleTimeRewardActivity.theRewardPropRoot, 1);
+        Assert.True(Row<VIPSingleTimeRewardProp>(panel.theVIPSingleTimeRewardActivity.theRewardPropRoot, 0).theRewardPropRoot.customPropList[0].GetComponent<MailDetailRewardProp>().claimedMark.activeSelf);
+        once.OnClaimRewardBtnClicked();
+        RunUntil(() => !once.claimRewardBtn.activeSelf);
+        Assert.Equal(4, Player.GetItemNum(50006));
+    }
+
+    [Fact]
+    public void VIPWeeklyPackTakesItsPriceAndTooFewDiamondsOpenTheDiamondPrompt()
+    {
+        ActivityPanel panel = Open(ActivityPanel.ActivityType.VIPWeeklyRewardActivity, 1013, p => p.theVIPWeeklyRewardActivity.gameObject);
+        UICustomPropRoot root = panel.theVIPWeeklyRewardActivity.thePropRoot;
+        VIPWeeklyRewardPorp level1 = Row<VIPWeeklyRewardPorp>(root, 0);
+        level1.OnBuyBtnClicked();
+        RunUntil(() => level1.claimedMark.activeSelf);
+        Assert.Equal(240, Player.Diamond);
+        Assert.Equal(9, Player.GetItemNum(200001));
+
+        Row<VIPWeeklyRewardPorp>(root, 1).OnBuyBtnClicked();
+        Assert.True(UIMain.Instance.theVIPHoneyTrapPanel.gameObject.activeSelf);
+        Assert.Equal(string.Format(LSCManager.GetLS(LSInfo.您还需要_钻石_可以通过充值获得更多钻石), 260), UIMain.Instance.theVIPHoneyTrapPanel.contentLabel.text);
+        Assert.Equal(240, Player.Diamond);
+    }
+
+    [Fact]
+    public void AchievementClaimGivesItsRewardAndShowsTheSeriesNextStep()
+    {
+        UIMain main = Enter();
+        main.FadeToUIState(UIState.AchievementState);
+        AchievementItemPropRoot root = main.theAchievementPanel.theAchievementItemPropRoot;
+        RunUntil(() => root.customPropList.Count == 2);
+        AchievementItemProp first = Row<AchievementItemProp>(root, 0);
+        Assert.Equal(101, first.achievementItemCache.id);
+        Assert.Equal(202, Row<AchievementItemProp>(root, 1).achievementItemCache.id);
+
+        first.OnClaimRewardBtnClicked();
+        RunUntil(() => Player.GetItemNum(50007) == 6);
+        RunUntil(() => Row<AchievementItemProp>(root, 1).achievementItemCache.id == 102);
+        Assert.Equal("12/20", Row<AchievementItemProp>(root, 1).progressLabel.text);
+    }
+}
