@@ -207,6 +207,12 @@ public class ActivityTests : IDisposable
         RunUntil(() => Player.Diamond == 300);
         Assert.Equal(30001, lottery.singleBoxes[0].theGeneralItem.OperatingItemCache.ItemID);
         Assert.True(lottery.startBtn.activeSelf);
+
+        lottery.OnLeaderBoardBtnClicked();
+        RunUntil(() => lottery.leaderBoardRoot.activeSelf);
+        TimeLimitLotteryRankingProp second = Row<TimeLimitLotteryRankingProp>(lottery.theRankingPropRoot, 1);
+        Assert.Equal(Player.name, second.playerNameLabel.text);
+        Assert.Equal("20", second.scoreLabel.text);
     }
 
     [Fact]
