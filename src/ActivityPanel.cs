@@ -111,11 +111,6 @@ public class ActivityPanel : MonoBehaviour
         }
     }
 
-    public void OnCloseBtnClicked()
-    {
-        UIMain.Instance.ReturnToLastUIState();
-    }
-
     public void ApplyActivityInfo(List<C_TLActivityLoginItem> itemList, int mainID)
     {
         ShowSubPanel(theAccumulatedLogInActivityPanel.gameObject);
