@@ -46,6 +46,7 @@ namespace GameServer
             mState = state;
             PlayerHandlers.Register(mHandlers, state);
             ActivityHandlers.Register(mHandlers, state);
+            WishHandlers.Register(mHandlers, state);
         }
 
         public void Start(int port)
