@@ -21,6 +21,7 @@ public partial class NetReceiver
         On<LoginResponseProto>(MessageID.LOGIN_RESULT, RECEIVE_LOGIN_RESULT);
         On<CreateCharResponseProto>(MessageID.CREATE_CHAR_RESULT, RECEIVE_CREATECHAR_RESULT);
         On<EnterGameCharProto>(MessageID.ENTER_GAME_CHAR, RECEIVE_ENTER_GAME_CHAR);
+        OnActivityReplies();
 
         // Wish, wish ranking and soul transfer (NetReceiver.Wish.cs).
         On<WishRankProto>(MessageID.WISH_RANK_RESULT, RECEIVE_WISH_RANK);
