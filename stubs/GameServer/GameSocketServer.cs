@@ -45,6 +45,8 @@ namespace GameServer
         {
             mState = state;
             PlayerHandlers.Register(mHandlers, state);
+            ActivityHandlers.Register(mHandlers, state);
+            WishHandlers.Register(mHandlers, state);
         }
 
         public void Start(int port)
