@@ -21,7 +21,13 @@ public partial class NetReceiver
         On<LoginResponseProto>(MessageID.LOGIN_RESULT, RECEIVE_LOGIN_RESULT);
         On<CreateCharResponseProto>(MessageID.CREATE_CHAR_RESULT, RECEIVE_CREATECHAR_RESULT);
         On<EnterGameCharProto>(MessageID.ENTER_GAME_CHAR, RECEIVE_ENTER_GAME_CHAR);
+        OnActivityReplies();
         OnRechargeReplies();
+
+        // Wish, wish ranking and soul transfer (NetReceiver.Wish.cs).
+        On<WishRankProto>(MessageID.WISH_RANK_RESULT, RECEIVE_WISH_RANK);
+        On<WishResponseProto>(MessageID.WISH_ITEM_RESULT, RECEIVE_WISH_ITEM);
+        On<SoulConvertResponseProto>(MessageID.SOUL_CONVERT_RESULT, RECEIVE_SOUL_CONVERT);
     }
 
     private void On<T>(MessageID id, Action<T> handler)

@@ -16,11 +16,11 @@ public class UIMain : MonoBehaviour
     // The screen of each UIState (GetUIStatePanel). A screen whose class is not in the build yet is
     // a plain object here; its issue puts the typed panel field in its place.
     public GameObject mainStatePanel;
-    public GameObject activityStatePanel;
-    public GameObject wishStatePanel;
+    public ActivityPanel theActivityPanel;
+    public WishPanel theWishPanel;
     public GameObject wantedBossStatePanel;
     public GameObject preachingStatePanel;
-    public GameObject achievementStatePanel;
+    public AchievementPanel theAchievementPanel;
     public RechargePanel theRechargePanel;
     public GameObject relicPackageStatePanel;
 
@@ -130,12 +130,13 @@ public class UIMain : MonoBehaviour
                 accumulatedTimeInMainState = 0.0f;
                 break;
             case UIState.ActivityState:
-                // The activity issue: ask for the activity list; the reply calls
-                // ActivityPropRoot.ApplyInfo(C_EnterActivityResponse).
+                // The reply calls ActivityPropRoot.ApplyInfo(C_EnterActivityResponse) through the panel.
+                NetSender.instance.SEND_ENTER_ACTIVITY();
                 break;
             case UIState.WishState:
-                // The wish issue: ask for the wish ranking; the reply calls
-                // theWishPanel.ApplyInfo(List<C_WishRankDetail>).
+                // The reply (NetReceiver.RECEIVE_WISH_RANK) calls theWishPanel.ApplyInfo.
+                GameMain.instance.EnterWaitServerPanel();
+                NetSender.instance.SendWishRank();
                 break;
             case UIState.WantedBossState:
                 // The wanted boss issue: theWantedBossPanel.Init().
@@ -144,8 +145,8 @@ public class UIMain : MonoBehaviour
                 // The preaching issue: PreachingPanel.ApplyInfo().
                 break;
             case UIState.AchievementState:
-                // The activity issue: ask for the achievements; the reply calls
-                // AchievementPanel.ApplyInfo(C_AchievementInfo).
+                // The reply calls AchievementPanel.ApplyInfo(C_AchievementInfo).
+                NetSender.instance.SEND_ACHIEVEMENT_INFO();
                 break;
             case UIState.RechargeState:
                 theRechargePanel.ApplyInfo();
@@ -171,15 +172,15 @@ public class UIMain : MonoBehaviour
         switch (state)
         {
             case UIState.ActivityState:
-                return activityStatePanel;
+                return theActivityPanel.gameObject;
             case UIState.WishState:
-                return wishStatePanel;
+                return theWishPanel.gameObject;
             case UIState.WantedBossState:
                 return wantedBossStatePanel;
             case UIState.PreachingState:
                 return preachingStatePanel;
             case UIState.AchievementState:
-                return achievementStatePanel;
+                return theAchievementPanel.gameObject;
             case UIState.RechargeState:
                 return theRechargePanel.gameObject;
             case UIState.RelicPackageState:

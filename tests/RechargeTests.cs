@@ -175,17 +175,19 @@ public class RechargeTests : IDisposable
     {
         RechargePanel panel = OpenRecharge();
         Assert.True(Player.VIPFirstCanClaim);
+        double fragments = Player.GetItemNum(48012);
+        double tokens = Player.GetItemNum(50007);
 
         Row(panel, 0).ClaimFirstChargeReward();
         RunUntil(() => UIMain.Instance.theGetItemPanel.gameObject.activeSelf);
-        Assert.Equal(300, Player.GetItemNum(48012));
-        Assert.Equal(5 + 5, Player.GetItemNum(50007));
+        Assert.Equal(fragments + 300, Player.GetItemNum(48012));
+        Assert.Equal(tokens + 5, Player.GetItemNum(50007));
         Assert.False(Player.VIPFirstCanClaim);
 
         Row(panel, 0).ClaimFirstChargeReward();
         RunUntil(() => UIMain.Instance.theGeneralPopUpPanel.gameObject.activeSelf);
         Assert.Equal(ErrorCodeConfigManager.GetErrorCode(-RechargeHandlers.NoFirstChargeReward), UIMain.Instance.theGeneralPopUpPanel.contentLabel.text);
-        Assert.Equal(300, Player.GetItemNum(48012));
+        Assert.Equal(fragments + 300, Player.GetItemNum(48012));
     }
 
     [Fact]

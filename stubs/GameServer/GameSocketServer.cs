@@ -46,6 +46,8 @@ namespace GameServer
         {
             mState = state;
             PlayerHandlers.Register(mHandlers, state);
+            ActivityHandlers.Register(mHandlers, state);
+            WishHandlers.Register(mHandlers, state);
             RechargeHandlers.Register(mHandlers, state);
         }
 
