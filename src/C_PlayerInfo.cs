@@ -119,6 +119,20 @@ public class C_PlayerInfo
         return num;
     }
 
+    /// <summary>Takes the bag stacks the server sent with their new counts (a count of 0: none left).</summary>
+    public void UpdateItems(List<ItemProto> items)
+    {
+        for (int i = 0; i < items.Count; i++)
+        {
+            ItemProto proto = items[i];
+            Items.Items.RemoveAll(item => item.ItemID == proto.id);
+            if (proto.num > 0)
+            {
+                Items.Items.Add(C_Item.CreateFromItemProto(proto));
+            }
+        }
+    }
+
     /// <summary>
     /// The player's piece of the equipment kind; a fresh piece of that kind (for display) when the
     /// player holds none.

@@ -38,6 +38,37 @@ public class C_Wanted
         diamondTimes = proto.diamondTimes;
     }
 
+    /// <summary>The boss of that instance on the player's wanted list or boss list; null when on neither.</summary>
+    public C_WantedBoss GetBoss(int instanceID)
+    {
+        C_WantedBoss boss = wantedList.Find(b => b.instanceID == instanceID);
+        return boss != null ? boss : shareList.Find(b => b.instanceID == instanceID);
+    }
+
+    /// <summary>
+    /// A battle begun on a boss the player found moves it from the wanted list to the boss list, where
+    /// it stays until killed, escaped or taken off.
+    /// </summary>
+    public void BeginBattle(int instanceID)
+    {
+        C_WantedBoss boss = wantedList.Find(b => b.instanceID == instanceID);
+        if (boss != null)
+        {
+            wantedList.Remove(boss);
+            shareList.Add(boss);
+        }
+    }
+
+    /// <summary>A battle's end: the kill count, and a boss killed leaves the boss list.</summary>
+    public void EndBattle(C_WantedBattleEnd result)
+    {
+        killNum = result.killNum;
+        if (result.bossCurHp <= 0)
+        {
+            shareList.RemoveAll(b => b.instanceID == result.instanceID);
+        }
+    }
+
     /// <summary>Kill rewards reached by the kill count and not claimed yet.</summary>
     public int AlertNumOnReward()
     {
@@ -86,6 +117,12 @@ public class C_WantedBoss
     public bool isAttack;
 
     public C_WantedBoss(WantedBossDetailProto proto)
+    {
+        ApplyInfo(proto);
+    }
+
+    /// <summary>Takes the boss's values as the server sent them (a change keeps the same object).</summary>
+    public void ApplyInfo(WantedBossDetailProto proto)
     {
         instanceID = proto.instId;
         bossID = proto.bossId;

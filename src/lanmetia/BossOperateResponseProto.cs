@@ -51,6 +51,15 @@ public class BossOperateResponseProto : global::ProtoBuf.IExtensible
 		get { return _isAuto; }
 		set { _isAuto = value; }
 	}
+	/// <summary>
+	/// (added member) The bag stacks this answer changed, each with its new count (0: gone).
+	/// </summary>
+	private readonly global::System.Collections.Generic.List<ItemProto> _items = new global::System.Collections.Generic.List<ItemProto>();
+	[global::ProtoBuf.ProtoMember(5, Name=@"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+	public global::System.Collections.Generic.List<ItemProto> items
+	{
+		get { return _items; }
+	}
 	private global::ProtoBuf.IExtension extensionObject;
 
 	global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)

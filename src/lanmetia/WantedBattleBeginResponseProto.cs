@@ -40,6 +40,37 @@ public class WantedBattleBeginResponseProto : global::ProtoBuf.IExtensible
 		get { return _battleType; }
 		set { _battleType = value; }
 	}
+	/// <summary>
+	/// (added member) The player's diamonds after this answer.
+	/// </summary>
+	private int _diamond;
+	[global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"diamond", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+	[global::System.ComponentModel.DefaultValue(default(int))]
+	public int diamond
+	{
+		get { return _diamond; }
+		set { _diamond = value; }
+	}
+	/// <summary>
+	/// (added member) The bag stacks this answer changed, each with its new count (0: gone).
+	/// </summary>
+	private readonly global::System.Collections.Generic.List<ItemProto> _items = new global::System.Collections.Generic.List<ItemProto>();
+	[global::ProtoBuf.ProtoMember(5, Name=@"items", DataFormat = global::ProtoBuf.DataFormat.Default)]
+	public global::System.Collections.Generic.List<ItemProto> items
+	{
+		get { return _items; }
+	}
+	/// <summary>
+	/// (added member) The tickets bought with diamonds today, after this answer.
+	/// </summary>
+	private int _diamondTimes;
+	[global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"diamondTimes", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+	[global::System.ComponentModel.DefaultValue(default(int))]
+	public int diamondTimes
+	{
+		get { return _diamondTimes; }
+		set { _diamondTimes = value; }
+	}
 	private global::ProtoBuf.IExtension extensionObject;
 
 	global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
