@@ -19,7 +19,7 @@ namespace GameServer
         public Dictionary<int, EnterGameCharProto> chars = new Dictionary<int, EnterGameCharProto>();
     }
 
-    public class ServerState
+    public partial class ServerState
     {
         public string notice = string.Empty;
         public readonly SortedDictionary<int, string> servers = new SortedDictionary<int, string>();
@@ -64,6 +64,7 @@ namespace GameServer
                     case "wantedBoss": (f[1] == "share" ? state.mStart.wantedInfo.shareList : state.mStart.wantedInfo.wantedList).Add(WantedBoss(f)); break;
                     case "wantedReward": state.mStart.wantedInfo.rewardList.Add(WantedReward(f)); break;
                     case "wantedGot": state.mStart.wantedInfo.alreadyGotList.Add(int.Parse(f[1])); break;
+                    case "wantedPool": case "wantedPay": case "wantedRanker": state.LoadWanted(f); break;
                     case "belief": state.mStart.belief = Belief(f); break;
                     case "beliefBlock": state.mStart.belief.blocks.Add(BeliefBlock(f)); break;
                     default:
