@@ -100,6 +100,11 @@ namespace GameServer
             catch (Exception e)
             {
                 Console.WriteLine("login server: " + path + " failed: " + e);
+                // Stopped meanwhile: the listener has closed the answer, nothing is left to send.
+                if (!mListener.IsListening)
+                {
+                    return;
+                }
                 context.Response.StatusCode = 500;
             }
             context.Response.Close();
