@@ -1,7 +1,9 @@
 // Stand-in for the Unity player's input: the screens' buttons and fields are not drawn here, so typed
 // lines reach the components instead (host/ reads them from standard input; tests may reuse this):
-//   call Type.Method [args]   invokes a public method on the active component of that type
-//                             (args: int, bool, string, float, enums by name; "quoted text" for spaces)
+//   call Type.Method [args]   invokes a public method on the active component of that type, or on the
+//                             one the object of that name holds (Name/Type.Method); args: int, bool,
+//                             string, float, enums by name, objects and components by object name;
+//                             "quoted text" for spaces
 //   set Type.field text       sets the text of the UIInput/UILabel that field holds (its value or text)
 //   show Type                 prints which of that component's objects are active and their labels' text
 //   wait N                    runs N frames
@@ -57,6 +59,15 @@ namespace UnityEngine
 
         private Component Target(string typeName)
         {
+            int slash = typeName.LastIndexOf('/');
+            if (slash >= 0)
+            {
+                GameObject go = Named(typeName.Substring(0, slash));
+                Type held = PlayerLoop.FindType(typeName.Substring(slash + 1));
+                Component on = held == null ? null : go.GetComponent(held);
+                if ((object)on == null) throw new ArgumentException("no " + typeName.Substring(slash + 1) + " on " + go.name);
+                return on;
+            }
             Type type = PlayerLoop.FindType(typeName);
             if (type == null) throw new ArgumentException("no type " + typeName);
             Component c = PlayerLoop.Find(type);
@@ -84,9 +95,19 @@ namespace UnityEngine
             throw new ArgumentException("no public " + methodName + " with " + words.Count + " argument(s) on " + target.GetType().Name);
         }
 
+        /// <summary>The active object of that name (or path).</summary>
+        private static GameObject Named(string name)
+        {
+            GameObject go = PlayerLoop.FindObject(name);
+            if ((object)go == null) throw new ArgumentException("no active object " + name);
+            return go;
+        }
+
         private static object Convert(string word, Type type)
         {
             if (type == typeof(string)) return word;
+            if (type == typeof(GameObject)) return Named(word);
+            if (typeof(Component).IsAssignableFrom(type)) return Named(word).GetComponent(type);
             if (type.IsEnum) return Enum.Parse(type, word, true);
             if (type == typeof(bool)) return bool.Parse(word);
             return System.Convert.ChangeType(word, type, CultureInfo.InvariantCulture);

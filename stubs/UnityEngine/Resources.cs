@@ -1,5 +1,7 @@
 // Stand-in for the Unity engine's UnityEngine.Resources and TextAsset: the engine is not here, so
-// Resources.Load reads the files of the Resources/ folder beside the program (path without extension).
+// Resources.Load reads the files of the Resources/ folder beside the program (path without extension):
+// a "Name.prefab" file holds one Views.txt-style list of component types and loads as a GameObject
+// holding them (an asset, outside the scene: Instantiate it), as an asset bundle's prefab does.
 using System;
 using System.IO;
 using System.Text;
@@ -29,7 +31,9 @@ namespace UnityEngine
             string name = Path.GetFileName(path);
             foreach (string file in Directory.GetFiles(dir, name + ".*"))
                 if (Path.GetFileNameWithoutExtension(file) == name)
-                    return new TextAsset(File.ReadAllBytes(file)) { name = name };
+                    return Path.GetExtension(file) == ".prefab"
+                        ? (Object)Views.BuildAsset(name, File.ReadAllText(file).Split(','))
+                        : new TextAsset(File.ReadAllBytes(file)) { name = name };
             return null;
         }
 

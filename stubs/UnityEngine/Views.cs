@@ -9,6 +9,11 @@
 //                                        component type per element of an array/list field
 //   Type.field: 3                        an array/list field's length
 //   Type.field:                          (nothing) a single field the scene leaves unassigned (null)
+//   Type.field.member: v1, v2            what the inspector sets on the object(s) made for the field:
+//                                        element i takes vi (one value: every element); "name" names the
+//                                        object, "active" shows or hides it, a callback list (NGUI's
+//                                        onChange) gets one calling the owner's method named v (given the
+//                                        element when it takes one), any other member takes v
 // Fields of the stand-in libraries' own types (UnityEngine, NGUI) are not wired; missing art (any
 // other engine-object field) is a blank placeholder object.
 using System;
@@ -146,9 +151,77 @@ namespace UnityEngine
                         List<string> entry = Entry(c.GetType(), f.Name);
                         if (entry != null && entry.Count == 0 && Element(f.FieldType) == null) continue;
                         object value = Make(c, f.FieldType, f.Name, entry);
-                        if (value != null) f.SetValue(c, value);
+                        if (value == null) continue;
+                        f.SetValue(c, value);
+                        Assign(c, f.Name, value);
                     }
                 }
+            }
+
+            /// <summary>The "Type.field.member" lines of the owner's type (or a base type) for the object(s) made.</summary>
+            private void Assign(Component owner, string field, object made)
+            {
+                for (Type t = owner.GetType(); t != null; t = t.BaseType)
+                {
+                    string prefix = t.Name + "." + field + ".";
+                    foreach (KeyValuePair<string, List<string>> entry in entries.values)
+                    {
+                        if (!entry.Key.StartsWith(prefix) || entry.Value.Count == 0) continue;
+                        string member = entry.Key.Substring(prefix.Length);
+                        IList list = made as IList;
+                        int count = list != null ? list.Count : 1;
+                        for (int i = 0; i < count && (entry.Value.Count == 1 || i < entry.Value.Count); i++)
+                        {
+                            Object target = (Object)(list != null ? list[i] : made);
+                            if (target != null) Set(owner, target, member, entry.Value[entry.Value.Count == 1 ? 0 : i]);
+                        }
+                    }
+                }
+            }
+
+            private static void Set(Component owner, Object target, string member, string v)
+            {
+                if (member == "name")
+                {
+                    target.name = v;
+                    return;
+                }
+                if (member == "active")
+                {
+                    // Set while the object is built, before its root is shown, as a saved scene holds it.
+                    GameObject go = target as GameObject;
+                    ((object)go != null ? go : ((Component)target).gameObject).active = bool.Parse(v);
+                    return;
+                }
+                const BindingFlags flags = BindingFlags.Instance | BindingFlags.Public;
+                FieldInfo f = target.GetType().GetField(member, flags);
+                PropertyInfo p = f == null ? target.GetType().GetProperty(member, flags) : null;
+                if (f == null && p == null)
+                {
+                    Debug.LogError("Views: no " + member + " on " + target.GetType().Name);
+                    return;
+                }
+                Type type = f != null ? f.FieldType : p.PropertyType;
+                Type element = Element(type);
+                if (element != null)
+                {
+                    // A callback list: its element is made from a callback (a parameterless delegate).
+                    MethodInfo method = owner.GetType().GetMethod(v, flags);
+                    object[] args = method.GetParameters().Length == 0 ? null : new object[] { target };
+                    Action call = () => method.Invoke(owner, args);
+                    foreach (ConstructorInfo ctor in element.GetConstructors())
+                    {
+                        ParameterInfo[] ps = ctor.GetParameters();
+                        if (ps.Length != 1 || !typeof(Delegate).IsAssignableFrom(ps[0].ParameterType)) continue;
+                        Delegate callback = Delegate.CreateDelegate(ps[0].ParameterType, call, typeof(Action).GetMethod("Invoke"));
+                        ((IList)(f != null ? f.GetValue(target) : p.GetValue(target))).Add(ctor.Invoke(new object[] { callback }));
+                        return;
+                    }
+                    return;
+                }
+                object value = type.IsEnum ? Enum.Parse(type, v, true) : Convert.ChangeType(v, type, System.Globalization.CultureInfo.InvariantCulture);
+                if (f != null) f.SetValue(target, value);
+                else p.SetValue(target, value);
             }
 
             private List<string> Entry(Type type, string field)
