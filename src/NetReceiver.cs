@@ -9,7 +9,7 @@ using UnityEngine;
 /// socket into Dispatch, so every method here runs on the frame loop. A later screen adds its reply the
 /// same way: one On line in the constructor and one method.
 /// </summary>
-public class NetReceiver
+public partial class NetReceiver
 {
     private static NetReceiver sInstance = new NetReceiver();
     public static NetReceiver instance { get { return sInstance; } }
@@ -21,6 +21,16 @@ public class NetReceiver
         On<LoginResponseProto>(MessageID.LOGIN_RESULT, RECEIVE_LOGIN_RESULT);
         On<CreateCharResponseProto>(MessageID.CREATE_CHAR_RESULT, RECEIVE_CREATECHAR_RESULT);
         On<EnterGameCharProto>(MessageID.ENTER_GAME_CHAR, RECEIVE_ENTER_GAME_CHAR);
+
+        // The wanted boss (NetReceiver.Wanted.cs).
+        On<WantedRefreshResponseProto>(MessageID.WANTED_REFRESH_RESULT, RECEIVE_WANTED_REFRESH_RESULT);
+        On<WantedBattleBeginResponseProto>(MessageID.WANTED_BATTLE_BEGIN_RESULT, RECEIVE_WANTED_BATTLE_BEGIN_RESULT);
+        On<WantedBattleEndResponseProto>(MessageID.WANTED_BATTLE_END_RESULT, RECEIVE_WANTED_BATTLE_END_RESULT);
+        On<WantedBossShareResponseProto>(MessageID.WANTED_SHARE_RESULT, RECEIVE_WANTED_SHARE_RESULT);
+        On<BossOperateResponseProto>(MessageID.BOSS_OPERATE_RESULT, RECEIVE_BOSS_OPERATE_RESULT);
+        On<WantedDamageRewardResponseProto>(MessageID.WANTED_DAMAGE_REWARD_RESULT, RECEIVE_WANTED_DAMAGE_REWARD_RESULT);
+        On<RankListResponseProto>(MessageID.RANK_LIST_RESULT, RECEIVE_RANK_LIST_RESULT);
+        On<BossInfoChangeProto>(MessageID.BOSS_INFO_CHANGE, RECEIVE_BOSS_INFO_CHANGE);
     }
 
     private void On<T>(MessageID id, Action<T> handler)

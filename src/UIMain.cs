@@ -18,7 +18,7 @@ public class UIMain : MonoBehaviour
     public GameObject mainStatePanel;
     public GameObject activityStatePanel;
     public GameObject wishStatePanel;
-    public GameObject wantedBossStatePanel;
+    public WantedBossPanel theWantedBossPanel;
     public GameObject preachingStatePanel;
     public GameObject achievementStatePanel;
     public GameObject rechargeStatePanel;
@@ -134,7 +134,7 @@ public class UIMain : MonoBehaviour
                 // theWishPanel.ApplyInfo(List<C_WishRankDetail>).
                 break;
             case UIState.WantedBossState:
-                // The wanted boss issue: theWantedBossPanel.Init().
+                theWantedBossPanel.Init();
                 break;
             case UIState.PreachingState:
                 // The preaching issue: PreachingPanel.ApplyInfo().
@@ -154,6 +154,10 @@ public class UIMain : MonoBehaviour
 
     private void ShowUIState(UIState targetState)
     {
+        if (recentUIState == UIState.WantedBossState && targetState != UIState.WantedBossState)
+        {
+            theWantedBossPanel.Close();
+        }
         recentUIState = targetState;
         foreach (UIState state in Enum.GetValues(typeof(UIState)))
         {
@@ -171,7 +175,7 @@ public class UIMain : MonoBehaviour
             case UIState.WishState:
                 return wishStatePanel;
             case UIState.WantedBossState:
-                return wantedBossStatePanel;
+                return theWantedBossPanel.gameObject;
             case UIState.PreachingState:
                 return preachingStatePanel;
             case UIState.AchievementState:

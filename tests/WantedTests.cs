@@ -1,0 +1,214 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using GameServer;
+using lanmetia;
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// The wanted boss screen through the running program: the seeded player (player01) enters MainScene
+/// against the stand-in server started in-process, opens the screen and plays each job.
+/// </summary>
+public class WantedTests : IDisposable
+{
+    private readonly StandInServer server = new StandInServer();
+
+    public WantedTests()
+    {
+        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH",
+            Path.Combine(Path.GetTempPath(), "WantedTests-" + Guid.NewGuid().ToString("N")));
+        PlayerLoop.Reset();
+        server.Start(GameDefine.PORT);
+    }
+
+    public void Dispose()
+    {
+        PlayerLoop.Reset();
+        server.Stop();
+        Directory.Delete(Application.persistentDataPath, true);
+        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", null);
+    }
+
+    private static void RunUntil(Func<bool> done)
+    {
+        Stopwatch watch = Stopwatch.StartNew();
+        while (!done())
+        {
+            Assert.True(watch.ElapsedMilliseconds < 15000, "the program did not get there");
+            PlayerLoop.Step(1);
+            Thread.Sleep(1);
+        }
+    }
+
+    /// <summary>The seeded player's state on the server, changed before entering.</summary>
+    private EnterGameCharProto ServerPlayer
+    {
+        get { return server.State.accounts["player01"].chars[1]; }
+    }
+
+    /// <summary>Logs the seeded player in, enters MainScene and opens the wanted screen.</summary>
+    private static WantedBossPanel Open()
+    {
+        PlayerPrefs.SetString("Account", "player01");
+        PlayerPrefs.SetString("Password", "secret01");
+        PlayerPrefs.SetInt("AccountType", 2);
+        File.WriteAllText(AssetBundleUtility.GetFileFolder() + "/" + AssetBundleUtility.versionFileName, "2");
+        PlayerLoop.LoadScene(PlayerLoop.FirstScene);
+        RunUntil(() => UIStart.instance != null && !UIStart.instance.loadingPartPanel.activeSelf);
+        UIStart.instance.loginPartPanel.SelectServer(1);
+        UIStart.instance.loginPartPanel.OnLoginBtnClick();
+        RunUntil(() => LoadingManager.Instance.RecentSceneType == SCENE_TYPE.MainScene && UIMain.Instance != null);
+        UIMain.Instance.FadeToUIState(UIState.WantedBossState);
+        return UIMain.Instance.theWantedBossPanel;
+    }
+
+    private static bool Idle()
+    {
+        return !GameMain.instance.waitingServerPanel.solidWaitingServerPanel.activeSelf;
+    }
+
+    [Fact]
+    public void RefreshTakesATokenThenDiamondsAndWithNeitherPromptsForDiamonds()
+    {
+        ServerPlayer.items.items.Find(i => i.id == 22).num = 1;
+        ServerPlayer.diamond = 150;
+        WantedLabel1 list = Open().WantedPanel;
+        Assert.True(list.WantedPart.activeSelf);
+        Assert.Equal("[00DCFF]Goblin Chief", list.BossNameList[0].text);
+
+        list.OnRefreshBtnClick();
+        RunUntil(() => list.Item22Num.text == "0");
+        Assert.Equal("[FFFF00]Shadow Witch", list.BossNameList[0].text);
+        Assert.Equal("[FF8200]Demon Lord", list.BossNameList[2].text);
+
+        list.OnRefreshBtnClick();
+        GeneralPopUpPanel box = UIMain.Instance.theGeneralPopUpPanel;
+        Assert.Equal(LSCManager.GetLS(LSInfo.刷新令不足_是否使用100个钻石进行刷新), box.contentLabel.text);
+        box.OnConfirmBtnClicked();
+        RunUntil(() => GameData.Instance.playerInfo.Diamond == 50);
+        Assert.Equal("[00DCFF]Goblin Chief", list.BossNameList[0].text);
+        Assert.Equal(50, ServerPlayer.diamond);
+
+        list.OnRefreshBtnClick();
+        box.OnConfirmBtnClicked();
+        Assert.True(UIMain.Instance.theVIPHoneyTrapPanel.gameObject.activeSelf);
+        Assert.Equal(string.Format(LSCManager.GetLS(LSInfo.您还需要_钻石_可以通过充值获得更多钻石), 50),
+            UIMain.Instance.theVIPHoneyTrapPanel.contentLabel.text);
+    }
+
+    /// <summary>Clicks one of the screen's tabs (item1-item4), as the player's tap switches its toggle on.</summary>
+    private static void Tab(WantedBossPanel panel, int index)
+    {
+        panel.ToggleList[index].Set(true, true);
+    }
+
+    /// <summary>Fights the first boss of the wanted tab with one ticket, up to the loaded battle scene.</summary>
+    private static void FightFirstBoss(WantedBossPanel panel)
+    {
+        panel.WantedPanel.OnWantedBossClick(panel.WantedPanel.BossIconList[0].gameObject);
+        panel.WantedStartBattlePanel.OnNormalBtnClick();
+        RunUntil(() => LoadingManager.Instance.RecentSceneType == SCENE_TYPE.StageScene && BattleManager.Instance != null);
+    }
+
+    [Fact]
+    public void AFightTakesATicketIntoTheWantedBattleAndWithoutTicketsOrDiamondsPrompts()
+    {
+        ServerPlayer.items.items.Find(i => i.id == 50006).num = 1;
+        ServerPlayer.diamond = 10;
+        WantedBossPanel panel = Open();
+
+        panel.WantedPanel.OnWantedBossClick(panel.WantedPanel.BossIconList[0].gameObject);
+        Assert.Equal("1", panel.WantedStartBattlePanel.recentChallengeTicketNumLabel.text);
+        // A forced start takes 3 tickets: the 2 missing are the 1st and 2nd diamond purchases of the day.
+        panel.WantedStartBattlePanel.OnForceBtnClick();
+        GeneralPopUpPanel box = UIMain.Instance.theGeneralPopUpPanel;
+        Assert.Equal(string.Format(LSCManager.GetLS(LSInfo.挑战令不足_是否使用_个钻石进行挑战), 40), box.contentLabel.text);
+        box.OnConfirmBtnClicked();
+        Assert.Equal(string.Format(LSCManager.GetLS(LSInfo.您还需要_钻石_可以通过充值获得更多钻石), 30),
+            UIMain.Instance.theVIPHoneyTrapPanel.contentLabel.text);
+
+        panel.WantedStartBattlePanel.OnNormalBtnClick();
+        RunUntil(() => LoadingManager.Instance.RecentSceneType == SCENE_TYPE.StageScene && BattleManager.Instance != null);
+        Assert.Equal("Stage001_2", PlayerLoop.SceneName);
+        // The wanted stage's battle holds the boss's HP.
+        Assert.Equal((BigDecimal)50000, BattleManager.Instance.wantedBossCurHp);
+        Assert.Equal(0, GameData.Instance.playerInfo.GetItemNum(50006));
+        Assert.DoesNotContain(ServerPlayer.wantedInfo.wantedList, b => b.instId == 1);
+    }
+
+    [Fact]
+    public void AKillRewardIsRefusedBelowItsTargetAndGivenOnceAbove()
+    {
+        WantedBossPanel panel = Open();
+        Tab(panel, 3);
+        WantedItem3[] rows = panel.listPanelChild.GetComponentsInChildren<WantedItem3>();
+        // Claimed first, then by kill count: reward 1 (claimed), 2 (3 kills), 3 (10 kills); the player has 4.
+        Assert.Equal(new[] { "1/1", "3/3", "4/10" }, Array.ConvertAll(rows, r => r.CurDamageNum.text));
+
+        rows[2].OnGetRewardBtnClick();
+        Assert.Equal(LSCManager.GetLS(LSInfo.您的伤害不足_不能领取奖励), UIMain.Instance.theGeneralPopUpPanel.contentLabel.text);
+        Assert.True(Idle());
+
+        rows[1].OnGetRewardBtnClick();
+        RunUntil(() => rows[1].GetIcon1.activeSelf);
+        Assert.False(rows[1].GetRewardBtn.gameObject.activeSelf);
+        Assert.True(UIMain.Instance.theGetItemPanel.gameObject.activeSelf);
+        Assert.Equal(7, GameData.Instance.playerInfo.GetItemNum(50007));
+        Assert.Equal(0, GameData.Instance.playerInfo.wantedInfo.AlertNumOnReward());
+        Assert.Equal(new[] { 1, 2 }, ServerPlayer.wantedInfo.alreadyGotList);
+    }
+
+    [Fact]
+    public void ABossLeftAliveEscapesAndIsSharedAndAKilledSharedBossPaysWhenCollected()
+    {
+        FightFirstBoss(Open());
+        BattleManager battle = BattleManager.Instance;
+        battle.wantedBossCurHp = 30000;
+        battle.EndWantedBattle();
+        WantedBossBattlePanel result = battle.theWantedBossBattlePanel;
+        RunUntil(() => result.gameObject.activeSelf);
+        Assert.True(result.EscapePanel.activeSelf);
+        Assert.False(result.WinPanel.activeSelf);
+
+        result.OnEscapePanelClick();
+        Assert.Equal(LSCManager.GetLS(LSInfo.分享BOSS), battle.theGeneralPopUpPanel.titleLabel.text);
+        battle.theGeneralPopUpPanel.OnConfirmBtnClicked();
+        RunUntil(() => LoadingManager.Instance.RecentSceneType == SCENE_TYPE.MainScene && UIMain.Instance != null);
+        WantedBossDetailProto fought = ServerPlayer.wantedInfo.shareList.Find(b => b.instId == 1);
+        Assert.True(fought.hasShare);
+        Assert.Equal(30000, fought.curHP);
+
+        UIMain.Instance.FadeToUIState(UIState.WantedBossState);
+        WantedBossPanel panel = UIMain.Instance.theWantedBossPanel;
+        Tab(panel, 1);
+        WantedItem1[] rows = panel.listPanelChild.GetComponentsInChildren<WantedItem1>();
+        Assert.Equal(new[] { "Mirela", "Tobin", "Aldric" }, Array.ConvertAll(rows, r => r.FinderName.text));
+        Assert.Equal("30000/50000", rows[2].BossHp.text);
+        Assert.True(rows[0].RewardBtn.activeSelf);
+
+        Assert.False(UIMain.Instance.theGetItemPanel.gameObject.activeSelf);
+        rows[0].OnBossItemClick();
+        RunUntil(() => GameData.Instance.playerInfo.GetItemNum(30002) == 9);
+        Assert.True(UIMain.Instance.theGetItemPanel.gameObject.activeSelf);
+        PlayerLoop.Step(1);
+        Assert.Equal(2, panel.listPanelChild.GetComponentsInChildren<WantedItem1>().Length);
+        Assert.DoesNotContain(ServerPlayer.wantedInfo.shareList, b => b.instId == 3);
+    }
+
+    [Fact]
+    public void TheRankingTabShowsThePlayersRankAndTheRowsSent()
+    {
+        server.State.wantedDamage[ServerPlayer.cid] = 100000;
+        WantedBossPanel panel = Open();
+        Tab(panel, 2);
+        RunUntil(() => panel.MyRankNum.text != "---");
+
+        Assert.Equal("2", panel.MyRankNum.text);
+        WantedItem2[] rows = panel.listPanelChild.GetComponentsInChildren<WantedItem2>();
+        Assert.Equal(new[] { "Mirela", "Aldric", "Tobin", "Sable" }, Array.ConvertAll(rows, r => r.Name.text));
+        Assert.Equal("icon1", rows[0].RankIcon.spriteName);
+        Assert.Equal("5", rows[0].Reward.text);
+    }
+}
