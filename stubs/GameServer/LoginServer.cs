@@ -100,12 +100,15 @@ namespace GameServer
             catch (Exception e)
             {
                 Console.WriteLine("login server: " + path + " failed: " + e);
-                // Stopped meanwhile: the listener has closed the answer, nothing is left to send.
-                if (!mListener.IsListening)
+                try
                 {
+                    context.Response.StatusCode = 500;
+                }
+                catch (ObjectDisposedException)
+                {
+                    // Stop closed the listener while this request was answered: nobody waits for it.
                     return;
                 }
-                context.Response.StatusCode = 500;
             }
             context.Response.Close();
         }
