@@ -27,6 +27,16 @@ public partial class NetReceiver
         On<WishRankProto>(MessageID.WISH_RANK_RESULT, RECEIVE_WISH_RANK);
         On<WishResponseProto>(MessageID.WISH_ITEM_RESULT, RECEIVE_WISH_ITEM);
         On<SoulConvertResponseProto>(MessageID.SOUL_CONVERT_RESULT, RECEIVE_SOUL_CONVERT);
+
+        // The wanted boss (NetReceiver.Wanted.cs).
+        On<WantedRefreshResponseProto>(MessageID.WANTED_REFRESH_RESULT, RECEIVE_WANTED_REFRESH_RESULT);
+        On<WantedBattleBeginResponseProto>(MessageID.WANTED_BATTLE_BEGIN_RESULT, RECEIVE_WANTED_BATTLE_BEGIN_RESULT);
+        On<WantedBattleEndResponseProto>(MessageID.WANTED_BATTLE_END_RESULT, RECEIVE_WANTED_BATTLE_END_RESULT);
+        On<WantedBossShareResponseProto>(MessageID.WANTED_SHARE_RESULT, RECEIVE_WANTED_SHARE_RESULT);
+        On<BossOperateResponseProto>(MessageID.BOSS_OPERATE_RESULT, RECEIVE_BOSS_OPERATE_RESULT);
+        On<WantedDamageRewardResponseProto>(MessageID.WANTED_DAMAGE_REWARD_RESULT, RECEIVE_WANTED_DAMAGE_REWARD_RESULT);
+        On<RankListResponseProto>(MessageID.RANK_LIST_RESULT, RECEIVE_RANK_LIST_RESULT);
+        On<BossInfoChangeProto>(MessageID.BOSS_INFO_CHANGE, RECEIVE_BOSS_INFO_CHANGE);
     }
 
     private void On<T>(MessageID id, Action<T> handler)

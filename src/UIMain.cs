@@ -18,7 +18,7 @@ public class UIMain : MonoBehaviour
     public GameObject mainStatePanel;
     public ActivityPanel theActivityPanel;
     public WishPanel theWishPanel;
-    public GameObject wantedBossStatePanel;
+    public WantedBossPanel theWantedBossPanel;
     public GameObject preachingStatePanel;
     public AchievementPanel theAchievementPanel;
     public GameObject rechargeStatePanel;
@@ -135,7 +135,7 @@ public class UIMain : MonoBehaviour
                 NetSender.instance.SendWishRank();
                 break;
             case UIState.WantedBossState:
-                // The wanted boss issue: theWantedBossPanel.Init().
+                theWantedBossPanel.Init();
                 break;
             case UIState.PreachingState:
                 // The preaching issue: PreachingPanel.ApplyInfo().
@@ -155,6 +155,10 @@ public class UIMain : MonoBehaviour
 
     private void ShowUIState(UIState targetState)
     {
+        if (recentUIState == UIState.WantedBossState && targetState != UIState.WantedBossState)
+        {
+            theWantedBossPanel.Close();
+        }
         recentUIState = targetState;
         foreach (UIState state in Enum.GetValues(typeof(UIState)))
         {
@@ -172,7 +176,7 @@ public class UIMain : MonoBehaviour
             case UIState.WishState:
                 return theWishPanel.gameObject;
             case UIState.WantedBossState:
-                return wantedBossStatePanel;
+                return theWantedBossPanel.gameObject;
             case UIState.PreachingState:
                 return preachingStatePanel;
             case UIState.AchievementState:

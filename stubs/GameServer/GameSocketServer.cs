@@ -47,6 +47,7 @@ namespace GameServer
             PlayerHandlers.Register(mHandlers, state);
             ActivityHandlers.Register(mHandlers, state);
             WishHandlers.Register(mHandlers, state);
+            WantedHandlers.Register(mHandlers, state);
         }
 
         public void Start(int port)
