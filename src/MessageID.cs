@@ -15,4 +15,26 @@ public enum MessageID
     CREATE_CHAR_RESULT = 4,
     /// <summary>server: EnterGameCharProto, the player's whole state, after a login or a creation that entered</summary>
     ENTER_GAME_CHAR = 5,
+
+    // The preaching board (300-349).
+    /// <summary>client: BeliefGoRequestProto (diceType 1 a die, 2 a controlled die of mobileDiceValue)</summary>
+    BELIEF_GO = 300,
+    /// <summary>server: BeliefGoResultProto (result 0 moved; below 0 refused: no dice, a boss or build waiting)</summary>
+    BELIEF_GO_RESULT = 301,
+    /// <summary>client: IntIntProto (intValue1: 1 a die, 2 a controlled die)</summary>
+    BELIEF_BUY_DICE = 302,
+    /// <summary>server: BeliefBuyDiceResponseProto (result 0 bought; below 0 refused: VIP limit, diamonds)</summary>
+    BELIEF_BUY_DICE_RESULT = 303,
+    /// <summary>client: BeliefUpgradeSturctureRequestProto (the block; specialSturctureType on a big block, 0 otherwise)</summary>
+    BELIEF_BUILD = 304,
+    /// <summary>server: BeliefUpgradeSturctureResponseProto</summary>
+    BELIEF_BUILD_RESULT = 305,
+    /// <summary>client: IntIntProto (intValue1: 1 patrol, 2 advanced patrol that builds as it goes)</summary>
+    BELIEF_TRAVEL = 306,
+    /// <summary>server: BeliefTravelResultProto (the moves and the buildings of the patrol)</summary>
+    BELIEF_TRAVEL_RESULT = 307,
+    /// <summary>client: BeliefFightEndRequestProto (the boss block, the battle, isBribe)</summary>
+    BELIEF_FIGHT_END = 308,
+    /// <summary>server: BeliefFigheEndResponseProto (the block's move result afterwards, the items won)</summary>
+    BELIEF_FIGHT_END_RESULT = 309,
 }
