@@ -4,12 +4,14 @@ using System.Collections.Generic;
 /// <summary>
 /// The preaching buildings: the plain structures (Config/ClientProto/BeliefConstructionConfig.bytes)
 /// and the special ones of the large plots (Config/ClientProto/BeliefSpecialConstructionConfig.bytes).
-/// Each level of a building is its own row, the next level at the next ID.
+/// Each level of a building is its own row, the next level at the next ID. And the events of the
+/// event plots (Config/ClientProto/BeliefEventConfig.bytes).
 /// </summary>
 public class PreachingConfigManager : ProtoBase
 {
     public static Dictionary<int, BeliefConstructionConfig> beliefConstructionConfigDic = new Dictionary<int, BeliefConstructionConfig>();
     public static Dictionary<int, BeliefSpecialConstructionConfig> beliefSpecialConstructionConfigDic = new Dictionary<int, BeliefSpecialConstructionConfig>();
+    public static Dictionary<int, BeliefEventConfig> beliefEventConfigDic = new Dictionary<int, BeliefEventConfig>();
 
     public static void Init()
     {
@@ -24,6 +26,12 @@ public class PreachingConfigManager : ProtoBase
         {
             BeliefSpecialConstructionConfig newData = new BeliefSpecialConstructionConfig(SpecialList[i]);
             beliefSpecialConstructionConfigDic.Add(newData.ID, newData);
+        }
+        var EventList = LoadPoto<m.BeliefEventConfig>("BeliefEventConfig");
+        for (int i = 0; i < EventList.Count; i++)
+        {
+            BeliefEventConfig newData = new BeliefEventConfig(EventList[i]);
+            beliefEventConfigDic.Add(newData.ID, newData);
         }
     }
 
@@ -42,6 +50,14 @@ public class PreachingConfigManager : ProtoBase
             return beliefSpecialConstructionConfigDic[ID];
         Debug.LogError("GetBeliefSpecialConstructionConfig failed ID = " + ID);
         return new BeliefSpecialConstructionConfig();
+    }
+
+    public static BeliefEventConfig GetBeliefEventConfig(int ID)
+    {
+        if (beliefEventConfigDic.ContainsKey(ID))
+            return beliefEventConfigDic[ID];
+        Debug.LogError("GetBeliefEventConfig failed ID = " + ID);
+        return new BeliefEventConfig();
     }
 
     /// <summary>
@@ -88,6 +104,26 @@ public class PreachingConfigManager : ProtoBase
         }
 
         public BeliefSpecialConstructionConfig()
+        {
+        }
+    }
+
+    public class BeliefEventConfig
+    {
+        public int ID;
+        public string description = string.Empty;
+        public int eventType;
+        public int eventValue;
+
+        public BeliefEventConfig(m.BeliefEventConfig s)
+        {
+            ID = s.ID;
+            description = s.Description;
+            eventType = s.EventType;
+            eventValue = s.EventValue;
+        }
+
+        public BeliefEventConfig()
         {
         }
     }

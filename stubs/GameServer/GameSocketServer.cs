@@ -45,6 +45,7 @@ namespace GameServer
         {
             mState = state;
             PlayerHandlers.Register(mHandlers, state);
+            PreachingHandlers.Register(mHandlers, state);
         }
 
         public void Start(int port)

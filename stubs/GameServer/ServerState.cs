@@ -27,6 +27,8 @@ namespace GameServer
         public readonly Dictionary<string, Account> accounts = new Dictionary<string, Account>();
         /// <summary>Every character name in use, on any server.</summary>
         public readonly HashSet<string> names = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
+        /// <summary>The preaching board's rules ("preaching" lines), read by PreachingHandlers.</summary>
+        public readonly List<string[]> preaching = new List<string[]>();
 
         private readonly EnterGameCharProto mStart = new EnterGameCharProto { name = string.Empty };
         private int mNextCid = 10001;
@@ -66,6 +68,7 @@ namespace GameServer
                     case "wantedGot": state.mStart.wantedInfo.alreadyGotList.Add(int.Parse(f[1])); break;
                     case "belief": state.mStart.belief = Belief(f); break;
                     case "beliefBlock": state.mStart.belief.blocks.Add(BeliefBlock(f)); break;
+                    case "preaching": state.preaching.Add(f); break;
                     default:
                         PropertyInfo member = typeof(EnterGameCharProto).GetProperty(f[0]);
                         member.SetValue(state.mStart, Convert.ChangeType(f[1], member.PropertyType, CultureInfo.InvariantCulture));
