@@ -417,8 +417,8 @@ namespace GameServer
         /// <summary>
         /// The end of the fight with the boss of the block the player stands on. A bribe (belief points)
         /// or a won battle (battleResult 1) removes the boss and pays the reward of its difficulty; a
-        /// lost one leaves it there. The answer's move result is the block's after the fight, with
-        /// no boss in it.
+        /// lost one leaves it there. The answer's move result is the block's after the fight: the
+        /// boss still there, or the big block now waiting to be built.
         /// </summary>
         private static void FightEnd(Session session, BeliefFightEndRequestProto request)
         {
@@ -460,8 +460,11 @@ namespace GameServer
                     block.bossId = 0;
                     block.bossDifficulty = 0;
                 }
-                BeliefGoResultProto stepInBlock = new BeliefGoResultProto();
-                CheckWaitingForBuild(belief, block, stepInBlock);
+                BeliefGoResultProto stepInBlock = new BeliefGoResultProto { bossId = block.bossId, difficulty = block.bossDifficulty };
+                if (block.bossId == 0)
+                {
+                    CheckWaitingForBuild(belief, block, stepInBlock);
+                }
                 response.stepInBlock = Fill(stepInBlock, belief);
             }
             if (response.result != 0)

@@ -1,6 +1,9 @@
 // Stand-in for the Unity engine's UnityEngine.Resources and TextAsset: the engine is not here, so
 // Resources.Load reads the files of the Resources/ folder beside the program (path without extension).
+// A "Name.prefab" file holds a Views.txt-style list of component types and loads as a GameObject
+// holding them (an asset, outside the scene: Instantiate it), the same one at each load.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Text;
 
@@ -16,6 +19,8 @@ namespace UnityEngine
 
     public static class Resources
     {
+        private static readonly Dictionary<string, Object> prefabs = new Dictionary<string, Object>();
+
         /// <summary>The Resources/ folder; a setting (UNITY_RESOURCES) can move it.</summary>
         public static string RootPath
         {
@@ -29,7 +34,14 @@ namespace UnityEngine
             string name = Path.GetFileName(path);
             foreach (string file in Directory.GetFiles(dir, name + ".*"))
                 if (Path.GetFileNameWithoutExtension(file) == name)
-                    return new TextAsset(File.ReadAllBytes(file)) { name = name };
+                {
+                    if (Path.GetExtension(file) != ".prefab")
+                        return new TextAsset(File.ReadAllBytes(file)) { name = name };
+                    Object prefab;
+                    if (!prefabs.TryGetValue(file, out prefab) || prefab == null)
+                        prefabs[file] = prefab = Views.BuildAsset(name, File.ReadAllText(file).Split(','));
+                    return prefab;
+                }
             return null;
         }
 
