@@ -4,6 +4,10 @@ using System.Net.Sockets;
 using System.Runtime.CompilerServices;
 using Xunit;
 
+// Tests share process-wide state (the engine's one scene and clock, GameDefine's addresses, the stand-in
+// server's port): one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 static class TestSettings
 {
     /// <summary>
