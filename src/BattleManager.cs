@@ -4,7 +4,7 @@ using UnityEngine;
 /// The root of the battle UI (UIBattle): what LoadingManager sets up when a battle scene loads and
 /// pauses or clears when it leaves. The battle itself is not part of this code.
 /// </summary>
-public class BattleManager : MonoBehaviour
+public partial class BattleManager : MonoBehaviour
 {
     private static BattleManager instance;
     public static BattleManager Instance { get { return instance; } }

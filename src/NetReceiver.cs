@@ -9,7 +9,7 @@ using UnityEngine;
 /// socket into Dispatch, so every method here runs on the frame loop. A later screen adds its reply the
 /// same way: one On line in the constructor and one method.
 /// </summary>
-public class NetReceiver
+public partial class NetReceiver
 {
     private static NetReceiver sInstance = new NetReceiver();
     public static NetReceiver instance { get { return sInstance; } }
@@ -21,6 +21,12 @@ public class NetReceiver
         On<LoginResponseProto>(MessageID.LOGIN_RESULT, RECEIVE_LOGIN_RESULT);
         On<CreateCharResponseProto>(MessageID.CREATE_CHAR_RESULT, RECEIVE_CREATECHAR_RESULT);
         On<EnterGameCharProto>(MessageID.ENTER_GAME_CHAR, RECEIVE_ENTER_GAME_CHAR);
+        // The preaching board (NetReceiver.Preaching.cs).
+        On<BeliefGoResultProto>(MessageID.BELIEF_GO_RESULT, RECEIVE_BELIEF_GO_RESULT);
+        On<BeliefBuyDiceResponseProto>(MessageID.BELIEF_BUY_DICE_RESULT, RECEIVE_BELIEF_BUY_DICE_RESULT);
+        On<BeliefUpgradeSturctureResponseProto>(MessageID.BELIEF_BUILD_RESULT, RECEIVE_BELIEF_BUILD_RESULT);
+        On<BeliefTravelResultProto>(MessageID.BELIEF_TRAVEL_RESULT, RECEIVE_BELIEF_TRAVEL_RESULT);
+        On<BeliefFigheEndResponseProto>(MessageID.BELIEF_FIGHT_END_RESULT, RECEIVE_BELIEF_FIGHT_END_RESULT);
     }
 
     private void On<T>(MessageID id, Action<T> handler)

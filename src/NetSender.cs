@@ -5,7 +5,7 @@ using lanmetia;
 /// arguments and sending it on GameMain's connection under its MessageID. A later screen adds its
 /// request the same way: a method here, its id in MessageID, its reply in NetReceiver.
 /// </summary>
-public class NetSender
+public partial class NetSender
 {
     private static NetSender sInstance = new NetSender();
     public static NetSender instance { get { return sInstance; } }

@@ -19,7 +19,7 @@ public class UIMain : MonoBehaviour
     public GameObject activityStatePanel;
     public GameObject wishStatePanel;
     public GameObject wantedBossStatePanel;
-    public GameObject preachingStatePanel;
+    public PreachingPanel thePreachingPanel;
     public GameObject achievementStatePanel;
     public GameObject rechargeStatePanel;
     public GameObject relicPackageStatePanel;
@@ -137,7 +137,7 @@ public class UIMain : MonoBehaviour
                 // The wanted boss issue: theWantedBossPanel.Init().
                 break;
             case UIState.PreachingState:
-                // The preaching issue: PreachingPanel.ApplyInfo().
+                thePreachingPanel.ApplyInfo();
                 break;
             case UIState.AchievementState:
                 // The activity issue: ask for the achievements; the reply calls
@@ -173,7 +173,7 @@ public class UIMain : MonoBehaviour
             case UIState.WantedBossState:
                 return wantedBossStatePanel;
             case UIState.PreachingState:
-                return preachingStatePanel;
+                return thePreachingPanel.gameObject;
             case UIState.AchievementState:
                 return achievementStatePanel;
             case UIState.RechargeState:

@@ -9,6 +9,8 @@
 //                                        component type per element of an array/list field
 //   Type.field: 3                        an array/list field's length
 //   Type.field:                          (nothing) a single field the scene leaves unassigned (null)
+//   Type.field: inactive[, ...]          the object the field's new child is starts inactive (as a
+//                                        pop-up's does until it is shown)
 // Fields of the stand-in libraries' own types (UnityEngine, NGUI) are not wired; missing art (any
 // other engine-object field) is a blank placeholder object.
 using System;
@@ -23,6 +25,7 @@ namespace UnityEngine
     {
         internal const int DefaultCount = 5;
         internal const int MaxDepth = 8;
+        private const string Inactive = "inactive";
 
         private static readonly Dictionary<string, Type> types = new Dictionary<string, Type>();
 
@@ -146,9 +149,18 @@ namespace UnityEngine
                             f.SetValue(c, f.FieldType.IsArray ? Array.CreateInstance(Element(f.FieldType), 0) : Activator.CreateInstance(f.FieldType));
                         if (!Holds(f.FieldType) || Filled(f.GetValue(c))) continue;
                         List<string> entry = Entry(c.GetType(), f.Name);
+                        bool inactive = entry != null && entry.Contains(Inactive);
+                        if (inactive)
+                        {
+                            entry = new List<string>(entry);
+                            entry.Remove(Inactive);
+                            if (entry.Count == 0) entry = null;
+                        }
                         if (entry != null && entry.Count == 0 && Element(f.FieldType) == null) continue;
                         object value = Make(c, f.FieldType, f.Name, entry);
                         if (value != null) f.SetValue(c, value);
+                        if (inactive && value is GameObject) ((GameObject)value).active = false;
+                        else if (inactive && value is Component) ((Component)value).gameObject.active = false;
                     }
                 }
             }

@@ -1,0 +1,166 @@
+using System.Collections.Generic;
+using lanmetia;
+using UnityEngine;
+
+/// <summary>
+/// The preaching board's replies: each updates the player's belief data and calls the preaching
+/// screen when it is open. A refused request (result below 0) shows the error named by its code.
+/// </summary>
+public partial class NetReceiver
+{
+    /// <summary>The controlled die, an item of the bag.</summary>
+    private const int ControlledDieItemID = 50017;
+
+    /// <summary>The preaching screen when it is open, else null.</summary>
+    private static PreachingPanel OpenPreachingPanel()
+    {
+        if (UIMain.Instance == null || !UIMain.Instance.thePreachingPanel.gameObject.activeInHierarchy)
+        {
+            return null;
+        }
+        return UIMain.Instance.thePreachingPanel;
+    }
+
+    private static bool BeliefRefused(int result)
+    {
+        GameMain.instance.LeaveWaitServerPanel();
+        if (result >= 0)
+        {
+            return false;
+        }
+        string _error = ErrorCodeConfigManager.GetErrorCode(-result);
+        if (UIMain.Instance != null)
+        {
+            UIMain.Instance.PopUpSingelBtnMessageBox(LSCManager.GetLS(LSInfo.提示), _error);
+        }
+        else
+        {
+            Debug.LogWarning("NetReceiver: " + _error);
+        }
+        return true;
+    }
+
+    /// <summary>Adds num of the item to the bag (a negative num takes them).</summary>
+    private static void AddBagItem(int itemID, double num)
+    {
+        List<C_Item> _items = GameData.Instance.playerInfo.Items.Items;
+        for (int i = 0; i < _items.Count; i++)
+        {
+            if (_items[i].ItemID == itemID)
+            {
+                _items[i].Num += num;
+                return;
+            }
+        }
+        C_Item _item = new C_Item();
+        _item.ItemID = itemID;
+        _item.type = ItemConfigManager.GetItemConfig(itemID).itemType;
+        _item.Num = num;
+        _items.Add(_item);
+    }
+
+    /// <summary>
+    /// A move: played on the open screen (with the dice roll), or kept in GameData.goResult for the
+    /// screen to play when it opens. A move answered while the controlled-dice popup is open used one
+    /// controlled die.
+    /// </summary>
+    private void RECEIVE_BELIEF_GO_RESULT(BeliefGoResultProto response)
+    {
+        if (BeliefRefused(response.result))
+        {
+            return;
+        }
+        C_BeliefGoResult _result = new C_BeliefGoResult(response);
+        PreachingPanel _panel = OpenPreachingPanel();
+        if (_panel == null)
+        {
+            GameData.Instance.goResult = _result;
+            return;
+        }
+        if (_panel.theControlledDicePopUp.gameObject.activeSelf)
+        {
+            AddBagItem(ControlledDieItemID, -1);
+        }
+        _panel.OnServerBeliefGoResponse(_result, true);
+    }
+
+    /// <summary>The dice and the purchases of today; a controlled die bought goes to the bag.</summary>
+    private void RECEIVE_BELIEF_BUY_DICE_RESULT(BeliefBuyDiceResponseProto response)
+    {
+        if (BeliefRefused(response.result))
+        {
+            return;
+        }
+        C_BeliefInfo _beliefInfo = GameData.Instance.playerInfo.beliefInfo;
+        if (response.buyMobileDiceNumToday > _beliefInfo.buyControlledDiceTimes)
+        {
+            AddBagItem(ControlledDieItemID, response.buyMobileDiceNumToday - _beliefInfo.buyControlledDiceTimes);
+        }
+        _beliefInfo.diceNum = response.diceNum;
+        _beliefInfo.buyDiceTimes = response.buyDiceNumToday;
+        _beliefInfo.buyControlledDiceTimes = response.buyMobileDiceNumToday;
+
+        PreachingPanel _panel = OpenPreachingPanel();
+        if (_panel != null)
+        {
+            _panel.OnServerBuyDiceResponse();
+        }
+    }
+
+    private void RECEIVE_BELIEF_BUILD_RESULT(BeliefUpgradeSturctureResponseProto response)
+    {
+        if (BeliefRefused(response.result))
+        {
+            return;
+        }
+        C_BeliefUpgradeStructureResponse _response = new C_BeliefUpgradeStructureResponse(response);
+        PreachingPanel _panel = OpenPreachingPanel();
+        if (_panel != null)
+        {
+            _panel.thePreachingAreaRoot.ApplyStructureUpgrade(_response);
+            _panel.OnServerUpgradeBuildingResponse(_response);
+        }
+    }
+
+    private void RECEIVE_BELIEF_TRAVEL_RESULT(BeliefTravelResultProto response)
+    {
+        if (BeliefRefused(response.result))
+        {
+            return;
+        }
+        PreachingPanel _panel = OpenPreachingPanel();
+        if (_panel != null)
+        {
+            _panel.OnTravelResponse(new C_BeliefTravelResult(response));
+        }
+    }
+
+    /// <summary>
+    /// The boss fought or bribed: the items won go to the bag. On the open screen the reply closes
+    /// the boss popup and shows them; from the battle, the block's result is kept for the screen and
+    /// the game goes back to the main scene.
+    /// </summary>
+    private void RECEIVE_BELIEF_FIGHT_END_RESULT(BeliefFigheEndResponseProto response)
+    {
+        if (BeliefRefused(response.result))
+        {
+            return;
+        }
+        C_BeliefFightEndResponse _response = new C_BeliefFightEndResponse(response);
+        for (int i = 0; i < _response.itemList.Count; i++)
+        {
+            AddBagItem(_response.itemList[i].ItemID, _response.itemList[i].Num);
+        }
+
+        PreachingPanel _panel = OpenPreachingPanel();
+        if (_panel != null)
+        {
+            _panel.OnServerFightEndResponse(_response);
+        }
+        else
+        {
+            GameData.Instance.goResult = _response.stepInBlock;
+            LoadingManager.Instance.StartLoadMainScene();
+        }
+    }
+}

@@ -1,0 +1,215 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Threading;
+using GameServer;
+using lanmetia;
+using UnityEngine;
+using Xunit;
+
+/// <summary>
+/// The preaching board through the running program: the seeded player (VIP 2, 3 dice, a controlled
+/// die, standing on block 2 of 7) logs in, opens the board and plays it against the stand-in server.
+/// </summary>
+public class PreachingTests : IDisposable
+{
+    private readonly StandInServer server = new StandInServer();
+
+    public PreachingTests()
+    {
+        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH",
+            Path.Combine(Path.GetTempPath(), "PreachingTests-" + Guid.NewGuid().ToString("N")));
+        PlayerLoop.Reset();
+        server.Start(GameDefine.PORT);
+    }
+
+    public void Dispose()
+    {
+        PlayerLoop.Reset();
+        server.Stop();
+        Directory.Delete(Application.persistentDataPath, true);
+        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", null);
+    }
+
+    private static void RunUntil(Func<bool> done)
+    {
+        Stopwatch watch = Stopwatch.StartNew();
+        while (!done())
+        {
+            Assert.True(watch.ElapsedMilliseconds < 15000, "the program did not get there");
+            PlayerLoop.Step(1);
+            Thread.Sleep(1);
+        }
+    }
+
+    private BeliefProto ServerBelief
+    {
+        get { return server.State.accounts["player01"].chars[1].belief; }
+    }
+
+    private static C_BeliefInfo Belief
+    {
+        get { return GameData.Instance.playerInfo.beliefInfo; }
+    }
+
+    /// <summary>Logs the seeded player in from the start program and opens the board.</summary>
+    private PreachingPanel OpenBoard()
+    {
+        File.WriteAllText(AssetBundleUtility.GetFileFolder() + "/" + AssetBundleUtility.versionFileName, server.State.resVersion.ToString());
+        PlayerPrefs.SetString("Account", "player01");
+        PlayerPrefs.SetString("Password", "secret01");
+        PlayerPrefs.SetString("Servers", "1:");
+        PlayerLoop.LoadScene(PlayerLoop.FirstScene);
+        RunUntil(() => UIStart.instance != null && !UIStart.instance.loadingPartPanel.activeSelf);
+        UIStart.instance.loginPartPanel.OnLoginBtnClick();
+        RunUntil(() => LoadingManager.Instance.RecentSceneType == SCENE_TYPE.MainScene && UIMain.Instance != null);
+
+        UIMain.Instance.FadeToUIState(UIState.PreachingState);
+        return UIMain.Instance.thePreachingPanel;
+    }
+
+    /// <summary>
+    /// Waits until the server has moved the player (every move gains belief) and the move has played
+    /// out on the board: the mark where the server says and the belief points shown.
+    /// </summary>
+    private void RunUntilMoved(PreachingPanel panel, int beliefBefore)
+    {
+        RunUntil(() => ServerBelief.beliefPoint != beliefBefore && Belief.beliefPoint == ServerBelief.beliefPoint && !panel.theRollDiceManager.theDice.gameObject.activeSelf
+            && panel.thePreachingAreaRoot.playerMark.transform.parent == panel.thePreachingAreaRoot.singlePreachingAreas[ServerBelief.currentBlockIndex].transform
+            && panel.recentBeliefPtLabel.text == ServerBelief.beliefPoint.ToString());
+    }
+
+    [Fact]
+    public void RollUsesADieMovesTheMarkByTheServersStepAndWithNoDiceLeftOffersToBuyOne()
+    {
+        PreachingPanel panel = OpenBoard();
+        Assert.Equal("x3", panel.recentDiceNumLabel.text);
+        Assert.Equal("450", panel.recentBeliefPtLabel.text);
+
+        panel.OnDiceBtnClicked();
+        RunUntilMoved(panel, 450);
+
+        Assert.InRange((ServerBelief.currentBlockIndex + 7 - 2) % 7, 1, 6);
+        // Each block walked gains belief; the dice plot (block 4) gives two dice more.
+        Assert.True(ServerBelief.beliefPoint > 450);
+        Assert.Equal(ServerBelief.currentBlockIndex == 4 ? 4 : 2, ServerBelief.diceNum);
+        Assert.Equal("x" + ServerBelief.diceNum, panel.recentDiceNumLabel.text);
+
+        Belief.diceNum = 0;
+        panel.OnDiceBtnClicked();
+        Assert.Equal(string.Format(LSCManager.GetLS(LSInfo.是否花费_钻石购买命运骰子), 20), UIMain.Instance.theGeneralPopUpPanel.contentLabel.text);
+    }
+
+    [Fact]
+    public void DiceAreBoughtAtTheConsumeTablesPriceUntilTheVipLimitThenTheVipPromptOpens()
+    {
+        PreachingPanel panel = OpenBoard();
+        GeneralPopUpPanel popUp = UIMain.Instance.theGeneralPopUpPanel;
+
+        // VIP 2 buys 3 dice a day, at 20, 20 and 40 diamonds.
+        int[] prices = { 20, 20, 40 };
+        for (int i = 0; i < prices.Length; i++)
+        {
+            panel.OnDicePlusBtnClicked();
+            Assert.Equal(string.Format(LSCManager.GetLS(LSInfo.是否花费_钻石购买命运骰子), prices[i]), popUp.contentLabel.text);
+            popUp.OnConfirmBtnClicked();
+            RunUntil(() => panel.recentDiceNumLabel.text == "x" + (4 + i));
+        }
+        Assert.Equal(300 - 80, server.State.accounts["player01"].chars[1].diamond);
+        Assert.Equal(3, Belief.buyDiceTimes);
+
+        panel.OnDicePlusBtnClicked();
+        Assert.True(UIMain.Instance.theVIPHoneyTrapPanel.gameObject.activeSelf);
+        Assert.StartsWith(string.Format(LSCManager.GetLS(LSInfo.您的VIP等级不够_需要VIP_), 3), UIMain.Instance.theVIPHoneyTrapPanel.contentLabel.text);
+    }
+
+    [Fact]
+    public void ControlledDieMovesExactlyTheChosenNumberOntoTheBigBlockWhichIsBuilt()
+    {
+        PreachingPanel panel = OpenBoard();
+        Assert.Equal("x1", panel.controlledDiceNumLabel.text);
+
+        panel.OnControlledDiceBtnClicked();
+        Assert.True(panel.theControlledDicePopUp.gameObject.activeSelf);
+        panel.theControlledDicePopUp.OnDiceValueBtnClicked(4);
+        RunUntilMoved(panel, 450);
+
+        Assert.Equal(6, ServerBelief.currentBlockIndex);
+        Assert.Equal("x0", panel.controlledDiceNumLabel.text);
+        Assert.Equal("x3", panel.recentDiceNumLabel.text);
+        Assert.False(panel.theControlledDicePopUp.gameObject.activeSelf);
+
+        // Block 6 is a big empty block: the build pop-up opens; a temple goes up on it and its brother.
+        Assert.True(panel.theBuildBigStructurePopUp.gameObject.activeSelf);
+        panel.theBuildBigStructurePopUp.OnBuildBtnClicked(1);
+        RunUntil(() => !panel.theBuildBigStructurePopUp.gameObject.activeSelf);
+        Assert.Equal("Temple Lv1", panel.thePreachingAreaRoot.singlePreachingAreas[6].structureNameLabel.text);
+        Assert.Equal("Temple Lv1", panel.thePreachingAreaRoot.singlePreachingAreas[5].structureNameLabel.text);
+        Assert.Equal(1, ServerBelief.blocks[5].specialStructureId);
+    }
+
+    [Fact]
+    public void TravelIsRefusedBelowVip1AndAtVip1ThePatrolsStepsPlayOut()
+    {
+        PreachingPanel panel = OpenBoard();
+        GameData.Instance.playerInfo.vipLevel = 0;
+        panel.OnTravelBtnClicked();
+        Assert.True(UIMain.Instance.theVIPHoneyTrapPanel.gameObject.activeSelf);
+        Assert.False(UIMain.Instance.theGeneralPopUpPanel.gameObject.activeSelf);
+
+        GameData.Instance.playerInfo.vipLevel = 1;
+        panel.OnTravelBtnClicked();
+        UIMain.Instance.theGeneralPopUpPanel.OnConfirmBtnClicked();
+        RunUntilMoved(panel, 450);
+
+        // The patrol rolls every die, stopping early only at a boss or a big block to build.
+        Assert.True(ServerBelief.diceNum == 0 || ServerBelief.blocks[ServerBelief.currentBlockIndex].bossId > 0 || ServerBelief.waitingForBuildIndex > 0);
+        Assert.Equal("x" + ServerBelief.diceNum, panel.recentDiceNumLabel.text);
+    }
+
+    [Fact]
+    public void BribingTheBossClosesItsPopUpAndShowsItsItems()
+    {
+        PreachingPanel panel = OpenBoard();
+        panel.OnControlledDiceBtnClicked();
+        panel.theControlledDicePopUp.OnDiceValueBtnClicked(1);
+        RunUntil(() => panel.theBattleMonsterPopUp.gameObject.activeSelf);
+        Assert.Equal(string.Format(LSCManager.GetLS(LSInfo.有一位_审视此地), "Goblin Chief"), panel.theBattleMonsterPopUp.contentLabel.text);
+        double tokens = GameData.Instance.playerInfo.GetItemNum(22);
+
+        panel.theBattleMonsterPopUp.OnBribeBtnClicked();
+        RunUntil(() => !panel.theBattleMonsterPopUp.gameObject.activeSelf);
+
+        // The difficulty 2 boss gives a wanted ticket and two refresh tokens; a bribe costs 100 belief.
+        Assert.True(UIMain.Instance.theSelfDisappearPopUpPanel.gameObject.activeSelf);
+        Assert.Equal(tokens + 2, GameData.Instance.playerInfo.GetItemNum(22));
+        Assert.Equal(0, ServerBelief.blocks[3].bossId);
+        Assert.Equal(ServerBelief.beliefPoint.ToString(), panel.recentBeliefPtLabel.text);
+    }
+
+    [Fact]
+    public void TheBossFightLoadsTheBattleSceneAndItsEndIsPlayedOnTheBoardBackInTheMainScene()
+    {
+        PreachingPanel panel = OpenBoard();
+        panel.OnControlledDiceBtnClicked();
+        panel.theControlledDicePopUp.OnDiceValueBtnClicked(1);
+        RunUntil(() => panel.theBattleMonsterPopUp.gameObject.activeSelf);
+
+        panel.theBattleMonsterPopUp.OnFightBtnClicked();
+        RunUntil(() => LoadingManager.Instance.RecentSceneType == SCENE_TYPE.StageScene && BattleManager.Instance != null);
+        Assert.Equal("Stage001_2", PlayerLoop.SceneName);
+        Assert.Equal(101, GameData.Instance.preachingBossID);
+
+        BattleManager.Instance.EndPreachingBattle(true);
+        RunUntil(() => LoadingManager.Instance.RecentSceneType == SCENE_TYPE.MainScene && UIMain.Instance != null);
+        Assert.Equal(0, ServerBelief.blocks[3].bossId);
+        Assert.NotNull(GameData.Instance.goResult);
+
+        // The board plays the fight's end as it opens: the boss is gone from block 3; its items are in the bag.
+        UIMain.Instance.FadeToUIState(UIState.PreachingState);
+        panel = UIMain.Instance.thePreachingPanel;
+        Assert.Null(GameData.Instance.goResult);
+        RunUntil(() => !panel.thePreachingAreaRoot.singlePreachingAreas[3].bossNameLabel.gameObject.activeSelf);
+        Assert.Equal(3 + 2, GameData.Instance.playerInfo.GetItemNum(22));
+    }
+}
