@@ -9,6 +9,7 @@ public class C_PlayerInfo
 {
     public int ID;
     public string name = string.Empty;
+    public int level;
     public int Diamond;
     public int vipLevel;
     public double vipExp;
@@ -42,6 +43,7 @@ public class C_PlayerInfo
     {
         ID = proto.cid;
         name = proto.name;
+        level = proto.lv;
         Diamond = proto.diamond;
         vipLevel = proto.viplevel;
         vipExp = proto.vipexp;
@@ -117,6 +119,20 @@ public class C_PlayerInfo
             }
         }
         return num;
+    }
+
+    /// <summary>Takes the bag stacks the server sent with their new counts (a count of 0: none left).</summary>
+    public void UpdateItems(List<ItemProto> items)
+    {
+        for (int i = 0; i < items.Count; i++)
+        {
+            ItemProto proto = items[i];
+            Items.Items.RemoveAll(item => item.ItemID == proto.id);
+            if (proto.num > 0)
+            {
+                Items.Items.Add(C_Item.CreateFromItemProto(proto));
+            }
+        }
     }
 
     /// <summary>

@@ -21,6 +21,12 @@ public partial class NetReceiver
         On<LoginResponseProto>(MessageID.LOGIN_RESULT, RECEIVE_LOGIN_RESULT);
         On<CreateCharResponseProto>(MessageID.CREATE_CHAR_RESULT, RECEIVE_CREATECHAR_RESULT);
         On<EnterGameCharProto>(MessageID.ENTER_GAME_CHAR, RECEIVE_ENTER_GAME_CHAR);
+
+        // Wish, wish ranking and soul transfer (NetReceiver.Wish.cs).
+        On<WishRankProto>(MessageID.WISH_RANK_RESULT, RECEIVE_WISH_RANK);
+        On<WishResponseProto>(MessageID.WISH_ITEM_RESULT, RECEIVE_WISH_ITEM);
+        On<SoulConvertResponseProto>(MessageID.SOUL_CONVERT_RESULT, RECEIVE_SOUL_CONVERT);
+
         // The preaching board (NetReceiver.Preaching.cs).
         On<BeliefGoResultProto>(MessageID.BELIEF_GO_RESULT, RECEIVE_BELIEF_GO_RESULT);
         On<BeliefBuyDiceResponseProto>(MessageID.BELIEF_BUY_DICE_RESULT, RECEIVE_BELIEF_BUY_DICE_RESULT);
