@@ -39,7 +39,7 @@ public partial class NetSender
 
     private void Send(MessageID id, object message)
     {
-        if (!GameMain.instance.Send(id, message))
+        if (GameMain.instance == null || !GameMain.instance.Send(id, message))
         {
             UnityEngine.Debug.LogWarning("NetSender: " + id + " not sent, no connection");
         }

@@ -9,8 +9,8 @@
 //                                        component type per element of an array/list field
 //   Type.field: 3                        an array/list field's length
 //   Type.field:                          (nothing) a single field the scene leaves unassigned (null)
-//   Type.field: inactive[, ...]          the object the field's new child is starts inactive (as a
-//                                        pop-up's does until it is shown)
+//   Type.field: inactive[, ...]          the new child object the field gets starts inactive (as a
+//                                        pop-up does until it is shown)
 // Fields of the stand-in libraries' own types (UnityEngine, NGUI) are not wired; missing art (any
 // other engine-object field) is a blank placeholder object.
 using System;
