@@ -37,6 +37,12 @@ public partial class NetReceiver
         On<WantedDamageRewardResponseProto>(MessageID.WANTED_DAMAGE_REWARD_RESULT, RECEIVE_WANTED_DAMAGE_REWARD_RESULT);
         On<RankListResponseProto>(MessageID.RANK_LIST_RESULT, RECEIVE_RANK_LIST_RESULT);
         On<BossInfoChangeProto>(MessageID.BOSS_INFO_CHANGE, RECEIVE_BOSS_INFO_CHANGE);
+        // The preaching board (NetReceiver.Preaching.cs).
+        On<BeliefGoResultProto>(MessageID.BELIEF_GO_RESULT, RECEIVE_BELIEF_GO_RESULT);
+        On<BeliefBuyDiceResponseProto>(MessageID.BELIEF_BUY_DICE_RESULT, RECEIVE_BELIEF_BUY_DICE_RESULT);
+        On<BeliefUpgradeSturctureResponseProto>(MessageID.BELIEF_BUILD_RESULT, RECEIVE_BELIEF_BUILD_RESULT);
+        On<BeliefTravelResultProto>(MessageID.BELIEF_TRAVEL_RESULT, RECEIVE_BELIEF_TRAVEL_RESULT);
+        On<BeliefFigheEndResponseProto>(MessageID.BELIEF_FIGHT_END_RESULT, RECEIVE_BELIEF_FIGHT_END_RESULT);
     }
 
     private void On<T>(MessageID id, Action<T> handler)

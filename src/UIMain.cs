@@ -19,7 +19,7 @@ public class UIMain : MonoBehaviour
     public ActivityPanel theActivityPanel;
     public WishPanel theWishPanel;
     public WantedBossPanel theWantedBossPanel;
-    public GameObject preachingStatePanel;
+    public PreachingPanel thePreachingPanel;
     public AchievementPanel theAchievementPanel;
     public GameObject rechargeStatePanel;
     public GameObject relicPackageStatePanel;
@@ -138,7 +138,7 @@ public class UIMain : MonoBehaviour
                 theWantedBossPanel.Init();
                 break;
             case UIState.PreachingState:
-                // The preaching issue: PreachingPanel.ApplyInfo().
+                thePreachingPanel.ApplyInfo();
                 break;
             case UIState.AchievementState:
                 // The reply calls AchievementPanel.ApplyInfo(C_AchievementInfo).
@@ -178,7 +178,7 @@ public class UIMain : MonoBehaviour
             case UIState.WantedBossState:
                 return theWantedBossPanel.gameObject;
             case UIState.PreachingState:
-                return preachingStatePanel;
+                return thePreachingPanel.gameObject;
             case UIState.AchievementState:
                 return theAchievementPanel.gameObject;
             case UIState.RechargeState:

@@ -48,6 +48,7 @@ namespace GameServer
             ActivityHandlers.Register(mHandlers, state);
             WishHandlers.Register(mHandlers, state);
             WantedHandlers.Register(mHandlers, state);
+            PreachingHandlers.Register(mHandlers, state);
         }
 
         public void Start(int port)

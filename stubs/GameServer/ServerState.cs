@@ -31,6 +31,8 @@ namespace GameServer
         public readonly List<string[]> activitySeed = new List<string[]>();
         /// <summary>The seed's wish lines (wishRankSize, wishBy), which WishHandlers reads.</summary>
         public readonly List<string[]> wishSeed = new List<string[]>();
+        /// <summary>The preaching board's rules ("preaching" lines), read by PreachingHandlers.</summary>
+        public readonly List<string[]> preaching = new List<string[]>();
 
         private readonly EnterGameCharProto mStart = new EnterGameCharProto { name = string.Empty };
         private int mNextCid = 10001;
@@ -73,6 +75,7 @@ namespace GameServer
                     case "belief": state.mStart.belief = Belief(f); break;
                     case "beliefBlock": state.mStart.belief.blocks.Add(BeliefBlock(f)); break;
                     case "activity": state.activitySeed.Add(f); break;
+                    case "preaching": state.preaching.Add(f); break;
                     default:
                         PropertyInfo member = typeof(EnterGameCharProto).GetProperty(f[0]);
                         member.SetValue(state.mStart, Convert.ChangeType(f[1], member.PropertyType, CultureInfo.InvariantCulture));
