@@ -27,6 +27,7 @@ public class C_PlayerInfo
     public List<C_Weapon> equippedWeaponList = new List<C_Weapon>();
     public List<C_Weapon> notEquipppedWeaponList = new List<C_Weapon>();
     public List<C_Retinue> retinueList = new List<C_Retinue>();
+    public List<C_Relic> relicList = new List<C_Relic>();
 
     public C_ContSign ContSign = new C_ContSign();
     public List<C_VipMonthInfo> vipMonthInfoList = new List<C_VipMonthInfo>();
@@ -78,6 +79,10 @@ public class C_PlayerInfo
         for (int i = 0; i < proto.retinues.Count; i++)
         {
             retinueList.Add(C_Retinue.CreateFromRetinueProto(proto.retinues[i]));
+        }
+        for (int i = 0; i < proto.relics.Count; i++)
+        {
+            relicList.Add(C_Relic.CreateFromRelicProto(proto.relics[i]));
         }
 
         if (proto.contSign != null)

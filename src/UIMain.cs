@@ -22,7 +22,7 @@ public class UIMain : MonoBehaviour
     public GameObject preachingStatePanel;
     public GameObject achievementStatePanel;
     public GameObject rechargeStatePanel;
-    public GameObject relicPackageStatePanel;
+    public RelicPackagePanel theRelicPackagePanel;
 
     public VIPHoneyTrapPanel theVIPHoneyTrapPanel;
     public GeneralPopUpPanel theGeneralPopUpPanel;
@@ -179,7 +179,7 @@ public class UIMain : MonoBehaviour
             case UIState.RechargeState:
                 return rechargeStatePanel;
             case UIState.RelicPackageState:
-                return relicPackageStatePanel;
+                return theRelicPackagePanel.gameObject;
             default:
                 return mainStatePanel;
         }

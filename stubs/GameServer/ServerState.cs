@@ -66,6 +66,7 @@ namespace GameServer
                     case "wantedGot": state.mStart.wantedInfo.alreadyGotList.Add(int.Parse(f[1])); break;
                     case "belief": state.mStart.belief = Belief(f); break;
                     case "beliefBlock": state.mStart.belief.blocks.Add(BeliefBlock(f)); break;
+                    case "relic": state.mStart.relics.Add(new RelicProto { instId = int.Parse(f[1]), type = int.Parse(f[2]), rank = int.Parse(f[3]), lv = int.Parse(f[4]), position = int.Parse(f[5]) }); break;
                     default:
                         PropertyInfo member = typeof(EnterGameCharProto).GetProperty(f[0]);
                         member.SetValue(state.mStart, Convert.ChangeType(f[1], member.PropertyType, CultureInfo.InvariantCulture));

@@ -5,6 +5,7 @@
 // holding that component (wired the same way); a GameObject or Transform field gets an empty child
 // named after the field; arrays and lists get DefaultCount elements. Views.txt lines:
 //   SceneName: RootType1, RootType2      the scene's root objects, one per component type
+//                                        ("TypeA+TypeB": one root object holding both)
 //   Type.field: TypeA, TypeB             the components a GameObject field's object holds, or one
 //                                        component type per element of an array/list field
 //   Type.field: 3                        an array/list field's length
@@ -68,18 +69,25 @@ namespace UnityEngine
         {
             Entries e = Read();
             List<GameObject> roots = new List<GameObject>();
-            foreach (string typeName in e.values[name])
+            foreach (string root in e.values[name])
             {
-                Type t = FindType(typeName);
-                if (t == null)
+                GameObject go = null;
+                foreach (string typeName in root.Split('+'))
                 {
-                    Debug.LogError("Views: no component type " + typeName + " for scene " + name);
-                    continue;
+                    Type t = FindType(typeName.Trim());
+                    if (t == null)
+                    {
+                        Debug.LogError("Views: no component type " + typeName + " for scene " + name);
+                        continue;
+                    }
+                    if (go == null)
+                    {
+                        go = new GameObject(t.Name);
+                        go.active = false;
+                        roots.Add(go);
+                    }
+                    PlayerLoop.AddComponent(go, t, new Wiring(e, 0));
                 }
-                GameObject go = new GameObject(t.Name);
-                go.active = false;
-                PlayerLoop.AddComponent(go, t, new Wiring(e, 0));
-                roots.Add(go);
             }
             foreach (GameObject go in roots)
                 go.SetActive(true);
