@@ -45,6 +45,9 @@ namespace GameServer
         {
             mState = state;
             PlayerHandlers.Register(mHandlers, state);
+            ActivityHandlers.Register(mHandlers, state);
+            WishHandlers.Register(mHandlers, state);
+            WantedHandlers.Register(mHandlers, state);
         }
 
         public void Start(int port)
