@@ -22,7 +22,7 @@ public class UIMain : MonoBehaviour
     public PreachingPanel thePreachingPanel;
     public AchievementPanel theAchievementPanel;
     public GameObject rechargeStatePanel;
-    public GameObject relicPackageStatePanel;
+    public RelicPackagePanel theRelicPackagePanel;
 
     public VIPHoneyTrapPanel theVIPHoneyTrapPanel;
     public GeneralPopUpPanel theGeneralPopUpPanel;
@@ -184,7 +184,7 @@ public class UIMain : MonoBehaviour
             case UIState.RechargeState:
                 return rechargeStatePanel;
             case UIState.RelicPackageState:
-                return relicPackageStatePanel;
+                return theRelicPackagePanel.gameObject;
             default:
                 return mainStatePanel;
         }

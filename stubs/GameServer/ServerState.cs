@@ -74,6 +74,7 @@ namespace GameServer
                     case "wantedPool": case "wantedPay": case "wantedRanker": state.LoadWanted(f); break;
                     case "belief": state.mStart.belief = Belief(f); break;
                     case "beliefBlock": state.mStart.belief.blocks.Add(BeliefBlock(f)); break;
+                    case "relic": state.mStart.relics.Add(new RelicProto { instId = int.Parse(f[1]), type = int.Parse(f[2]), rank = int.Parse(f[3]), lv = int.Parse(f[4]), position = int.Parse(f[5]) }); break;
                     case "activity": state.activitySeed.Add(f); break;
                     case "preaching": state.preaching.Add(f); break;
                     default:
