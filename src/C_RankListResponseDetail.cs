@@ -24,4 +24,15 @@ public class C_RankListResponseDetail
         peakArenaGrade = proto.peakArenaGrade;
         damage = proto.score;
     }
+
+    public C_RankListResponseDetail(RankListResponseDetailProto proto)
+    {
+        rank = proto.rank;
+        playerName = proto.playerName;
+        playerLevel = proto.playerLevel;
+        isMale = proto.isMale;
+        reborns = proto.reborns;
+        peakArenaGrade = proto.peakArenaGrade;
+        damage = proto.damageBig.Length > 0 ? BigDecimal.Parse(proto.damageBig) : (BigDecimal)proto.damage;
+    }
 }

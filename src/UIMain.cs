@@ -18,11 +18,11 @@ public class UIMain : MonoBehaviour
     public GameObject mainStatePanel;
     public ActivityPanel theActivityPanel;
     public WishPanel theWishPanel;
-    public GameObject wantedBossStatePanel;
-    public GameObject preachingStatePanel;
+    public WantedBossPanel theWantedBossPanel;
+    public PreachingPanel thePreachingPanel;
     public AchievementPanel theAchievementPanel;
     public RechargePanel theRechargePanel;
-    public GameObject relicPackageStatePanel;
+    public RelicPackagePanel theRelicPackagePanel;
 
     public VIPHoneyTrapPanel theVIPHoneyTrapPanel;
     public QuickBuyStaminaPopUp theQuickBuyStaminaPopUp;
@@ -139,10 +139,10 @@ public class UIMain : MonoBehaviour
                 NetSender.instance.SendWishRank();
                 break;
             case UIState.WantedBossState:
-                // The wanted boss issue: theWantedBossPanel.Init().
+                theWantedBossPanel.Init();
                 break;
             case UIState.PreachingState:
-                // The preaching issue: PreachingPanel.ApplyInfo().
+                thePreachingPanel.ApplyInfo();
                 break;
             case UIState.AchievementState:
                 // The reply calls AchievementPanel.ApplyInfo(C_AchievementInfo).
@@ -159,6 +159,10 @@ public class UIMain : MonoBehaviour
 
     private void ShowUIState(UIState targetState)
     {
+        if (recentUIState == UIState.WantedBossState && targetState != UIState.WantedBossState)
+        {
+            theWantedBossPanel.Close();
+        }
         recentUIState = targetState;
         foreach (UIState state in Enum.GetValues(typeof(UIState)))
         {
@@ -176,15 +180,15 @@ public class UIMain : MonoBehaviour
             case UIState.WishState:
                 return theWishPanel.gameObject;
             case UIState.WantedBossState:
-                return wantedBossStatePanel;
+                return theWantedBossPanel.gameObject;
             case UIState.PreachingState:
-                return preachingStatePanel;
+                return thePreachingPanel.gameObject;
             case UIState.AchievementState:
                 return theAchievementPanel.gameObject;
             case UIState.RechargeState:
                 return theRechargePanel.gameObject;
             case UIState.RelicPackageState:
-                return relicPackageStatePanel;
+                return theRelicPackagePanel.gameObject;
             default:
                 return mainStatePanel;
         }

@@ -48,6 +48,8 @@ namespace GameServer
             PlayerHandlers.Register(mHandlers, state);
             ActivityHandlers.Register(mHandlers, state);
             WishHandlers.Register(mHandlers, state);
+            WantedHandlers.Register(mHandlers, state);
+            PreachingHandlers.Register(mHandlers, state);
             RechargeHandlers.Register(mHandlers, state);
         }
 

@@ -19,7 +19,7 @@ namespace GameServer
         public Dictionary<int, EnterGameCharProto> chars = new Dictionary<int, EnterGameCharProto>();
     }
 
-    public class ServerState
+    public partial class ServerState
     {
         public string notice = string.Empty;
         public readonly SortedDictionary<int, string> servers = new SortedDictionary<int, string>();
@@ -31,6 +31,8 @@ namespace GameServer
         public readonly List<string[]> activitySeed = new List<string[]>();
         /// <summary>The seed's wish lines (wishRankSize, wishBy), which WishHandlers reads.</summary>
         public readonly List<string[]> wishSeed = new List<string[]>();
+        /// <summary>The preaching board's rules ("preaching" lines), read by PreachingHandlers.</summary>
+        public readonly List<string[]> preaching = new List<string[]>();
         /// <summary>The seed's recharge lines (firstChargeReward), which RechargeHandlers reads.</summary>
         public readonly List<string[]> rechargeSeed = new List<string[]>();
 
@@ -71,9 +73,12 @@ namespace GameServer
                     case "wantedBoss": (f[1] == "share" ? state.mStart.wantedInfo.shareList : state.mStart.wantedInfo.wantedList).Add(WantedBoss(f)); break;
                     case "wantedReward": state.mStart.wantedInfo.rewardList.Add(WantedReward(f)); break;
                     case "wantedGot": state.mStart.wantedInfo.alreadyGotList.Add(int.Parse(f[1])); break;
+                    case "wantedPool": case "wantedPay": case "wantedRanker": state.LoadWanted(f); break;
                     case "belief": state.mStart.belief = Belief(f); break;
                     case "beliefBlock": state.mStart.belief.blocks.Add(BeliefBlock(f)); break;
+                    case "relic": state.mStart.relics.Add(new RelicProto { instId = int.Parse(f[1]), type = int.Parse(f[2]), rank = int.Parse(f[3]), lv = int.Parse(f[4]), position = int.Parse(f[5]) }); break;
                     case "activity": state.activitySeed.Add(f); break;
+                    case "preaching": state.preaching.Add(f); break;
                     case "firstChargeReward": state.rechargeSeed.Add(f); break;
                     default:
                         PropertyInfo member = typeof(EnterGameCharProto).GetProperty(f[0]);
