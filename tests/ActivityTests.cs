@@ -1,8 +1,4 @@
 using System;
-using System.Diagnostics;
-using System.IO;
-using System.Threading;
-using GameServer;
 using UnityEngine;
 using Xunit;
 
@@ -10,37 +6,8 @@ using Xunit;
 /// The activity centre and the achievements through the running program: the seeded player logs in
 /// through the start screen, then each job runs on the screens against the stand-in server.
 /// </summary>
-public class ActivityTests : IDisposable
+public class ActivityTests : InGameTest
 {
-    private readonly StandInServer server = new StandInServer();
-
-    public ActivityTests()
-    {
-        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH",
-            Path.Combine(Path.GetTempPath(), "ActivityTests-" + Guid.NewGuid().ToString("N")));
-        PlayerLoop.Reset();
-        server.Start(GameDefine.PORT);
-    }
-
-    public void Dispose()
-    {
-        PlayerLoop.Reset();
-        server.Stop();
-        Directory.Delete(Application.persistentDataPath, true);
-        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", null);
-    }
-
-    private static void RunUntil(Func<bool> done)
-    {
-        Stopwatch watch = Stopwatch.StartNew();
-        while (!done())
-        {
-            Assert.True(watch.ElapsedMilliseconds < 15000, "the program did not get there");
-            PlayerLoop.Step(1);
-            Thread.Sleep(1);
-        }
-    }
-
     private static C_PlayerInfo Player
     {
         get { return GameData.Instance.playerInfo; }
@@ -49,16 +16,8 @@ public class ActivityTests : IDisposable
     /// <summary>The seeded player (its diamonds set first) logged in, in the main scene.</summary>
     private UIMain Enter(int diamond = 300)
     {
-        server.State.accounts["player01"].chars[1].diamond = diamond;
-        PlayerPrefs.SetString("Account", "player01");
-        PlayerPrefs.SetString("Password", "secret01");
-        PlayerPrefs.SetString("Servers", "1:");
-        File.WriteAllText(AssetBundleUtility.GetFileFolder() + "/" + AssetBundleUtility.versionFileName, server.State.resVersion.ToString());
-        PlayerLoop.LoadScene(PlayerLoop.FirstScene);
-        RunUntil(() => UIStart.instance != null && !UIStart.instance.loadingPartPanel.activeSelf);
-        UIStart.instance.loginPartPanel.OnLoginBtnClick();
-        RunUntil(() => LoadingManager.Instance.RecentSceneType == SCENE_TYPE.MainScene && UIMain.Instance != null);
-        return UIMain.Instance;
+        ServerPlayer.diamond = diamond;
+        return EnterMainScene();
     }
 
     /// <summary>The activity centre with its list, then the screen of one activity.</summary>

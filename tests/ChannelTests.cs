@@ -1,8 +1,3 @@
-using System;
-using System.Diagnostics;
-using System.IO;
-using System.Threading;
-using GameServer;
 using UnityEngine;
 using Xunit;
 
@@ -10,51 +5,25 @@ using Xunit;
 /// The channel SDK bridges through the running program: the channel's SDK login, pay and logout, whose
 /// answers come back through the receivers, against the stand-in server started in-process.
 /// </summary>
-public class ChannelTests : IDisposable
+public class ChannelTests : InGameTest
 {
-    private readonly StandInServer server = new StandInServer();
     private readonly string channel = GameDefine.EDITOR_CHANNEL_NAME;
 
-    public ChannelTests()
+    public ChannelTests() : base(false)
     {
-        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH",
-            Path.Combine(Path.GetTempPath(), "ChannelTests-" + Guid.NewGuid().ToString("N")));
-        PlayerLoop.Reset();
     }
 
-    public void Dispose()
+    public override void Dispose()
     {
-        PlayerLoop.Reset();
-        if (server.State != null)
-        {
-            server.Stop();
-        }
+        base.Dispose();
         GameDefine.EDITOR_CHANNEL_NAME = channel;
-        if (Directory.Exists(Application.persistentDataPath))
-        {
-            Directory.Delete(Application.persistentDataPath, true);
-        }
-        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", null);
-    }
-
-    private static void RunUntil(Func<bool> done)
-    {
-        Stopwatch watch = Stopwatch.StartNew();
-        while (!done())
-        {
-            Assert.True(watch.ElapsedMilliseconds < 15000, "the program did not get there");
-            PlayerLoop.Step(1);
-            Thread.Sleep(1);
-        }
     }
 
     /// <summary>The program started up to the login panel, then the channel's SDK login.</summary>
     private UIStart LoginThroughSDK()
     {
-        server.Start(GameDefine.PORT);
-        File.WriteAllText(AssetBundleUtility.GetFileFolder() + "/" + AssetBundleUtility.versionFileName, server.State.resVersion.ToString());
-        PlayerLoop.LoadScene(PlayerLoop.FirstScene);
-        RunUntil(() => UIStart.instance != null && !UIStart.instance.loadingPartPanel.activeSelf);
+        StartServer();
+        StartAtLogin();
         GameMain.instance.ChannelLogin();
         RunUntil(() => !UIStart.instance.loginPartPanel.gameObject.activeSelf);
         return UIStart.instance;

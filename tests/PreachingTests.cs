@@ -1,8 +1,3 @@
-using System;
-using System.Diagnostics;
-using System.IO;
-using System.Threading;
-using GameServer;
 using lanmetia;
 using UnityEngine;
 using Xunit;
@@ -11,40 +6,11 @@ using Xunit;
 /// The preaching board through the running program: the seeded player (VIP 2, 3 dice, a controlled
 /// die, standing on block 2 of 7) logs in, opens the board and plays it against the stand-in server.
 /// </summary>
-public class PreachingTests : IDisposable
+public class PreachingTests : InGameTest
 {
-    private readonly StandInServer server = new StandInServer();
-
-    public PreachingTests()
-    {
-        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH",
-            Path.Combine(Path.GetTempPath(), "PreachingTests-" + Guid.NewGuid().ToString("N")));
-        PlayerLoop.Reset();
-        server.Start(GameDefine.PORT);
-    }
-
-    public void Dispose()
-    {
-        PlayerLoop.Reset();
-        server.Stop();
-        Directory.Delete(Application.persistentDataPath, true);
-        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", null);
-    }
-
-    private static void RunUntil(Func<bool> done)
-    {
-        Stopwatch watch = Stopwatch.StartNew();
-        while (!done())
-        {
-            Assert.True(watch.ElapsedMilliseconds < 15000, "the program did not get there");
-            PlayerLoop.Step(1);
-            Thread.Sleep(1);
-        }
-    }
-
     private BeliefProto ServerBelief
     {
-        get { return server.State.accounts["player01"].chars[1].belief; }
+        get { return ServerPlayer.belief; }
     }
 
     private static C_BeliefInfo Belief
@@ -55,15 +21,7 @@ public class PreachingTests : IDisposable
     /// <summary>Logs the seeded player in from the start program and opens the board.</summary>
     private PreachingPanel OpenBoard()
     {
-        File.WriteAllText(AssetBundleUtility.GetFileFolder() + "/" + AssetBundleUtility.versionFileName, server.State.resVersion.ToString());
-        PlayerPrefs.SetString("Account", "player01");
-        PlayerPrefs.SetString("Password", "secret01");
-        PlayerPrefs.SetString("Servers", "1:");
-        PlayerLoop.LoadScene(PlayerLoop.FirstScene);
-        RunUntil(() => UIStart.instance != null && !UIStart.instance.loadingPartPanel.activeSelf);
-        UIStart.instance.loginPartPanel.OnLoginBtnClick();
-        RunUntil(() => LoadingManager.Instance.RecentSceneType == SCENE_TYPE.MainScene && UIMain.Instance != null);
-
+        EnterMainScene();
         UIMain.Instance.FadeToUIState(UIState.PreachingState);
         return UIMain.Instance.thePreachingPanel;
     }
@@ -115,7 +73,7 @@ public class PreachingTests : IDisposable
             popUp.OnConfirmBtnClicked();
             RunUntil(() => panel.recentDiceNumLabel.text == "x" + (4 + i));
         }
-        Assert.Equal(300 - 80, server.State.accounts["player01"].chars[1].diamond);
+        Assert.Equal(300 - 80, ServerPlayer.diamond);
         Assert.Equal(3, Belief.buyDiceTimes);
 
         panel.OnDicePlusBtnClicked();

@@ -1,9 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.Diagnostics;
-using System.IO;
-using System.Threading;
-using GameServer;
 using lanmetia;
 using UnityEngine;
 using Xunit;
@@ -12,55 +7,8 @@ using Xunit;
 /// The relic bag and the rank-raise card through the running program: the seeded player (Aldric)
 /// logs in against the stand-in server started in-process and enters MainScene.
 /// </summary>
-public class RelicTests : IDisposable
+public class RelicTests : InGameTest
 {
-    private readonly StandInServer server = new StandInServer();
-
-    public RelicTests()
-    {
-        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH",
-            Path.Combine(Path.GetTempPath(), "RelicTests-" + Guid.NewGuid().ToString("N")));
-        PlayerLoop.Reset();
-        server.Start(GameDefine.PORT);
-    }
-
-    public void Dispose()
-    {
-        PlayerLoop.Reset();
-        server.Stop();
-        Directory.Delete(Application.persistentDataPath, true);
-        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", null);
-    }
-
-    private static void RunUntil(Func<bool> done)
-    {
-        Stopwatch watch = Stopwatch.StartNew();
-        while (!done())
-        {
-            Assert.True(watch.ElapsedMilliseconds < 15000, "the program did not get there");
-            PlayerLoop.Step(1);
-            Thread.Sleep(1);
-        }
-    }
-
-    private EnterGameCharProto Aldric
-    {
-        get { return server.State.accounts["player01"].chars[1]; }
-    }
-
-    /// <summary>Logs the seeded player in (the remembered account) and enters MainScene.</summary>
-    private void EnterMainScene()
-    {
-        File.WriteAllText(AssetBundleUtility.GetFileFolder() + "/" + AssetBundleUtility.versionFileName, server.State.resVersion.ToString());
-        PlayerPrefs.SetString("Account", "player01");
-        PlayerPrefs.SetString("Password", "secret01");
-        PlayerLoop.LoadScene(PlayerLoop.FirstScene);
-        RunUntil(() => UIStart.instance != null && !UIStart.instance.loadingPartPanel.activeSelf);
-        UIStart.instance.loginPartPanel.SelectServer(1);
-        UIStart.instance.loginPartPanel.OnLoginBtnClick();
-        RunUntil(() => LoadingManager.Instance.RecentSceneType == SCENE_TYPE.MainScene && UIMain.Instance != null);
-    }
-
     [Fact]
     public void RelicBagRowsShowThePlayersRelicsForTheSlotAndReturnGoesBack()
     {
@@ -95,7 +43,7 @@ public class RelicTests : IDisposable
     [Fact]
     public void RankRaiseCardOfAWeaponAboveRarityEightGetsACopyOfGameMainsGlow()
     {
-        WeaponProto storm = Aldric.weapons.weapons.Find(weapon => weapon.id == 1003);
+        WeaponProto storm = ServerPlayer.weapons.weapons.Find(weapon => weapon.id == 1003);
         storm.rank = 9;
         EnterMainScene();
         C_PlayerInfo player = GameData.Instance.playerInfo;

@@ -1,7 +1,4 @@
-using System;
-using System.Diagnostics;
 using System.IO;
-using System.Threading;
 using GameServer;
 using UnityEngine;
 using Xunit;
@@ -10,59 +7,10 @@ using Xunit;
 /// The start chain through the running program: the first scene (resource check), StartScene's login,
 /// the enter and character creation, against the stand-in server started in-process.
 /// </summary>
-public class StartChainTests : IDisposable
+public class StartChainTests : InGameTest
 {
-    private readonly StandInServer server = new StandInServer();
-    private bool serverStarted;
-
-    public StartChainTests()
+    public StartChainTests() : base(false)
     {
-        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH",
-            Path.Combine(Path.GetTempPath(), "StartChainTests-" + Guid.NewGuid().ToString("N")));
-        PlayerLoop.Reset();
-    }
-
-    public void Dispose()
-    {
-        PlayerLoop.Reset();
-        if (serverStarted)
-        {
-            server.Stop();
-        }
-        Directory.Delete(Application.persistentDataPath, true);
-        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", null);
-    }
-
-    private void StartServer()
-    {
-        server.Start(GameDefine.PORT);
-        serverStarted = true;
-    }
-
-    private static void RunUntil(Func<bool> done)
-    {
-        Stopwatch watch = Stopwatch.StartNew();
-        while (!done())
-        {
-            Assert.True(watch.ElapsedMilliseconds < 15000, "the program did not get there");
-            PlayerLoop.Step(1);
-            Thread.Sleep(1);
-        }
-    }
-
-    private static string VersionFile
-    {
-        get { return AssetBundleUtility.GetFileFolder() + "/" + AssetBundleUtility.versionFileName; }
-    }
-
-    /// <summary>Local resources as new as the server's, the program started, up to the login panel.</summary>
-    private UIStart StartAtLogin()
-    {
-        StartServer();
-        File.WriteAllText(VersionFile, server.State.resVersion.ToString());
-        PlayerLoop.LoadScene(PlayerLoop.FirstScene);
-        RunUntil(() => UIStart.instance != null && !UIStart.instance.loadingPartPanel.activeSelf);
-        return UIStart.instance;
     }
 
     /// <summary>Registers a new account through the panels and enters the chosen server with it.</summary>
@@ -111,6 +59,7 @@ public class StartChainTests : IDisposable
     public void NewAccountWithoutCharacterCreatesOneAndEntersMainScene()
     {
         PlayerPrefs.SetString("Servers", "2:");
+        StartServer();
         UIStart start = StartAtLogin();
 
         RegisterAndEnter(start, "newhero", 1);
@@ -130,6 +79,7 @@ public class StartChainTests : IDisposable
     [Fact]
     public void ShortAndEmojiNamesAreRefusedWithoutARequestAndATakenNameIsShown()
     {
+        StartServer();
         UIStart start = StartAtLogin();
         RegisterAndEnter(start, "namer", 1);
         GeneralPopUpPanel popUp = start.popUpPanel;

@@ -1,8 +1,4 @@
 using System;
-using System.Diagnostics;
-using System.IO;
-using System.Threading;
-using GameServer;
 using lanmetia;
 using UnityEngine;
 using Xunit;
@@ -11,55 +7,12 @@ using Xunit;
 /// The wanted boss screen through the running program: the seeded player (player01) enters MainScene
 /// against the stand-in server started in-process, opens the screen and plays each job.
 /// </summary>
-public class WantedTests : IDisposable
+public class WantedTests : InGameTest
 {
-    private readonly StandInServer server = new StandInServer();
-
-    public WantedTests()
-    {
-        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH",
-            Path.Combine(Path.GetTempPath(), "WantedTests-" + Guid.NewGuid().ToString("N")));
-        PlayerLoop.Reset();
-        server.Start(GameDefine.PORT);
-    }
-
-    public void Dispose()
-    {
-        PlayerLoop.Reset();
-        server.Stop();
-        Directory.Delete(Application.persistentDataPath, true);
-        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", null);
-    }
-
-    private static void RunUntil(Func<bool> done)
-    {
-        Stopwatch watch = Stopwatch.StartNew();
-        while (!done())
-        {
-            Assert.True(watch.ElapsedMilliseconds < 15000, "the program did not get there");
-            PlayerLoop.Step(1);
-            Thread.Sleep(1);
-        }
-    }
-
-    /// <summary>The seeded player's state on the server, changed before entering.</summary>
-    private EnterGameCharProto ServerPlayer
-    {
-        get { return server.State.accounts["player01"].chars[1]; }
-    }
-
     /// <summary>Logs the seeded player in, enters MainScene and opens the wanted screen.</summary>
-    private static WantedBossPanel Open()
+    private WantedBossPanel Open()
     {
-        PlayerPrefs.SetString("Account", "player01");
-        PlayerPrefs.SetString("Password", "secret01");
-        PlayerPrefs.SetInt("AccountType", 2);
-        File.WriteAllText(AssetBundleUtility.GetFileFolder() + "/" + AssetBundleUtility.versionFileName, "2");
-        PlayerLoop.LoadScene(PlayerLoop.FirstScene);
-        RunUntil(() => UIStart.instance != null && !UIStart.instance.loadingPartPanel.activeSelf);
-        UIStart.instance.loginPartPanel.SelectServer(1);
-        UIStart.instance.loginPartPanel.OnLoginBtnClick();
-        RunUntil(() => LoadingManager.Instance.RecentSceneType == SCENE_TYPE.MainScene && UIMain.Instance != null);
+        EnterMainScene();
         UIMain.Instance.FadeToUIState(UIState.WantedBossState);
         return UIMain.Instance.theWantedBossPanel;
     }

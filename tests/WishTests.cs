@@ -1,9 +1,3 @@
-using System;
-using System.Diagnostics;
-using System.IO;
-using System.Threading;
-using GameServer;
-using lanmetia;
 using UnityEngine;
 using Xunit;
 
@@ -11,55 +5,12 @@ using Xunit;
 /// The wish screen through the running program: the seeded player (Aldric) logs in, UIMain opens the
 /// wish state and the screen's buttons are pressed, against the stand-in server started in-process.
 /// </summary>
-public class WishTests : IDisposable
+public class WishTests : InGameTest
 {
-    private readonly StandInServer server = new StandInServer();
-
-    public WishTests()
-    {
-        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH",
-            Path.Combine(Path.GetTempPath(), "WishTests-" + Guid.NewGuid().ToString("N")));
-        PlayerLoop.Reset();
-        server.Start(GameDefine.PORT);
-    }
-
-    public void Dispose()
-    {
-        PlayerLoop.Reset();
-        server.Stop();
-        Directory.Delete(Application.persistentDataPath, true);
-        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", null);
-    }
-
-    private static void RunUntil(Func<bool> done)
-    {
-        Stopwatch watch = Stopwatch.StartNew();
-        while (!done())
-        {
-            Assert.True(watch.ElapsedMilliseconds < 15000, "the program did not get there");
-            PlayerLoop.Step(1);
-            Thread.Sleep(1);
-        }
-    }
-
-    private EnterGameCharProto Aldric
-    {
-        get { return server.State.accounts["player01"].chars[1]; }
-    }
-
-    /// <summary>Logs the seeded player in (the remembered account), enters MainScene and opens the wish screen.</summary>
+    /// <summary>Logs the seeded player in, enters MainScene and opens the wish screen.</summary>
     private WishPanel OpenWishScreen()
     {
-        File.WriteAllText(AssetBundleUtility.GetFileFolder() + "/" + AssetBundleUtility.versionFileName, server.State.resVersion.ToString());
-        PlayerPrefs.SetString("Account", "player01");
-        PlayerPrefs.SetString("Password", "secret01");
-        PlayerLoop.LoadScene(PlayerLoop.FirstScene);
-        RunUntil(() => UIStart.instance != null && !UIStart.instance.loadingPartPanel.activeSelf);
-        UIStart.instance.loginPartPanel.OnServerBtnClick();
-        UIStart.instance.serverPartPanel.OnServerClick(1);
-        UIStart.instance.loginPartPanel.OnLoginBtnClick();
-        RunUntil(() => LoadingManager.Instance.RecentSceneType == SCENE_TYPE.MainScene && UIMain.Instance != null);
-
+        EnterMainScene();
         WishPanel panel = UIMain.Instance.theWishPanel;
         UIMain.Instance.FadeToUIState(UIState.WishState);
         RunUntil(() => panel.wishRankDetailListCache.Count > 0);
@@ -85,8 +36,8 @@ public class WishTests : IDisposable
     [Fact]
     public void FirstWishIsFreeThenTheTokenThenDiamondsAndTheRankingFollows()
     {
-        Aldric.wish.chargeTimes = 0;
-        Aldric.items.items.Find(item => item.id == 50007).num = 1;
+        ServerPlayer.wish.chargeTimes = 0;
+        ServerPlayer.items.items.Find(item => item.id == 50007).num = 1;
         WishPanel panel = OpenWishScreen();
         C_PlayerInfo player = GameData.Instance.playerInfo;
 
@@ -116,7 +67,7 @@ public class WishTests : IDisposable
         panel.OnWishBtnClicked();
         RunUntil(() => player.buyWishTimes == 2);
         Assert.Equal(280, player.Diamond);
-        Assert.Equal(280, Aldric.diamond);
+        Assert.Equal(280, ServerPlayer.diamond);
         Assert.Equal(5, Detail(panel, 40002).myNum);
     }
 
