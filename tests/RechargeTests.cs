@@ -1,7 +1,4 @@
 using System;
-using System.Diagnostics;
-using System.IO;
-using System.Threading;
 using GameServer;
 using UnityEngine;
 using Xunit;
@@ -11,36 +8,12 @@ using Xunit;
 /// running program: the seeded player logs in through the start screen, then each job runs on the
 /// screens against the stand-in server.
 /// </summary>
-public class RechargeTests : IDisposable
+public class RechargeTests : InGameTest
 {
-    private readonly StandInServer server = new StandInServer();
-
-    public RechargeTests()
-    {
-        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH",
-            Path.Combine(Path.GetTempPath(), "RechargeTests-" + Guid.NewGuid().ToString("N")));
-        PlayerLoop.Reset();
-        server.Start(GameDefine.PORT);
-    }
-
-    public void Dispose()
+    public override void Dispose()
     {
         AndroidJavaObject.PayAnswersPaidForTests = false;
-        PlayerLoop.Reset();
-        server.Stop();
-        Directory.Delete(Application.persistentDataPath, true);
-        Environment.SetEnvironmentVariable("UNITY_PERSISTENT_DATA_PATH", null);
-    }
-
-    private static void RunUntil(Func<bool> done)
-    {
-        Stopwatch watch = Stopwatch.StartNew();
-        while (!done())
-        {
-            Assert.True(watch.ElapsedMilliseconds < 15000, "the program did not get there");
-            PlayerLoop.Step(1);
-            Thread.Sleep(1);
-        }
+        base.Dispose();
     }
 
     private static C_PlayerInfo Player
@@ -48,28 +21,9 @@ public class RechargeTests : IDisposable
         get { return GameData.Instance.playerInfo; }
     }
 
-    private lanmetia.EnterGameCharProto Seeded
-    {
-        get { return server.State.accounts["player01"].chars[1]; }
-    }
-
-    /// <summary>The seeded player logged in, in the main scene.</summary>
-    private UIMain Enter()
-    {
-        PlayerPrefs.SetString("Account", "player01");
-        PlayerPrefs.SetString("Password", "secret01");
-        PlayerPrefs.SetString("Servers", "1:");
-        File.WriteAllText(AssetBundleUtility.GetFileFolder() + "/" + AssetBundleUtility.versionFileName, server.State.resVersion.ToString());
-        PlayerLoop.LoadScene(PlayerLoop.FirstScene);
-        RunUntil(() => UIStart.instance != null && !UIStart.instance.loadingPartPanel.activeSelf);
-        UIStart.instance.loginPartPanel.OnLoginBtnClick();
-        RunUntil(() => LoadingManager.Instance.RecentSceneType == SCENE_TYPE.MainScene && UIMain.Instance != null);
-        return UIMain.Instance;
-    }
-
     private RechargePanel OpenRecharge()
     {
-        UIMain main = Enter();
+        UIMain main = EnterMainScene();
         main.FadeToUIState(UIState.RechargeState);
         return main.theRechargePanel;
     }
@@ -82,8 +36,8 @@ public class RechargeTests : IDisposable
     [Fact]
     public void RechargeScreenShowsVipLevelProgressAndAmountStillNeededFromTheVipTable()
     {
-        Seeded.viplevel = 2;
-        Seeded.vipexp = 450;
+        ServerPlayer.viplevel = 2;
+        ServerPlayer.vipexp = 450;
         RechargePanel panel = OpenRecharge();
 
         // VIP 2 needs 300, VIP 3 needs 1000: 150 of the 700 between them.
@@ -106,7 +60,7 @@ public class RechargeTests : IDisposable
     [Fact]
     public void PrivilegePreviewPagesThroughTheLevelsAndStopsAtBothEnds()
     {
-        Seeded.viplevel = 1;
+        ServerPlayer.viplevel = 1;
         RechargePanel panel = OpenRecharge();
         RechargeVIPPrivilegePreviewInfo preview = panel.vipPrivilegeRoot;
 
@@ -139,15 +93,15 @@ public class RechargeTests : IDisposable
         Assert.Equal(300, Player.Diamond);
         Assert.Equal(2, Player.vipLevel);
         Assert.Equal(150, Player.vipExp);
-        Assert.Equal(300, Seeded.diamond);
+        Assert.Equal(300, ServerPlayer.diamond);
         Assert.DoesNotContain(30, Player.doubleAmountEverBoughtList);
     }
 
     [Fact]
     public void PaidOrdersFromTheBillingPlatformUpdateTheDiamondsVipAndCardsAndRedrawTheScreen()
     {
-        Seeded.viplevel = 2;
-        Seeded.vipexp = 450;
+        ServerPlayer.viplevel = 2;
+        ServerPlayer.vipexp = 450;
         RechargePanel panel = OpenRecharge();
         AndroidJavaObject.PayAnswersPaidForTests = true;
 
@@ -193,7 +147,7 @@ public class RechargeTests : IDisposable
     [Fact]
     public void StaminaPotionIsUsedAndTheCallbackRuns()
     {
-        UIMain main = Enter();
+        UIMain main = EnterMainScene();
         bool done = false;
         main.PopUpQuickBuyStaminaPopUp(() => done = true);
         Assert.Equal("x4", main.theQuickBuyStaminaPopUp.staminaPotionNumLabel.text);
@@ -207,7 +161,7 @@ public class RechargeTests : IDisposable
     [Fact]
     public void StaminaIsBoughtForTheConsumeTablesDiamondsAndTheCallbackRuns()
     {
-        UIMain main = Enter();
+        UIMain main = EnterMainScene();
         bool done = false;
         // One bought today (seed): the second costs the table's price for purchase 2.
         int price = RechargeConfigManager.GetConsumeConfig(2).buyStaminaConsume;
@@ -224,8 +178,8 @@ public class RechargeTests : IDisposable
     public void AtTheVipLimitBuyingStaminaOpensTheVipPromptAndItsButtonOpensTheRechargeScreen()
     {
         // VIP 2 allows 3 purchases a day; VIP 3 is the first to allow more.
-        Seeded.bossInfo.buyTimes = 3;
-        UIMain main = Enter();
+        ServerPlayer.bossInfo.buyTimes = 3;
+        UIMain main = EnterMainScene();
         main.PopUpQuickBuyStaminaPopUp();
         main.theQuickBuyStaminaPopUp.OnBuyStaminaBtnClicked();
 
