@@ -65,27 +65,13 @@ public class C_TLActivityUpgradeItem
 
 /// <summary>
 /// One accumulated-recharge tier: the amount recharged in the event against the tier's amount, its
-/// rewards, whether they were taken, and the event period (empty: permanent).
+/// rewards, whether they were taken, and the event period (empty: permanent). It comes in the level
+/// tiers' contract, as the growth fund's tiers do.
 /// </summary>
-public class C_TLRechargeItem
+public class C_TLRechargeItem : C_TLActivityUpgradeItem
 {
-    public int id;
-    public int currentNum;
-    public int maxNum;
-    public List<C_ActivityItem> reward;
-    public bool rewardGotten;
-    public string startTime;
-    public string endTime;
-
-    public C_TLRechargeItem(ActivityRechargeItemProto proto)
+    public C_TLRechargeItem(ActivityUpgradeItemProto proto) : base(proto)
     {
-        id = proto.id;
-        currentNum = proto.currentNum;
-        maxNum = proto.maxNum;
-        reward = C_ActivityItem.CreateFromActivityItemProtos(proto.reward);
-        rewardGotten = proto.rewardGotten;
-        startTime = proto.startTime;
-        endTime = proto.endTime;
     }
 }
 

@@ -27,7 +27,7 @@ public enum MessageID
     ACTIVITY_LOGIN_INFO = 103,
     /// <summary>server: ActivityUpgradeProto, a reach-level activity</summary>
     ACTIVITY_UPGRADE_INFO = 104,
-    /// <summary>server: ActivityRechargeProto, an accumulated-recharge activity</summary>
+    /// <summary>server: ActivityUpgradeProto, an accumulated-recharge activity (the level tiers' layout)</summary>
     ACTIVITY_RECHARGE_INFO = 105,
     /// <summary>server: ActivitySpendProto, a single-recharge activity</summary>
     ACTIVITY_ONCE_RECHARGE_INFO = 106,

@@ -13,7 +13,7 @@ public partial class NetReceiver
         On<EnterActivityResponseProto>(MessageID.ENTER_ACTIVITY_RESULT, RECEIVE_ENTER_ACTIVITY);
         On<ActivityLoginProto>(MessageID.ACTIVITY_LOGIN_INFO, RECEIVE_ACTIVITY_LOGIN_INFO);
         On<ActivityUpgradeProto>(MessageID.ACTIVITY_UPGRADE_INFO, RECEIVE_ACTIVITY_UPGRADE_INFO);
-        On<ActivityRechargeProto>(MessageID.ACTIVITY_RECHARGE_INFO, RECEIVE_ACTIVITY_RECHARGE_INFO);
+        On<ActivityUpgradeProto>(MessageID.ACTIVITY_RECHARGE_INFO, RECEIVE_ACTIVITY_RECHARGE_INFO);
         On<ActivitySpendProto>(MessageID.ACTIVITY_ONCE_RECHARGE_INFO, RECEIVE_ACTIVITY_ONCE_RECHARGE_INFO);
         On<ActivitySeckillProto>(MessageID.ACTIVITY_SECKILL_INFO, RECEIVE_ACTIVITY_SECKILL_INFO);
         On<ActivityEquipResponseProto>(MessageID.ACTIVITY_EQUIP_INFO, RECEIVE_ACTIVITY_EQUIP_INFO);
@@ -70,7 +70,7 @@ public partial class NetReceiver
         TheActivityPanel.ApplyActivityInfo(C_TLActivityUpgradeItem.CreateList(response.items), response.mainId);
     }
 
-    private void RECEIVE_ACTIVITY_RECHARGE_INFO(ActivityRechargeProto response)
+    private void RECEIVE_ACTIVITY_RECHARGE_INFO(ActivityUpgradeProto response)
     {
         GameMain.instance.LeaveWaitServerPanel();
         List<C_TLRechargeItem> items = new List<C_TLRechargeItem>();

@@ -211,10 +211,10 @@ namespace GameServer
                     session.Send(MessageID.ACTIVITY_UPGRADE_INFO, upgrade);
                     break;
                 case RechargeType:
-                    ActivityRechargeProto recharge = new ActivityRechargeProto { mainId = mainId };
+                    ActivityUpgradeProto recharge = new ActivityUpgradeProto { mainId = mainId };
                     foreach (Tier tier in a.tiers[mainId])
                     {
-                        ActivityRechargeItemProto item = new ActivityRechargeItemProto { id = tier.id, currentNum = tier.currentNum, maxNum = tier.maxNum, rewardGotten = tier.gotten, startTime = entry.startTime, endTime = entry.endTime };
+                        ActivityUpgradeItemProto item = new ActivityUpgradeItemProto { id = tier.id, currentNum = tier.currentNum, maxNum = tier.maxNum, rewardGotten = tier.gotten, startTime = entry.startTime, endTime = entry.endTime };
                         item.reward.AddRange(tier.reward);
                         recharge.items.Add(item);
                     }
