@@ -6,6 +6,7 @@ public class UIMainTests
 {
     private static UIMain LoadMainScene()
     {
+        ConfigTables.Init(); // as GameMain does at start, before any screen reads a table
         PlayerLoop.Reset();
         PlayerLoop.LoadScene("MainScene");
         UIMain.Instance.Init(FadeToAfterLoadMainScene.None);
