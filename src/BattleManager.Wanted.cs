@@ -3,7 +3,7 @@ using System;
 /// <summary>
 /// The wanted boss battle's part of the battle UI: its result panel, the message box, the way home,
 /// and the HP values the battle holds. The combat that would lower them is not part of this code; the
-/// battle ends (EndWantedBattle) by sending the values it holds.
+/// battle ends (EndWantedBattle) with the damage whoever plays it (typed input, a test) names.
 /// </summary>
 public partial class BattleManager
 {
@@ -33,9 +33,13 @@ public partial class BattleManager
         }
     }
 
-    /// <summary>Ends the wanted battle: the server applies the damage and answers with the result.</summary>
-    public void EndWantedBattle()
+    /// <summary>
+    /// Ends the wanted battle with that much damage dealt to the boss, at most its HP: the server
+    /// applies the damage and answers with the result.
+    /// </summary>
+    public void EndWantedBattle(double damage)
     {
+        wantedBossCurHp = damage < wantedBossHpBeforeBattle ? wantedBossHpBeforeBattle - damage : 0;
         GameMain.instance.EnterWaitServerPanel();
         NetSender.instance.SendWantedBattleEnd(GameData.Instance.wantedBattleBegin.bossInfo.instanceID,
             wantedBossHpBeforeBattle, wantedBossCurHp, playerCurHp);

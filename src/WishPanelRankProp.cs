@@ -41,6 +41,7 @@ public class WishPanelRankProp : UICustomProp
 		operatingRetinueGeneralItem.ApplyInfo(inputRetinue);
 		
 		RetinueConfigManger.RetinueConfig retinueConfig = RetinueConfigManger.GetRetinueConfig(inputRetinue.ItemID);
+		nameLabel.text = HelperTools.AssembleRetinueName(inputRetinue.rank, retinueConfig.prefix + retinueConfig.name, inputRetinue.awakeLevel);
 		
 		ItemConfigManager.ItemConfig itemConfig = ItemConfigManager.GetItemConfig(retinueConfig.relatedCrackNumID);
 		

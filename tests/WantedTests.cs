@@ -30,6 +30,7 @@ public class WantedTests : InGameTest
         WantedLabel1 list = Open().WantedPanel;
         Assert.True(list.WantedPart.activeSelf);
         Assert.Equal("[00DCFF]Goblin Chief", list.BossNameList[0].text);
+        Assert.Equal("[FFFF00]Iron Golem", list.BossNameList[2].text);
 
         list.OnRefreshBtnClick();
         RunUntil(() => list.Item22Num.text == "0");
@@ -88,7 +89,7 @@ public class WantedTests : InGameTest
         // The wanted stage's battle holds the boss's HP.
         Assert.Equal((BigDecimal)50000, BattleManager.Instance.wantedBossCurHp);
         Assert.Equal(0, GameData.Instance.playerInfo.GetItemNum(50006));
-        Assert.DoesNotContain(ServerPlayer.wantedInfo.wantedList, b => b.instId == 1);
+        Assert.DoesNotContain(ServerPlayer.wantedInfo.wantedList, b => b.bossId == 101);
     }
 
     [Fact]
@@ -99,6 +100,7 @@ public class WantedTests : InGameTest
         WantedItem3[] rows = panel.listPanelChild.GetComponentsInChildren<WantedItem3>();
         // Claimed first, then by kill count: reward 1 (claimed), 2 (3 kills), 3 (10 kills); the player has 4.
         Assert.Equal(new[] { "1/1", "3/3", "4/10" }, Array.ConvertAll(rows, r => r.CurDamageNum.text));
+        Assert.False(rows[2].GetIcon2.activeSelf);
 
         rows[2].OnGetRewardBtnClick();
         Assert.Equal(LSCManager.GetLS(LSInfo.您的伤害不足_不能领取奖励), UIMain.Instance.theGeneralPopUpPanel.contentLabel.text);
@@ -118,8 +120,7 @@ public class WantedTests : InGameTest
     {
         FightFirstBoss(Open());
         BattleManager battle = BattleManager.Instance;
-        battle.wantedBossCurHp = 30000;
-        battle.EndWantedBattle();
+        battle.EndWantedBattle(20000);
         WantedBossBattlePanel result = battle.theWantedBossBattlePanel;
         RunUntil(() => result.gameObject.activeSelf);
         Assert.True(result.EscapePanel.activeSelf);
@@ -129,7 +130,7 @@ public class WantedTests : InGameTest
         Assert.Equal(LSCManager.GetLS(LSInfo.分享BOSS), battle.theGeneralPopUpPanel.titleLabel.text);
         battle.theGeneralPopUpPanel.OnConfirmBtnClicked();
         RunUntil(() => LoadingManager.Instance.RecentSceneType == SCENE_TYPE.MainScene && UIMain.Instance != null);
-        WantedBossDetailProto fought = ServerPlayer.wantedInfo.shareList.Find(b => b.instId == 1);
+        WantedBossDetailProto fought = ServerPlayer.wantedInfo.shareList.Find(b => b.bossId == 101);
         Assert.True(fought.hasShare);
         Assert.Equal(30000, fought.curHP);
 
@@ -148,6 +149,47 @@ public class WantedTests : InGameTest
         PlayerLoop.Step(1);
         Assert.Equal(2, panel.listPanelChild.GetComponentsInChildren<WantedItem1>().Length);
         Assert.DoesNotContain(ServerPlayer.wantedInfo.shareList, b => b.instId == 3);
+    }
+
+    [Fact]
+    public void AKillingBlowDealsAtMostTheBossHpAndPaysTheFindAndKillRewards()
+    {
+        FightFirstBoss(Open());
+        BattleManager.Instance.EndWantedBattle(80000);
+        WantedBossBattlePanel result = BattleManager.Instance.theWantedBossBattlePanel;
+        RunUntil(() => result.gameObject.activeSelf);
+        Assert.True(result.WinPanel.activeSelf && result.WinReward1.activeSelf && result.WinReward3.activeSelf);
+        Assert.Equal(6, GameData.Instance.playerInfo.GetItemNum(50007));
+        Assert.Equal(50000, server.State.wantedDamage[ServerPlayer.cid]);
+    }
+
+    [Fact]
+    public void ABossSharedShowsInAnotherPlayersListWhereItCanBeKilledForAll()
+    {
+        server.State.CreateChar(server.State.AddAccount("player02", "secret02", false), 1, "Brenna", true);
+        FightFirstBoss(Open());
+        BattleManager.Instance.EndWantedBattle(20000);
+        RunUntil(() => BattleManager.Instance.theWantedBossBattlePanel.gameObject.activeSelf);
+        BattleManager.Instance.theWantedBossBattlePanel.ShareBoss();
+        RunUntil(() => LoadingManager.Instance.RecentSceneType == SCENE_TYPE.MainScene && UIMain.Instance != null);
+
+        PlayerLoop.Reset();
+        EnterMainScene("player02", "secret02");
+        UIMain.Instance.FadeToUIState(UIState.WantedBossState);
+        WantedBossPanel panel = UIMain.Instance.theWantedBossPanel;
+        Tab(panel, 1);
+        WantedItem1 shared = panel.listPanelChild.GetComponentsInChildren<WantedItem1>()[2];
+        Assert.Equal("Aldric", shared.FinderName.text);
+        Assert.Equal("30000/50000", shared.BossHp.text);
+
+        shared.OnBossItemClick();
+        panel.WantedStartBattlePanel.OnNormalBtnClick();
+        RunUntil(() => LoadingManager.Instance.RecentSceneType == SCENE_TYPE.StageScene && BattleManager.Instance != null);
+        BattleManager.Instance.EndWantedBattle(30000);
+        RunUntil(() => BattleManager.Instance.theWantedBossBattlePanel.gameObject.activeSelf);
+        WantedBossDetailProto finders = ServerPlayer.wantedInfo.shareList.Find(b => b.bossId == 101);
+        Assert.Equal("Brenna", finders.killerName);
+        Assert.Equal(0, finders.curHP);
     }
 
     [Fact]

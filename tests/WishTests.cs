@@ -36,7 +36,6 @@ public class WishTests : InGameTest
     [Fact]
     public void FirstWishIsFreeThenTheTokenThenDiamondsAndTheRankingFollows()
     {
-        ServerPlayer.wish.chargeTimes = 0;
         ServerPlayer.items.items.Find(item => item.id == 50007).num = 1;
         WishPanel panel = OpenWishScreen();
         C_PlayerInfo player = GameData.Instance.playerInfo;
@@ -75,6 +74,7 @@ public class WishTests : InGameTest
     public void RankingRowsGoByRankWithTheUnrankedLast()
     {
         WishPanel panel = OpenWishScreen();
+        Assert.False(panel.descriptionRoot.activeSelf || panel.soulTransferDescriptionRoot.activeSelf);
 
         panel.OnLeaderBoardBtnClicked();
 
@@ -85,6 +85,7 @@ public class WishTests : InGameTest
         Assert.True(first.firstMark.activeSelf);
         Assert.False(unranked.firstMark.activeSelf || unranked.secondMark.activeSelf || unranked.thirdMark.activeSelf || unranked.rankingLabel.gameObject.activeSelf);
         Assert.Equal(string.Format(LSCManager.GetLS(LSInfo.我已许愿_次), 2), unranked.alreadyWishedTimesLabel.text);
+        Assert.Contains("Ranger", unranked.nameLabel.text);
     }
 
     [Fact]

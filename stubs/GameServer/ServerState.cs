@@ -121,12 +121,14 @@ namespace GameServer
             {
                 foreach (WantedBossDetailProto boss in player.wantedInfo.wantedList)
                 {
+                    boss.instId = wantedNextInstId++;
                     boss.finderId = player.cid;
                     boss.finderName = name;
                 }
             }
             account.chars[serverId] = player;
             names.Add(name);
+            TakeSharedBosses(serverId, player);
             return player;
         }
 

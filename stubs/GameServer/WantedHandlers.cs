@@ -1,8 +1,9 @@
 // Stand-in for the game's game server: the wanted boss. A refresh deals new bosses for a refresh
 // token (item 22) or 100 diamonds; a fight takes tickets (item 50006) or, for those missing, the
-// consume table's diamonds; the end applies the damage sent and pays the battle's rewards; sharing,
-// taking a boss off the boss list and kill-count rewards change the player's lists; the damage
-// ranking is computed from the damage recorded.
+// consume table's diamonds; the end applies the damage sent and pays the battle's rewards; sharing
+// puts the boss on the boss list of every other character on the server (its HP and killer kept
+// alike on all); taking a boss off the boss list and kill-count rewards change the player's lists;
+// the damage ranking is computed from the damage recorded.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -33,7 +34,7 @@ namespace GameServer
             handlers[MessageID.WANTED_REFRESH] = (session, frame) => Refresh(state, session, frame.Read<WantedRefreshRequestProto>());
             handlers[MessageID.WANTED_BATTLE_BEGIN] = (session, frame) => BattleBegin(session, frame.Read<WantedBattleBeginRequestProto>());
             handlers[MessageID.WANTED_BATTLE_END] = (session, frame) => BattleEnd(state, session, frame.Read<WantedBattleEndRequestProto>());
-            handlers[MessageID.WANTED_SHARE] = (session, frame) => Share(session, frame.Read<WantedBossShareRequestProto>());
+            handlers[MessageID.WANTED_SHARE] = (session, frame) => Share(state, session, frame.Read<WantedBossShareRequestProto>());
             handlers[MessageID.BOSS_OPERATE] = (session, frame) => Operate(state, session, frame.Read<BossOperateRequestProto>());
             handlers[MessageID.WANTED_DAMAGE_REWARD] = (session, frame) => DamageReward(session, frame.Read<WantedDamageRewardRequestProto>());
             handlers[MessageID.RANK_LIST] = (session, frame) => RankList(state, session, frame.Read<RankListRequestProto>());
@@ -175,6 +176,18 @@ namespace GameServer
                 response.killReward = Pay(state, player, "kill", response.items);
                 response.attendReward = Pay(state, player, "attend", response.items);
             }
+            // Every character on the server that holds the boss sees its HP and killer.
+            foreach (EnterGameCharProto character in state.CharactersOn(session.serverId))
+            {
+                WantedBossDetailProto copy = FindBoss(character.wantedInfo.shareList, boss.instId);
+                if (copy != null)
+                {
+                    copy.curHP = boss.curHP;
+                    copy.curHPBig = string.Empty;
+                    copy.killerId = boss.killerId;
+                    copy.killerName = boss.killerName;
+                }
+            }
             response.instanId = boss.instId;
             response.newDamage = damage;
             response.curHP = boss.curHP;
@@ -189,7 +202,7 @@ namespace GameServer
             }
         }
 
-        private static void Share(Session session, WantedBossShareRequestProto request)
+        private static void Share(ServerState state, Session session, WantedBossShareRequestProto request)
         {
             EnterGameCharProto player = Player(session);
             WantedBossShareResponseProto response = new WantedBossShareResponseProto();
@@ -200,7 +213,7 @@ namespace GameServer
             }
             else
             {
-                boss.hasShare = true;
+                state.ShareWantedBoss(session.serverId, player, boss);
             }
             session.Send(MessageID.WANTED_SHARE_RESULT, response);
         }
