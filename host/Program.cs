@@ -1,6 +1,7 @@
-// The start: plays the Unity player's part. Loads the game's assembly and the first scene named in Resources/Views.txt, runs
-// the frame loop at real time (60 frames a second) and takes one command a line from standard input
-// (see UnityEngine.PlayerCommands: call, set, show, wait, quit); the end of the input quits.
+// The start: plays the Unity player's part. Loads the game's assembly and the first scene named in Resources/Views.txt
+// (or the scene the first argument names, e.g. MyCardScene), runs the frame loop at real time (60 frames a
+// second) and takes one command a line from standard input (see UnityEngine.PlayerCommands: call, set, show,
+// wait, quit); the end of the input quits.
 using System;
 using System.Collections.Concurrent;
 using System.Diagnostics;
@@ -16,7 +17,7 @@ public static class Program
     public static int Main(string[] args)
     {
         Assembly.Load("Game");
-        string scene = PlayerLoop.FirstScene;
+        string scene = args.Length > 0 ? args[0] : PlayerLoop.FirstScene;
         if (scene == null)
         {
             Console.Error.WriteLine("No scene in Resources/Views.txt");

@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Turns the guest account logged in last into a registered account; on success
+/// Turns the guest account remembered from the last entry into a registered account; on success
 /// UIStart.ReceiveBindingSuccess takes it.
 /// </summary>
 public class BindingPartPanel : MonoBehaviour
@@ -12,7 +12,7 @@ public class BindingPartPanel : MonoBehaviour
     public void OnBindingBtnClick()
     {
         UIStart.instance.StartWaitForServer();
-        NetworkSys.instance.Bind(GameMain.instance.Account, accountInput.value, passwordInput.value);
+        NetworkSys.instance.Bind(PlayerPrefs.GetString("Account"), accountInput.value, passwordInput.value);
     }
 
     public void OnCloseBtnClick()

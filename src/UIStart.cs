@@ -289,7 +289,7 @@ public class UIStart : MonoBehaviour
 
         mAccountType = accountType;
 
-        PlayerPrefs.SetString("Account", mAccount);
+        PlayerPrefs.SetString("Account", GameMain.instance.Account);
         PlayerPrefs.SetString("Password", mPassword);
         PlayerPrefs.SetInt("AccountType", mAccountType);
 

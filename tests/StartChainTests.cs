@@ -119,4 +119,41 @@ public class StartChainTests : InGameTest
 
         Assert.Equal("Dusk", UIStart.instance.loginPartPanel.serverNameLabel.text);
     }
+
+    [Fact]
+    public void TheStartScreenShowsOnlyTheLoginPartAndTheNotice()
+    {
+        StartServer();
+        UIStart start = StartAtLogin();
+        foreach (Transform part in start.transform)
+        {
+            Assert.Equal(part == start.loginPartPanel.transform || part == start.noticePartPanel.transform, part.gameObject.activeSelf);
+        }
+    }
+
+    [Fact]
+    public void AGuestReentersAfterARestartAndBindsItsAccount()
+    {
+        StartServer();
+        UIStart start = StartAtLogin();
+        start.accountPartPanel.OnLogoutVistorBtnClick();
+        start.loginPartPanel.OnLoginBtnClick();
+        RunUntil(() => start.createCharPanel.gameObject.activeSelf);
+        start.createCharPanel.nameInput.value = "Wanderer";
+        start.createCharPanel.OnCreateBtnClick();
+        RunUntil(() => LoadingManager.Instance.RecentSceneType == SCENE_TYPE.MainScene);
+
+        // A restart is a new frame loop over the same saved PlayerPrefs.
+        PlayerLoop.Reset();
+        StartAtLogin().loginPartPanel.OnLoginBtnClick();
+        RunUntil(() => LoadingManager.Instance.RecentSceneType == SCENE_TYPE.MainScene);
+
+        PlayerLoop.Reset();
+        start = StartAtLogin();
+        start.bindingPartPanel.accountInput.value = "bound16";
+        start.bindingPartPanel.passwordInput.value = "pw16";
+        start.bindingPartPanel.OnBindingBtnClick();
+        RunUntil(() => PlayerPrefs.GetInt("AccountType") == 2);
+        Assert.Equal("Wanderer", server.State.accounts["bound16"].chars[2].name);
+    }
 }

@@ -6,8 +6,9 @@ public class UIResolutionHelperTests
     [Fact]
     public void PastTheThresholdShowsExtraObjectsAndAppliesAboveAnchorsAtOrBelowItNot()
     {
+        ConfigTables.Init();
         PlayerLoop.Reset();
-        PlayerLoop.LoadScene("ResolutionScene");
+        PlayerLoop.LoadScene("MainScene");
         UIResolutionHelper helper = PlayerLoop.Find<UIResolutionHelper>();
         // The views cannot tell the anchor entries a scene holds; one is set here: the top edge of a
         // 100 high bar, anchored to the helper's object at y 0.

@@ -6,8 +6,9 @@ public class WaitingServerPanelTests
     private static WaitingServerPanel LoadPanel()
     {
         PlayerLoop.Reset();
-        PlayerLoop.LoadScene("WaitingScene");
-        return PlayerLoop.Find<WaitingServerPanel>();
+        PlayerLoop.LoadScene(PlayerLoop.FirstScene);
+        PlayerLoop.LoadScene(GameDefine.START_SCENE);
+        return UIStart.instance.waitingServerPanel;
     }
 
     [Fact]

@@ -31,7 +31,7 @@ namespace GameServer
             string name = LoginServer.Decrypt(request.account);
             Account account;
             state.accounts.TryGetValue(name, out account);
-            if (request.accountType == 1 && (account == null || account.guest))
+            if ((request.accountType == 1 || request.accountType == 3 && account != null) && (account == null || account.guest))
             {
                 if (account == null)
                 {
