@@ -3,7 +3,8 @@ using System.Collections.Generic;
 
 /// <summary>
 /// The tiers of a growth-fund page, one level row each (claimed through the level activity's claim),
-/// with the page's description and the number of funds bought on the server.
+/// with the page's description and the number of funds bought on the server. Before the fund is
+/// bought no row offers its claim: a reached tier shows as not reached.
 /// </summary>
 public class FoundationActivityRoot : UICustomPropRoot
 {
@@ -20,7 +21,13 @@ public class FoundationActivityRoot : UICustomPropRoot
         CreateProp(inputItemList.Count);
         for (int i = 0; i < inputItemList.Count; i++)
         {
-            customPropList[i].GetComponent<TimeLimitReachLevelItemProp>().ApplyInfo(inputItemList[i], inputMainID);
+            TimeLimitReachLevelItemProp row = customPropList[i].GetComponent<TimeLimitReachLevelItemProp>();
+            row.ApplyInfo(inputItemList[i], inputMainID);
+            if (!isBuy && row.claimRewardBtn.activeSelf)
+            {
+                row.claimRewardBtn.SetActive(false);
+                row.notAchievedBtn.SetActive(true);
+            }
         }
     }
 

@@ -225,7 +225,7 @@ public partial class NetReceiver
         GameMain.instance.LeaveWaitServerPanel();
         if (response.result != 0)
         {
-            UIMain.Instance.PopUpSingelBtnMessageBox(LSCManager.GetLS(LSInfo.提示), LSCManager.GetLS(LSInfo.钻石不足));
+            UIMain.Instance.PopUpSingelBtnMessageBox(LSCManager.GetLS(LSInfo.提示), ErrorCodeConfigManager.GetErrorCode(-response.result));
             return;
         }
         C_DrawActivityEquipmentResponse draw = new C_DrawActivityEquipmentResponse(response);
@@ -242,7 +242,7 @@ public partial class NetReceiver
         GameMain.instance.LeaveWaitServerPanel();
         if (response.result != 0)
         {
-            UIMain.Instance.PopUpSingelBtnMessageBox(LSCManager.GetLS(LSInfo.提示), LSCManager.GetLS(LSInfo.钻石不足));
+            UIMain.Instance.PopUpSingelBtnMessageBox(LSCManager.GetLS(LSInfo.提示), ErrorCodeConfigManager.GetErrorCode(-response.result));
             return;
         }
         GameData.Instance.playerInfo.Diamond = response.diamond;
@@ -289,7 +289,7 @@ public partial class NetReceiver
         GameMain.instance.LeaveWaitServerPanel();
         if (response.result != 0)
         {
-            UIMain.Instance.PopUpSingelBtnMessageBox(LSCManager.GetLS(LSInfo.提示), LSCManager.GetLS(LSInfo.钻石不足));
+            UIMain.Instance.PopUpSingelBtnMessageBox(LSCManager.GetLS(LSInfo.提示), ErrorCodeConfigManager.GetErrorCode(-response.result));
             return;
         }
         GameData.Instance.playerInfo.Diamond = response.diamond;
@@ -312,7 +312,10 @@ public partial class NetReceiver
         TheActivityPanel.theCouponActivity.OnServerConfirmed(reward);
     }
 
-    /// <summary>The sign-in panel writes the sign-in state itself (OnServerConfirm); the items are added here.</summary>
+    /// <summary>
+    /// The sign-in panel writes the sign-in state itself (OnServerConfirm); the items are added here,
+    /// and the rows' alerts are read again from the new state.
+    /// </summary>
     private void RECEIVE_CONTSIGN_SIGN(ContSignResponseProto response)
     {
         GameMain.instance.LeaveWaitServerPanel();
@@ -327,6 +330,7 @@ public partial class NetReceiver
             AddItem(sign.rewardList[i]);
         }
         TheActivityPanel.theSignInPanel.OnServerConfirm(sign);
+        TheActivityPanel.theActivityPropRoot.UpdateAlert();
     }
 
     private void RECEIVE_ACTIVITY_DAILY_GIFT_CLAIM(VipGiftClaimResponseProto response)

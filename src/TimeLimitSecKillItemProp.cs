@@ -173,14 +173,11 @@ public class TimeLimitSecKillItemProp : UICustomProp
 		cannotClaimRewardBtnWhenCoutingDown.SetActive(false);
 	}
 	
-	/// <summary>
-	/// Sets the pending flag even when stock is out and no request is sent.
-	/// </summary>
 	public void OnClaimRewardBtnClicked()
 	{
-		waitingForServerConfirmed = true;
 		if(isCanSecKill)
 		{
+            waitingForServerConfirmed = true;
             GameMain.instance.EnterWaitServerPanel();
             NetSender.instance.SEND_ACTIVITY_SECKILL(itemCache.id, idcacheList, mainIDCache);
 		}

@@ -101,9 +101,11 @@ public class ActivityTests : InGameTest
     }
 
     [Fact]
-    public void SingleChargeClaimTakesOneEarnedClaim()
+    public void SingleChargeShowsItsEntrysDatesAndAClaimTakesOneEarnedClaim()
     {
         ActivityPanel panel = Open(ActivityPanel.ActivityType.TimeLimitSingleChargeActivity, 1004, p => p.theTimeLimitSingleChargeActivityPanel.gameObject);
+        Assert.EndsWith(string.Format(LSCManager.GetLS(LSInfo.活动时间_0____1_), "2026-12-01", "2027-01-31"),
+            panel.theTimeLimitSingleChargeActivityPanel.thePropRoot.theDescriptionLabel.text);
         TimeLimitSingleChargeItemProp first = Row<TimeLimitSingleChargeItemProp>(panel.theTimeLimitSingleChargeActivityPanel.thePropRoot, 0);
         Assert.Equal("1/2", first.progressLabel.text);
 
@@ -114,7 +116,7 @@ public class ActivityTests : InGameTest
     }
 
     [Fact]
-    public void SecKillBuysWithItsCostAndASoldOutOfferIsRefusedWithItsMessage()
+    public void SecKillSoldOutOfferIsRefusedWithItsMessageAndABuyAfterItMarksOnlyTheBoughtOffer()
     {
         ActivityPanel panel = Open(ActivityPanel.ActivityType.TimeLimitSecKillActivity, 1006, p => p.theTimeLimitSecKillActivityPanel.gameObject);
         UICustomPropRoot root = panel.theTimeLimitSecKillActivityPanel.thePropRoot;
@@ -122,16 +124,18 @@ public class ActivityTests : InGameTest
         Assert.Equal("8/10", offer.progressLabel.text);
         Assert.Equal("5/2", offer.secKillItemCountLabel[0].countLabel.text);
 
+        TimeLimitSecKillItemProp soldOut = Row<TimeLimitSecKillItemProp>(root, 1);
+        Assert.True(soldOut.soldOutBtn.activeSelf);
+        soldOut.OnClaimRewardBtnClicked();
+        Assert.Equal(LSCManager.GetLS(LSInfo.购买次数已用完), UIMain.Instance.theGeneralPopUpPanel.contentLabel.text);
+
         offer.OnClaimRewardBtnClicked();
         RunUntil(() => offer.claimedMark.activeSelf);
         Assert.Equal(3, Player.GetItemNum(50007));
         Assert.Equal(2, Player.GetItemNum(50017));
         Assert.Equal("7/10", offer.progressLabel.text);
-
-        TimeLimitSecKillItemProp soldOut = Row<TimeLimitSecKillItemProp>(root, 1);
-        Assert.True(soldOut.soldOutBtn.activeSelf);
-        soldOut.OnClaimRewardBtnClicked();
-        Assert.Equal(LSCManager.GetLS(LSInfo.购买次数已用完), UIMain.Instance.theGeneralPopUpPanel.contentLabel.text);
+        Assert.Equal("0/5", soldOut.progressLabel.text);
+        Assert.False(soldOut.claimedMark.activeSelf);
         Assert.Equal(4, Player.GetItemNum(200001));
     }
 
@@ -194,10 +198,12 @@ public class ActivityTests : InGameTest
         FoundationActivityPanel fund = panel.theFoundationActivityPanel;
         Assert.True(fund.foundationRoot.activeSelf);
         Assert.True(fund.Purchase.activeSelf);
+        Assert.False(Row<TimeLimitReachLevelItemProp>(fund.activityRoot, 0).claimRewardBtn.activeSelf);
 
         fund.OnBuyFoundationBtnClicked();
         RunUntil(() => fund.NotPurchase.activeSelf);
         Assert.Equal(200, Player.Diamond);
+        Assert.True(Row<TimeLimitReachLevelItemProp>(fund.activityRoot, 0).claimRewardBtn.activeSelf);
 
         fund.OnFoundationNumTabBtnClicked();
         RunUntil(() => fund.foundationNumRoot.activeSelf);
@@ -208,6 +214,19 @@ public class ActivityTests : InGameTest
         fund.OnFoundationTabBtnClicked();
         RunUntil(() => fund.foundationRoot.activeSelf);
         Assert.Equal(2, fund.activityRoot.customPropList.Count);
+    }
+
+    [Fact]
+    public void BuyingTheBoughtFundIsRefusedWithTheServersReason()
+    {
+        FoundationActivityPanel fund = Open(ActivityPanel.ActivityType.FoundationActivity, 1009, p => p.theFoundationActivityPanel.gameObject).theFoundationActivityPanel;
+        fund.OnBuyFoundationBtnClicked();
+        RunUntil(() => fund.NotPurchase.activeSelf);
+
+        fund.OnBuyFoundationBtnClicked();
+        RunUntil(() => UIMain.Instance.theGeneralPopUpPanel.gameObject.activeSelf);
+        Assert.Equal(ErrorCodeConfigManager.GetErrorCode(401), UIMain.Instance.theGeneralPopUpPanel.contentLabel.text);
+        Assert.Equal(200, Player.Diamond);
     }
 
     [Fact]
@@ -239,9 +258,10 @@ public class ActivityTests : InGameTest
     }
 
     [Fact]
-    public void SignInClaimsTodaysDayAndCountsIt()
+    public void SignInClaimsTodaysDayAndCountsItAndTheAlertGoesOffAfterTheLastClaim()
     {
         ActivityPanel panel = Open(ActivityPanel.ActivityType.SignInActivity, 101, p => p.theSignInPanel.gameObject);
+        GameObject alert = Row<ActivityProp>(panel.theActivityPropRoot, 0).theAlertMark.gameObject;
         SignInItemProp day3 = Row<SignInItemProp>(panel.theSignInPanel.thePropRoot, 0);
         Assert.Equal(string.Format(LSCManager.GetLS(LSInfo.第_天), 3), day3.titleLabel.text);
         Assert.True(day3.claimRewardBtn.activeSelf);
@@ -251,6 +271,13 @@ public class ActivityTests : InGameTest
         Assert.Equal(3, Player.ContSign.signNum);
         Assert.Equal(4, Player.GetItemNum(50006));
         Assert.True(Row<SignInItemProp>(panel.theSignInPanel.thePropRoot, 1).notAchievedBtn.activeSelf);
+        Assert.True(alert.activeSelf);
+
+        // Day 2's VIP bonus, the last claim left.
+        SignInItemProp day2 = Row<SignInItemProp>(panel.theSignInPanel.thePropRoot, 3);
+        day2.OnClaimRewardBtnClicked();
+        RunUntil(() => day2.gottenMarkArr[0].activeSelf);
+        Assert.False(alert.activeSelf);
     }
 
     [Fact]
@@ -302,7 +329,31 @@ public class ActivityTests : InGameTest
 
         first.OnClaimRewardBtnClicked();
         RunUntil(() => Player.GetItemNum(50007) == 6);
-        RunUntil(() => Row<AchievementItemProp>(root, 1).achievementItemCache.id == 102);
-        Assert.Equal("12/20", Row<AchievementItemProp>(root, 1).progressLabel.text);
+        RunUntil(() => Row<AchievementItemProp>(root, 0).achievementItemCache.id == 102);
+        Assert.Equal("12/20", Row<AchievementItemProp>(root, 0).progressLabel.text);
+    }
+
+    [Fact]
+    public void NewCharactersWishAchievementCountsEachWishAndIsRefusedUntilReached()
+    {
+        server.State.CreateChar(server.State.AddAccount("newhero", "pw02", false), 1, "Brenna", true);
+        UIMain main = EnterMainScene("newhero", "pw02");
+        main.FadeToUIState(UIState.AchievementState);
+        AchievementItemPropRoot root = main.theAchievementPanel.theAchievementItemPropRoot;
+        RunUntil(() => root.customPropList.Count == 2);
+        AchievementItemProp wishes = Row<AchievementItemProp>(root, 1);
+        Assert.Equal("0/5", wishes.progressLabel.text);
+
+        wishes.OnGotoBtnClicked();
+        RunUntil(() => main.theWishPanel.wishRankDetailListCache.Count > 0);
+        NetSender.instance.SendWishItem(40002);
+        RunUntil(() => Player.GetItemNum(50007) == 4);
+        main.FadeToUIState(UIState.AchievementState);
+        RunUntil(() => Row<AchievementItemProp>(root, 1).progressLabel.text == "1/5");
+
+        Row<AchievementItemProp>(root, 1).OnClaimRewardBtnClicked();
+        RunUntil(() => main.theGeneralPopUpPanel.gameObject.activeSelf);
+        Assert.Equal(LSCManager.GetLS(LSInfo.所以不能领), main.theGeneralPopUpPanel.contentLabel.text);
+        Assert.Equal(4, Player.GetItemNum(50007));
     }
 }

@@ -74,11 +74,11 @@ public abstract class InGameTest : IDisposable
         return UIStart.instance;
     }
 
-    /// <summary>Logs the seeded player in (the remembered account) on server 1 and enters MainScene.</summary>
-    protected UIMain EnterMainScene()
+    /// <summary>Logs the seeded player, or the account given, in (the remembered account) on server 1 and enters MainScene.</summary>
+    protected UIMain EnterMainScene(string account = "player01", string password = "secret01")
     {
-        PlayerPrefs.SetString("Account", "player01");
-        PlayerPrefs.SetString("Password", "secret01");
+        PlayerPrefs.SetString("Account", account);
+        PlayerPrefs.SetString("Password", password);
         UIStart start = StartAtLogin();
         start.loginPartPanel.OnServerBtnClick();
         start.serverPartPanel.OnServerClick(1);

@@ -13,15 +13,15 @@ namespace GameServer
 {
     public class ActivityHandlers
     {
-        /// <summary>Results answered in the replies' result member.</summary>
+        /// <summary>Results answered in the replies' result member: 0, or the negated ID of the ErrorCodeConfig row naming the refusal.</summary>
         public const int Ok = 0;
-        public const int NotReached = 1;
-        public const int AlreadyTaken = 2;
-        public const int NotEnough = 3;
-        public const int SoldOut = 4;
-        public const int BadCode = 5;
-        public const int NotOpen = 6;
-        public const int Unknown = 7;
+        public const int NotReached = -400;
+        public const int AlreadyTaken = -401;
+        public const int NotEnough = -402;
+        public const int SoldOut = -403;
+        public const int BadCode = -404;
+        public const int NotOpen = -405;
+        public const int Unknown = -406;
 
         /// <summary>The activity kinds, as the client's ActivityPanel.ActivityType numbers them.</summary>
         public const int LoginType = 1;
@@ -35,6 +35,9 @@ namespace GameServer
         public const int DailyGiftType = 11;
         public const int OnceGiftType = 12;
         public const int WeeklyGiftType = 13;
+
+        /// <summary>The achievement type that counts the character's wishes made; the others count its level.</summary>
+        public const int WishAchievementType = 2;
 
         /// <summary>Prices of the lottery: a draw once the free draws are used, a refresh, taking all six.</summary>
         public const int DrawPrice = 200;
@@ -222,6 +225,11 @@ namespace GameServer
                     break;
                 case SingleChargeType:
                     ActivitySpendProto spend = new ActivitySpendProto { mainId = mainId };
+                    foreach (ActivitySpendItemProto charge in a.charges[mainId])
+                    {
+                        charge.startTime = entry.startTime;
+                        charge.endTime = entry.endTime;
+                    }
                     spend.items.AddRange(a.charges[mainId]);
                     session.Send(MessageID.ACTIVITY_ONCE_RECHARGE_INFO, spend);
                     break;
@@ -789,7 +797,7 @@ namespace GameServer
                 return;
             }
             AchievementInfoProto response = new AchievementInfoProto();
-            response.series.AddRange(Of(player).achievements);
+            response.series.AddRange(Progress(player));
             session.Send(MessageID.ACHIEVEMENT_INFO_RESULT, response);
         }
 
@@ -801,7 +809,7 @@ namespace GameServer
                 return;
             }
             AchievementItemProto achievement = null;
-            foreach (AchievementSeriesProto series in Of(player).achievements)
+            foreach (AchievementSeriesProto series in Progress(player))
             {
                 achievement = achievement ?? series.items.Find(i => i.id == id);
             }
@@ -829,6 +837,22 @@ namespace GameServer
                 response.result = Ok;
             }
             session.Send(MessageID.ACHIEVEMENT_GET_REWARD_RESULT, response);
+        }
+
+        /// <summary>The character's achievements, each one's progress computed now: its wishes made or its level.</summary>
+        private List<AchievementSeriesProto> Progress(EnterGameCharProto player)
+        {
+            int wishes = mState.wishBoard.Made(player.name);
+            List<AchievementSeriesProto> achievements = Of(player).achievements;
+            foreach (AchievementSeriesProto series in achievements)
+            {
+                foreach (AchievementItemProto item in series.items)
+                {
+                    item.currentNum = item.achievementType == WishAchievementType ? wishes : player.lv;
+                    item.achieved = item.currentNum >= item.maxNum;
+                }
+            }
+            return achievements;
         }
 
         private static List<ActivityUpgradeItemProto> UpgradeItems(Entry entry, List<Tier> tiers, int progress)
@@ -1023,13 +1047,11 @@ namespace GameServer
                         int bar = Array.IndexOf(f, "|");
                         AchievementItemProto achievement = new AchievementItemProto
                         {
-                            id = int.Parse(f[3]), achievementType = int.Parse(f[4]),
-                            currentNum = double.Parse(f[5], CultureInfo.InvariantCulture), maxNum = double.Parse(f[6], CultureInfo.InvariantCulture),
-                            gotten = bool.Parse(f[7]), isRootAchievement = bool.Parse(f[8]), nextAchievementID = int.Parse(f[9]), icon = f[10],
+                            id = int.Parse(f[3]), achievementType = int.Parse(f[4]), maxNum = double.Parse(f[5], CultureInfo.InvariantCulture),
+                            gotten = bool.Parse(f[6]), isRootAchievement = bool.Parse(f[7]), nextAchievementID = int.Parse(f[8]), icon = f[9],
                             reward = new RewardProto(), description = string.Join(" ", f, bar + 1, f.Length - bar - 1),
                         };
-                        achievement.achieved = achievement.currentNum >= achievement.maxNum;
-                        for (int i = 11; i < bar; i++)
+                        for (int i = 10; i < bar; i++)
                         {
                             achievement.reward.items.Add(Reward(f[i]));
                         }

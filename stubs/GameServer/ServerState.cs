@@ -31,6 +31,8 @@ namespace GameServer
         public readonly List<string[]> activitySeed = new List<string[]>();
         /// <summary>The seed's wish lines (wishRankSize, wishBy), which WishHandlers reads.</summary>
         public readonly List<string[]> wishSeed = new List<string[]>();
+        /// <summary>The server's wish counts, made by WishHandlers from wishSeed; the achievements read them too.</summary>
+        public WishBoard wishBoard;
         /// <summary>The preaching board's rules ("preaching" lines), read by PreachingHandlers.</summary>
         public readonly List<string[]> preaching = new List<string[]>();
         /// <summary>The seed's recharge lines (firstChargeReward), which RechargeHandlers reads.</summary>

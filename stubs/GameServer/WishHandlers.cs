@@ -24,7 +24,7 @@ namespace GameServer
         public static void Register(Dictionary<MessageID, Action<Session, NetFrame>> handlers, ServerState state)
         {
             ConfigTables.Init();
-            WishBoard board = new WishBoard(state.wishSeed);
+            WishBoard board = state.wishBoard = new WishBoard(state.wishSeed);
             handlers[MessageID.WISH_RANK] = (session, frame) => session.Send(MessageID.WISH_RANK_RESULT, board.RankFor(Player(session).name));
             handlers[MessageID.WISH_ITEM] = (session, frame) => Wish(board, session, frame.Read<WishRequestProto>());
             handlers[MessageID.SOUL_CONVERT] = (session, frame) => SoulConvert(session, frame.Read<SoulConvertRequestProto>());
@@ -213,6 +213,17 @@ namespace GameServer
             Dictionary<string, int> byName;
             int count;
             return mCounts.TryGetValue(itemID, out byName) && byName.TryGetValue(name, out count) ? count : 0;
+        }
+
+        /// <summary>Every wish the character made, over all fragments.</summary>
+        public int Made(string name)
+        {
+            int made = 0;
+            foreach (int itemID in mCounts.Keys)
+            {
+                made += Count(name, itemID);
+            }
+            return made;
         }
 
         public int Total(int itemID)
