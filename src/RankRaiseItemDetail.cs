@@ -128,4 +128,16 @@ public class RankRaiseItemDetail : MonoBehaviour {
 		BonusBattleInfo theBonusBattleInfo = GameData.Instance.playerInfo.CalculateSingleRetinueBattleInfoWithAllBonus(targetRetinue, false);
 		attributeLabel.text = theBonusBattleInfo.GetChineseString();
 	}
+
+	// The host's way in (no screen opens the card in the first commit): shows the card on the weapon or
+	// companion of that id the player holds.
+	public void ApplyHeldWeapon (int weaponID) {
+		gameObject.SetActive(true);
+		ApplyInfo(GameData.Instance.playerInfo.GetWeapon(weaponID), 1);
+	}
+
+	public void ApplyHeldRetinue (int retinueID) {
+		gameObject.SetActive(true);
+		ApplyInfo(GameData.Instance.playerInfo.GetRetinue(retinueID));
+	}
 }

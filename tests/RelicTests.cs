@@ -1,11 +1,12 @@
 using System.Collections.Generic;
+using System.Reflection;
 using lanmetia;
 using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The relic bag and the rank-raise card through the running program: the seeded player (Aldric)
-/// logs in against the stand-in server started in-process and enters MainScene.
+/// The relic bag, the rank-raise card and the shine effect its glow copies, through the running program:
+/// the seeded player (Aldric) logs in against the stand-in server started in-process and enters MainScene.
 /// </summary>
 public class RelicTests : InGameTest
 {
@@ -33,42 +34,50 @@ public class RelicTests : InGameTest
         Assert.False(panel.gameObject.activeSelf);
     }
 
-    private static T Part<T>(Component card, string name) where T : Component
-    {
-        GameObject go = new GameObject(name);
-        go.transform.SetParent(card.transform, false);
-        return go.AddComponent<T>();
-    }
-
     [Fact]
-    public void RankRaiseCardOfAWeaponAboveRarityEightGetsACopyOfGameMainsGlow()
+    public void RankRaiseCardOnTheHeldRarityNineWeaponGetsACopyOfGameMainsGlow()
     {
-        WeaponProto storm = ServerPlayer.weapons.weapons.Find(weapon => weapon.id == 1003);
-        storm.rank = 9;
         EnterMainScene();
-        C_PlayerInfo player = GameData.Instance.playerInfo;
+        RankRaiseItemDetail card = PlayerLoop.Find<RankRaiseItemDetail>();
+        Assert.False(card.gameObject.activeSelf);
 
-        // The card as a rank-raise screen holds it (no such screen in the first commit).
-        RankRaiseItemDetail card = new GameObject("RankRaiseItemDetail").AddComponent<RankRaiseItemDetail>();
-        card.itemRarityForEquipment = Part<UISprite>(card, "itemRarityForEquipment");
-        card.itemRarityForRetinue = Part<UISprite>(card, "itemRarityForRetinue");
-        card.itemIconForEquipemnt = Part<UISprite>(card, "itemIconForEquipemnt");
-        card.itemIconForRetinue = Part<UISprite>(card, "itemIconForRetinue");
-        card.rarityLabel = Part<UILabel>(card, "rarityLabel");
-        card.itemNameLabel = Part<UILabel>(card, "itemNameLabel");
-        card.attributeLabel = Part<UILabel>(card, "attributeLabel");
-        card.theRankRaiseItemRoot = Part<RankRaiseItemStarRoot>(card, "stars");
-        card.theRankRaiseItemRoot.stars = new UISprite[0];
-        card.itemRarityForEquipment.depth = 4;
-
-        card.ApplyInfo(player.GetWeapon(1003), 1);
+        card.ApplyHeldWeapon(1003);
+        Assert.True(card.gameObject.activeSelf);
         Transform glow = card.transform.Find(GameMain.instance.GetComponent<UpdateRarityShinningEffect>().shinningEffectGO.name + "(Clone)");
         Assert.True(glow.gameObject.activeSelf);
-        Assert.Equal(5, glow.GetComponent<UISprite>().depth);
+        Assert.Equal(card.itemRarityForEquipment.depth + 1, glow.GetComponent<UISprite>().depth);
         Assert.Equal("ItemBack_Shinning", card.itemRarityForEquipment.spriteName);
         Assert.Equal(string.Format(LSCManager.GetLS(LSInfo.战斗力_), "+" + 19 * (9 + 2 + 1)), card.attributeLabel.text);
 
-        card.ApplyInfo(player.GetWeapon(1001), 1);
+        card.ApplyHeldRetinue(2003);
         Assert.False(glow.gameObject.activeSelf);
+        Assert.Equal("Legend", card.rarityLabel.text);
+    }
+
+    [Fact]
+    public void ShineSpriteScrollsOverGameMainsAtlasAndWrapsEachCycle()
+    {
+        StartAtLogin();
+        UpdateRarityShinningEffect effect = GameMain.instance.GetComponent<UpdateRarityShinningEffect>();
+        UISpriteData shine = effect.targetAtlas.GetSprite("TEMP");
+        int wraps = 0;
+        for (int frame = 0; frame < (effect.timeCycle + 1) * 60; frame++)
+        {
+            int x = shine.x, y = shine.y;
+            PlayerLoop.Step(1);
+            if (shine.y < y && shine.x > x) wraps++;
+        }
+        Assert.Equal(1, wraps);
+    }
+
+    [Fact]
+    public void ShineSpriteIsMarkedChangedEveryFrame()
+    {
+        StartAtLogin();
+        UISprite shine = GameMain.instance.GetComponent<UpdateRarityShinningEffect>().shinningEffectGO.GetComponent<UISprite>();
+        FieldInfo changed = typeof(UIWidget).GetField("mChanged", BindingFlags.Instance | BindingFlags.NonPublic);
+        changed.SetValue(shine, false); // as its panel takes the flag when it redraws
+        PlayerLoop.Step(1);
+        Assert.True((bool)changed.GetValue(shine));
     }
 }

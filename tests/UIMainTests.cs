@@ -38,6 +38,16 @@ public class UIMainTests
         Assert.True(mainPanel.activeSelf);
         Assert.False(activity.activeSelf);
     }
+
+    [Fact]
+    public void MorePanelStartsHiddenUntilItsButtonIsClicked()
+    {
+        UIMainMoreBtn more = LoadMainScene().mainStatePanel.GetComponent<UIMainMoreBtn>();
+        Assert.False(more.moreBtnPanel.activeSelf);
+
+        more.OnClick();
+        Assert.True(more.moreBtnPanel.activeSelf);
+    }
 }
 
 public class UICustomPropRootTests

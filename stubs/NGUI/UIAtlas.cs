@@ -10,6 +10,9 @@ public class UISpriteData
     public int y;
     public int width;
     public int height;
+
+    /// <summary>The name and rectangle, as the host prints a returned sprite.</summary>
+    public override string ToString() { return name + " x " + x + " y " + y + " " + width + "x" + height; }
 }
 
 public class UIAtlas : MonoBehaviour

@@ -12,11 +12,14 @@
 //                                        own (a button's Collider)
 //   Type.field: 3                        an array/list field's length
 //   Type.field:                          (nothing) a single field the scene leaves unassigned (null)
+//   Type.field: v                        a plain field's value (number, text, switch, enum)
 //   Type.field.member: v1, v2            what the inspector sets on the object(s) made for the field:
 //                                        element i takes vi (one value: every element); "name" names the
 //                                        object, "active" shows or hides it, a callback list (NGUI's
 //                                        onChange) gets one calling the owner's method named v (given the
-//                                        element when it takes one), any other member takes v
+//                                        element when it takes one), another list (an atlas's
+//                                        sprites) gets an entry named v, any other member takes v
+//   Scene.Root.active: false             a root object the scene holds hidden
 // Fields of the stand-in libraries' own types (UnityEngine, NGUI) are not wired; missing art (any
 // other engine-object field) is a blank placeholder object.
 using System;
@@ -97,7 +100,10 @@ namespace UnityEngine
                 }
             }
             foreach (GameObject go in roots)
-                go.SetActive(true);
+            {
+                List<string> active;
+                go.SetActive(!e.values.TryGetValue(name + "." + go.name + ".active", out active) || active.Count == 0 || bool.Parse(active[0]));
+            }
         }
 
         /// <summary>An object outside the scene holding those components (wired), as a prefab asset is.</summary>
@@ -159,8 +165,10 @@ namespace UnityEngine
                         if (!f.IsPublic && f.GetCustomAttribute<SerializeField>() == null) continue;
                         if (SerializedPlainList(f.FieldType) && f.GetValue(c) == null)
                             f.SetValue(c, f.FieldType.IsArray ? Array.CreateInstance(Element(f.FieldType), 0) : Activator.CreateInstance(f.FieldType));
-                        if (!Holds(f.FieldType) || Filled(f.GetValue(c))) continue;
                         List<string> entry = Entry(c.GetType(), f.Name);
+                        if (!Holds(f.FieldType) && entry != null && entry.Count == 1 && (f.FieldType.IsPrimitive || f.FieldType.IsEnum || f.FieldType == typeof(string)))
+                            f.SetValue(c, Value(f.FieldType, entry[0]));
+                        if (!Holds(f.FieldType) || Filled(f.GetValue(c))) continue;
                         if (entry != null && entry.Count == 0 && Element(f.FieldType) == null) continue;
                         object value = Make(c, f.FieldType, f.Name, entry);
                         if (value == null) continue;
@@ -215,10 +223,18 @@ namespace UnityEngine
                 }
                 Type type = f != null ? f.FieldType : p.PropertyType;
                 Type element = Element(type);
+                MethodInfo method = element == null ? null : owner.GetType().GetMethod(v, flags);
+                if (element != null && method == null)
+                {
+                    // A list of named entries (an atlas's sprites): one named v.
+                    object named = Activator.CreateInstance(element);
+                    element.GetField("name").SetValue(named, v);
+                    ((IList)(f != null ? f.GetValue(target) : p.GetValue(target))).Add(named);
+                    return;
+                }
                 if (element != null)
                 {
                     // A callback list: its element is made from a callback (a parameterless delegate).
-                    MethodInfo method = owner.GetType().GetMethod(v, flags);
                     object[] args = method.GetParameters().Length == 0 ? null : new object[] { target };
                     Action call = () => method.Invoke(owner, args);
                     foreach (ConstructorInfo ctor in element.GetConstructors())
@@ -231,9 +247,13 @@ namespace UnityEngine
                     }
                     return;
                 }
-                object value = type.IsEnum ? Enum.Parse(type, v, true) : Convert.ChangeType(v, type, System.Globalization.CultureInfo.InvariantCulture);
-                if (f != null) f.SetValue(target, value);
-                else p.SetValue(target, value);
+                if (f != null) f.SetValue(target, Value(type, v));
+                else p.SetValue(target, Value(type, v));
+            }
+
+            private static object Value(Type type, string v)
+            {
+                return type.IsEnum ? Enum.Parse(type, v, true) : Convert.ChangeType(v, type, System.Globalization.CultureInfo.InvariantCulture);
             }
 
             private List<string> Entry(Type type, string field)
