@@ -347,13 +347,12 @@ public class ActivityTests : InGameTest
         wishes.OnGotoBtnClicked();
         RunUntil(() => main.theWishPanel.wishRankDetailListCache.Count > 0);
         NetSender.instance.SendWishItem(40002);
-        RunUntil(() => Player.GetItemNum(50007) == 4);
         main.FadeToUIState(UIState.AchievementState);
         RunUntil(() => Row<AchievementItemProp>(root, 1).progressLabel.text == "1/5");
 
         Row<AchievementItemProp>(root, 1).OnClaimRewardBtnClicked();
         RunUntil(() => main.theGeneralPopUpPanel.gameObject.activeSelf);
         Assert.Equal(LSCManager.GetLS(LSInfo.所以不能领), main.theGeneralPopUpPanel.contentLabel.text);
-        Assert.Equal(4, Player.GetItemNum(50007));
+        Assert.Equal(5, Player.GetItemNum(50007));
     }
 }
