@@ -191,7 +191,7 @@ public enum MessageID
     BELIEF_FIGHT_END_RESULT = 309,
 
     // Recharge, VIP, first-charge reward, month cards and stamina (issue 11): 350-399.
-    /// <summary>server, unasked: RechargeResponseProto, a diamond pack paid (the billing platform told the server): the player's diamonds, VIP level and experience, pack prices bought, first-charge flag</summary>
+    /// <summary>server, unasked: RechargeResponseProto, a diamond pack paid (the billing platform told the server) or dice bought: the player's diamonds, VIP level and experience, pack prices bought, first-charge flag</summary>
     RECHARGE_RESULT = 350,
     /// <summary>server, unasked: BuyMonthCardResponseProto, a month card paid: the card's id and the time it runs until</summary>
     BUY_MONTH_CARD_RESULT = 351,

@@ -62,7 +62,8 @@ public partial class NetReceiver
     /// <summary>
     /// A move: played on the open screen (with the dice roll), or kept in GameData.goResult for the
     /// screen to play when it opens. A move answered while the controlled-dice popup is open used one
-    /// controlled die.
+    /// controlled die. A move onto a big block waiting to be built keeps it for the screen to offer
+    /// again when it opens.
     /// </summary>
     private void RECEIVE_BELIEF_GO_RESULT(BeliefGoResultProto response)
     {
@@ -71,6 +72,7 @@ public partial class NetReceiver
             return;
         }
         C_BeliefGoResult _result = new C_BeliefGoResult(response);
+        GameData.Instance.playerInfo.beliefInfo.waitingForBuildIndex = _result.isWaitingForBuild ? _result.currentIndex : 0;
         PreachingPanel _panel = OpenPreachingPanel();
         if (_panel == null)
         {

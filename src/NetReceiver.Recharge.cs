@@ -4,8 +4,9 @@ using lanmetia;
 /// <summary>
 /// The replies of the recharge screen and the stamina pop-up: each brings the player's data up to
 /// date first, then leaves the waiting screen and calls the screen waiting for it. A paid order comes
-/// unasked (the billing platform told the server) and redraws the recharge screen when it is open; a
-/// refused claim or purchase (result below 0) changes nothing and tells the player.
+/// unasked (the billing platform told the server; the same contract brings the diamonds left after
+/// dice are bought) and redraws the recharge screen when it is open; a refused claim or purchase
+/// (result below 0) changes nothing and tells the player.
 /// </summary>
 public partial class NetReceiver
 {
@@ -65,7 +66,6 @@ public partial class NetReceiver
             items.Add(C_Item.CreateFromRewardItemProto(response.reward[i]));
             PutInBag(items[i]);
         }
-        GameData.Instance.playerInfo.VIPFirstCanClaim = false;
         UIMain.Instance.PopUpGetItemPanel(items);
     }
 

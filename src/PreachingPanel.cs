@@ -312,6 +312,9 @@ public class PreachingPanel : MonoBehaviour
 		if(response.eventId > 0)
 		{
 			theEventPopUp.ApplyInfo(GameData.Instance.playerInfo.beliefInfo.currentBlockIndex, response); 
+			
+			ApplyDiceNum(); 
+			ApplyControlledDiceNum(); 
 		}
 		else if(response.bossId > 0)
 		{
@@ -548,7 +551,6 @@ public class PreachingPanel : MonoBehaviour
 			_tempPositiveRecentBuffStr += string.Format(LSCManager.GetLS(LSInfo.战斗力_), "+" + _beliefInfo.battleAddPct.ToString()); 
 		}
 		
-		// Type 7 buffs add text to both the bonus line and the penalty line.
 		if(_blockedCount > 0)
 		{
 			_tempPositiveRecentBuffStr += LSCManager.GetLS(LSInfo.锁定46步); 
@@ -564,7 +566,7 @@ public class PreachingPanel : MonoBehaviour
 			_tempMinusingRecentBuffStr += string.Format(LSCManager.GetLS(LSInfo.战斗力_), _beliefInfo.battleAddPct.ToString()); 
 		}
 		
-		if(_blockedCount > 0)
+		if(_diceMinusOneCount > 0)
 		{
 			_tempMinusingRecentBuffStr += LSCManager.GetLS(LSInfo.锁定13步); 
 		}

@@ -20,10 +20,14 @@ public class ActivityTests : InGameTest
         return EnterMainScene();
     }
 
-    /// <summary>The activity centre with its list, then the screen of one activity.</summary>
-    private ActivityPanel Open(ActivityPanel.ActivityType type, int mainID, Func<ActivityPanel, GameObject> screen, int diamond = 300)
+    /// <summary>The activity centre with its list (a pack paid first when one is given), then the screen of one activity.</summary>
+    private ActivityPanel Open(ActivityPanel.ActivityType type, int mainID, Func<ActivityPanel, GameObject> screen, int diamond = 300, int paidPack = 0)
     {
         UIMain main = Enter(diamond);
+        if (paidPack > 0)
+        {
+            Pay(paidPack);
+        }
         main.FadeToUIState(UIState.ActivityState);
         ActivityPanel panel = main.theActivityPanel;
         RunUntil(() => panel.theActivityPropRoot.customPropList.Count > 0);
@@ -256,7 +260,8 @@ public class ActivityTests : InGameTest
     [Fact]
     public void VIPDailyAndOneTimeGiftsOfThePlayersLevelAreClaimed()
     {
-        ActivityPanel panel = Open(ActivityPanel.ActivityType.VIPDailyRewardActivity, 1011, p => p.theVIPDailyRewardActivity.gameObject);
+        // VIP 2: a paid 300-diamond pack.
+        ActivityPanel panel = Open(ActivityPanel.ActivityType.VIPDailyRewardActivity, 1011, p => p.theVIPDailyRewardActivity.gameObject, paidPack: 10002);
         VIPDailyRewardProp daily = Row<VIPDailyRewardProp>(panel.theVIPDailyRewardActivity.thePropRoot, 0);
         Assert.True(Row<VIPDailyRewardProp>(panel.theVIPDailyRewardActivity.thePropRoot, 1).BecomeVIPBtn.activeSelf);
         daily.OnClaimRewardBtnClicked();
@@ -275,18 +280,19 @@ public class ActivityTests : InGameTest
     [Fact]
     public void VIPWeeklyPackTakesItsPriceAndTooFewDiamondsOpenTheDiamondPrompt()
     {
-        ActivityPanel panel = Open(ActivityPanel.ActivityType.VIPWeeklyRewardActivity, 1013, p => p.theVIPWeeklyRewardActivity.gameObject);
+        // VIP 1 and 120 diamonds: a paid 60-diamond pack (doubled) with none before.
+        ActivityPanel panel = Open(ActivityPanel.ActivityType.VIPWeeklyRewardActivity, 1013, p => p.theVIPWeeklyRewardActivity.gameObject, 0, 10001);
         UICustomPropRoot root = panel.theVIPWeeklyRewardActivity.thePropRoot;
         VIPWeeklyRewardPorp level1 = Row<VIPWeeklyRewardPorp>(root, 0);
         level1.OnBuyBtnClicked();
         RunUntil(() => level1.claimedMark.activeSelf);
-        Assert.Equal(240, Player.Diamond);
+        Assert.Equal(60, Player.Diamond);
         Assert.Equal(9, Player.GetItemNum(200001));
 
         Row<VIPWeeklyRewardPorp>(root, 1).OnBuyBtnClicked();
         Assert.True(UIMain.Instance.theVIPHoneyTrapPanel.gameObject.activeSelf);
-        Assert.Equal(string.Format(LSCManager.GetLS(LSInfo.您还需要_钻石_可以通过充值获得更多钻石), 260), UIMain.Instance.theVIPHoneyTrapPanel.contentLabel.text);
-        Assert.Equal(240, Player.Diamond);
+        Assert.Equal(string.Format(LSCManager.GetLS(LSInfo.您还需要_钻石_可以通过充值获得更多钻石), 440), UIMain.Instance.theVIPHoneyTrapPanel.contentLabel.text);
+        Assert.Equal(60, Player.Diamond);
     }
 
     [Fact]

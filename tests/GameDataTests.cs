@@ -23,11 +23,12 @@ public class GameDataTests
 
         Assert.Equal(5, player.GetItemNum(50007));
         Assert.Equal(0, player.GetItemNum(99999));
-        Assert.Equal(2, player.vipLevel);
-        Assert.Equal(150, player.vipExp);
-        Assert.True(player.VIPFirstCanClaim);
+        // No purchase is seeded: VIP 0, no first charge, no pack bought.
+        Assert.Equal(0, player.vipLevel);
+        Assert.Equal(0, player.vipExp);
+        Assert.False(player.VIPFirstCanClaim);
         Assert.Equal(4, player.vipMonthInfoList[3].id);
-        Assert.Contains(6, player.doubleAmountEverBoughtList);
+        Assert.Empty(player.doubleAmountEverBoughtList);
 
         Assert.Equal(new[] { 1001 }, player.equippedWeaponList.ConvertAll(w => w.ItemID).ToArray());
         Assert.Equal(new[] { 1002, 1003 }, player.notEquipppedWeaponList.ConvertAll(w => w.ItemID).ToArray());
@@ -52,9 +53,9 @@ public class GameDataTests
 
         C_ContSign contSign = GameData.Instance.playerInfo.ContSign;
         contSign.lastSignDay = ServerState.Today();
-        // Signed today: only day 2's VIP 2 bonus is left, and the player is VIP 2.
-        Assert.True(GameData.Instance.theSasayakiSystem.CanClaimSignInReward());
-        GameData.Instance.playerInfo.vipLevel = 1;
+        // Signed today: only day 2's VIP 2 bonus is left, for a VIP 2 player only.
         Assert.False(GameData.Instance.theSasayakiSystem.CanClaimSignInReward());
+        GameData.Instance.playerInfo.vipLevel = 2;
+        Assert.True(GameData.Instance.theSasayakiSystem.CanClaimSignInReward());
     }
 }

@@ -74,6 +74,17 @@ public abstract class InGameTest : IDisposable
         return UIStart.instance;
     }
 
+    /// <summary>
+    /// The billing platform's word that the player in the game paid for the pack (RechargeHandlers.Paid,
+    /// the only way a payment is recorded), waited for until the program has it.
+    /// </summary>
+    protected void Pay(int packId)
+    {
+        double vipExp = GameData.Instance.playerInfo.vipExp;
+        Assert.True(RechargeHandlers.Paid(server, GameData.Instance.playerInfo.ID, packId));
+        RunUntil(() => GameData.Instance.playerInfo.vipExp > vipExp);
+    }
+
     /// <summary>Logs the seeded player in (the remembered account) on server 1 and enters MainScene.</summary>
     protected UIMain EnterMainScene()
     {

@@ -59,7 +59,7 @@ public class NetworkTests : IDisposable
         EnterGameCharProto player = frames[1].Read<EnterGameCharProto>();
         Assert.Equal("Aldric", player.name);
         Assert.Equal(300, player.diamond);
-        Assert.Equal(2, player.viplevel);
+        Assert.Equal(0, player.viplevel);
         Assert.Contains(player.items.items, item => item.id == 50007 && item.num == 5);
         Assert.Equal(3, player.weapons.weapons.Count);
         Assert.Equal(2002, player.retinues[1].id);

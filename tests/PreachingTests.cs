@@ -1,9 +1,10 @@
+using System;
 using lanmetia;
 using UnityEngine;
 using Xunit;
 
 /// <summary>
-/// The preaching board through the running program: the seeded player (VIP 2, 3 dice, a controlled
+/// The preaching board through the running program: the seeded player (VIP 0, 3 dice, a controlled
 /// die, standing on block 2 of 7) logs in, opens the board and plays it against the stand-in server.
 /// </summary>
 public class PreachingTests : InGameTest
@@ -24,6 +25,16 @@ public class PreachingTests : InGameTest
         EnterMainScene();
         UIMain.Instance.FadeToUIState(UIState.PreachingState);
         return UIMain.Instance.thePreachingPanel;
+    }
+
+    /// <summary>Opens the board and moves the controlled die's value, until the popup of the block reached opens.</summary>
+    private PreachingPanel OpenBoardAndMove(int value, Func<PreachingPanel, GameObject> popUp)
+    {
+        PreachingPanel panel = OpenBoard();
+        panel.OnControlledDiceBtnClicked();
+        panel.theControlledDicePopUp.OnDiceValueBtnClicked(value);
+        RunUntil(() => popUp(panel).activeSelf);
+        return panel;
     }
 
     /// <summary>
@@ -59,26 +70,23 @@ public class PreachingTests : InGameTest
     }
 
     [Fact]
-    public void DiceAreBoughtAtTheConsumeTablesPriceUntilTheVipLimitThenTheVipPromptOpens()
+    public void DiceAreBoughtAtTheConsumeTablesPriceTheDiamondsLeftFollowAndPastTheVipLimitThePromptOpens()
     {
         PreachingPanel panel = OpenBoard();
         GeneralPopUpPanel popUp = UIMain.Instance.theGeneralPopUpPanel;
 
-        // VIP 2 buys 3 dice a day, at 20, 20 and 40 diamonds.
-        int[] prices = { 20, 20, 40 };
-        for (int i = 0; i < prices.Length; i++)
-        {
-            panel.OnDicePlusBtnClicked();
-            Assert.Equal(string.Format(LSCManager.GetLS(LSInfo.是否花费_钻石购买命运骰子), prices[i]), popUp.contentLabel.text);
-            popUp.OnConfirmBtnClicked();
-            RunUntil(() => panel.recentDiceNumLabel.text == "x" + (4 + i));
-        }
-        Assert.Equal(300 - 80, ServerPlayer.diamond);
-        Assert.Equal(3, Belief.buyDiceTimes);
+        // VIP 0 buys one die a day, at 20 diamonds; the player's diamonds come unasked beside the reply.
+        panel.OnDicePlusBtnClicked();
+        Assert.Equal(string.Format(LSCManager.GetLS(LSInfo.是否花费_钻石购买命运骰子), 20), popUp.contentLabel.text);
+        popUp.OnConfirmBtnClicked();
+        RunUntil(() => panel.recentDiceNumLabel.text == "x4");
+        Assert.Equal(300 - 20, ServerPlayer.diamond);
+        Assert.Equal(300 - 20, GameData.Instance.playerInfo.Diamond);
+        Assert.Equal(1, Belief.buyDiceTimes);
 
         panel.OnDicePlusBtnClicked();
         Assert.True(UIMain.Instance.theVIPHoneyTrapPanel.gameObject.activeSelf);
-        Assert.StartsWith(string.Format(LSCManager.GetLS(LSInfo.您的VIP等级不够_需要VIP_), 3), UIMain.Instance.theVIPHoneyTrapPanel.contentLabel.text);
+        Assert.StartsWith(string.Format(LSCManager.GetLS(LSInfo.您的VIP等级不够_需要VIP_), 1), UIMain.Instance.theVIPHoneyTrapPanel.contentLabel.text);
     }
 
     [Fact]
@@ -107,15 +115,46 @@ public class PreachingTests : InGameTest
     }
 
     [Fact]
+    public void ABuildClosedUnbuiltIsOfferedAgainWhenTheBoardReopens()
+    {
+        PreachingPanel panel = OpenBoardAndMove(4, p => p.theBuildBigStructurePopUp.gameObject);
+        panel.theBuildBigStructurePopUp.OnCloseBtnClickd();
+        RunUntil(() => !panel.theBuildBigStructurePopUp.gameObject.activeSelf);
+
+        UIMain.Instance.ReturnToLastUIState();
+        UIMain.Instance.FadeToUIState(UIState.PreachingState);
+        Assert.True(panel.theBuildBigStructurePopUp.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void DiceCountsAreShownAfterAMoveOntoTheEventPlot()
+    {
+        // From block 1 the controlled die's 1 reaches the event plot (block 2).
+        ServerBelief.currentBlockIndex = 1;
+        PreachingPanel panel = OpenBoardAndMove(1, p => p.theEventPopUp.gameObject);
+        Assert.Equal("x0", panel.controlledDiceNumLabel.text);
+        Assert.Equal("x" + ServerBelief.diceNum, panel.recentDiceNumLabel.text);
+    }
+
+    [Fact]
+    public void ADiceMinusOneBuffShowsAsAPenaltyOnly()
+    {
+        ServerBelief.eventIds.Add(new IntIntProto { intValue1 = 6 });
+        PreachingPanel panel = OpenBoard();
+        Assert.EndsWith("\n[FF0000]" + LSCManager.GetLS(LSInfo.事件减益) + LSCManager.GetLS(LSInfo.锁定13步), panel.recentBuffLabel.text);
+        Assert.DoesNotContain(LSCManager.GetLS(LSInfo.锁定46步), panel.recentBuffLabel.text);
+    }
+
+    [Fact]
     public void TravelIsRefusedBelowVip1AndAtVip1ThePatrolsStepsPlayOut()
     {
         PreachingPanel panel = OpenBoard();
-        GameData.Instance.playerInfo.vipLevel = 0;
         panel.OnTravelBtnClicked();
         Assert.True(UIMain.Instance.theVIPHoneyTrapPanel.gameObject.activeSelf);
         Assert.False(UIMain.Instance.theGeneralPopUpPanel.gameObject.activeSelf);
 
-        GameData.Instance.playerInfo.vipLevel = 1;
+        // VIP 1: a paid 60-diamond pack.
+        Pay(10001);
         panel.OnTravelBtnClicked();
         UIMain.Instance.theGeneralPopUpPanel.OnConfirmBtnClicked();
         RunUntilMoved(panel, 450);

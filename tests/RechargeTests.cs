@@ -34,38 +34,37 @@ public class RechargeTests : InGameTest
     }
 
     [Fact]
-    public void RechargeScreenShowsVipLevelProgressAndAmountStillNeededFromTheVipTable()
+    public void ANewCharacterIsVip0WithAnHonestBarNoPackBoughtNoCardAndIsRefusedTheFirstChargeReward()
     {
-        ServerPlayer.viplevel = 2;
-        ServerPlayer.vipexp = 450;
         RechargePanel panel = OpenRecharge();
 
-        // VIP 2 needs 300, VIP 3 needs 1000: 150 of the 700 between them.
-        Assert.Equal("2", panel.vipLevelL.spriteName);
+        // VIP 0 needs 0, VIP 1 needs 60: none of the 60 between them.
+        Assert.Equal("0", panel.vipLevelL.spriteName);
         Assert.False(panel.vipLevelR.gameObject.activeSelf);
-        Assert.Equal(150f / 700f, panel.vipExpSlider.value, 4);
-        Assert.Equal("450/1000", panel.vipExpProgress.text);
-        Assert.Equal(string.Format(LSCManager.GetLS(LSInfo.升级至VIP_还需要充值_元), "3", 550), panel.vipLevelUpNeedLabel.text);
+        Assert.Equal(0f, panel.vipExpSlider.value);
+        Assert.Equal("0/60", panel.vipExpProgress.text);
+        Assert.Equal(string.Format(LSCManager.GetLS(LSInfo.升级至VIP_还需要充值_元), "1", 60), panel.vipLevelUpNeedLabel.text);
 
-        // One row a pack; the 6 pack was bought before, so only it has no double-diamond mark.
+        // One row a pack, each doubled the first time; no card runs.
         Assert.Equal(RechargeConfigManager.rechargeConfigDic.Count, panel.theRechargeVIPItemRoot.vipItemRoot.transform.childCount);
         Assert.Equal("60 Diamonds", Row(panel, 0).itemNameLabel.text);
-        Assert.False(Row(panel, 0).markSprite.gameObject.activeSelf);
-        Assert.Equal("DoubleReward", Row(panel, 1).markSprite.spriteName);
-        // Month card 1 runs (seed: 12 days left); card 2 does not.
-        Assert.Equal(string.Format(LSCManager.GetLS(LSInfo.持续至_), DateTime.Now.AddDays(12).ToString("yyyy/MM/dd")),
-            panel.theRechargeVIPItemRoot.theMonthCardInfo.effctLabel.text);
+        Assert.Equal("DoubleReward", Row(panel, 0).markSprite.spriteName);
+        Assert.Equal(string.Empty, panel.theRechargeVIPItemRoot.theMonthCardInfo.effctLabel.text);
+
+        double fragments = Player.GetItemNum(48012);
+        Row(panel, 0).ClaimFirstChargeReward();
+        RunUntil(() => UIMain.Instance.theGeneralPopUpPanel.gameObject.activeSelf);
+        Assert.Equal(ErrorCodeConfigManager.GetErrorCode(-RechargeHandlers.NoFirstChargeReward), UIMain.Instance.theGeneralPopUpPanel.contentLabel.text);
+        Assert.Equal(fragments, Player.GetItemNum(48012));
     }
 
     [Fact]
     public void PrivilegePreviewPagesThroughTheLevelsAndStopsAtBothEnds()
     {
-        ServerPlayer.viplevel = 1;
         RechargePanel panel = OpenRecharge();
         RechargeVIPPrivilegePreviewInfo preview = panel.vipPrivilegeRoot;
 
         panel.AllPrivilegePreviewClick();
-        preview.LastLevelPreview();
         Assert.Equal("0", preview.vipLevelNumSprite1.spriteName);
         Assert.False(preview.lastLevelPreviewBtn.activeSelf);
 
@@ -91,8 +90,8 @@ public class RechargeTests : InGameTest
 
         PlayerLoop.Step(30);
         Assert.Equal(300, Player.Diamond);
-        Assert.Equal(2, Player.vipLevel);
-        Assert.Equal(150, Player.vipExp);
+        Assert.Equal(0, Player.vipLevel);
+        Assert.Equal(0, Player.vipExp);
         Assert.Equal(300, ServerPlayer.diamond);
         Assert.DoesNotContain(30, Player.doubleAmountEverBoughtList);
     }
@@ -100,21 +99,21 @@ public class RechargeTests : InGameTest
     [Fact]
     public void PaidOrdersFromTheBillingPlatformUpdateTheDiamondsVipAndCardsAndRedrawTheScreen()
     {
-        ServerPlayer.viplevel = 2;
-        ServerPlayer.vipexp = 450;
         RechargePanel panel = OpenRecharge();
         AndroidJavaObject.PayAnswersPaidForTests = true;
 
-        // The 60 pack, never bought: 600 diamonds doubled, 600 VIP experience reaching VIP 3. The SDK
-        // answers paid; the billing platform then tells the server.
+        // The 60 pack, never bought: 600 diamonds doubled, 600 VIP experience reaching VIP 2 (300;
+        // VIP 3 needs 1000). The SDK answers paid; the billing platform then tells the server.
         Row(panel, 2).BuyDiamondClick();
         Assert.Equal(LSCManager.GetLS(LSInfo.支付成功), UIMain.Instance.theGeneralPopUpPanel.contentLabel.text);
-        Assert.True(RechargeHandlers.Paid(server, Player.ID, 10003));
-        RunUntil(() => Player.vipLevel == 3);
+        Pay(10003);
+        Assert.Equal(2, Player.vipLevel);
         Assert.Equal(300 + 1200, Player.Diamond);
-        Assert.Equal(1050, Player.vipExp);
         Assert.Contains(60, Player.doubleAmountEverBoughtList);
-        Assert.Equal("3", panel.vipLevelL.spriteName);
+        Assert.Equal("2", panel.vipLevelL.spriteName);
+        Assert.Equal(300f / 700f, panel.vipExpSlider.value, 4);
+        Assert.Equal("600/1000", panel.vipExpProgress.text);
+        Assert.Equal(string.Format(LSCManager.GetLS(LSInfo.升级至VIP_还需要充值_元), "3", 400), panel.vipLevelUpNeedLabel.text);
         Assert.Equal("HOT", Row(panel, 2).markSprite.spriteName);
 
         panel.theRechargeVIPItemRoot.theLuxuryMonthCardInfo.BuyLuxuryMonthCardClick();
@@ -125,9 +124,10 @@ public class RechargeTests : InGameTest
     }
 
     [Fact]
-    public void FirstChargeRewardIsClaimedOnceAndAClaimAgainIsRefused()
+    public void AfterAFirstChargeItsRewardIsClaimedOnceAndThePromptThenOffersVip()
     {
         RechargePanel panel = OpenRecharge();
+        Pay(10001);
         Assert.True(Player.VIPFirstCanClaim);
         double fragments = Player.GetItemNum(48012);
         double tokens = Player.GetItemNum(50007);
@@ -136,7 +136,10 @@ public class RechargeTests : InGameTest
         RunUntil(() => UIMain.Instance.theGetItemPanel.gameObject.activeSelf);
         Assert.Equal(fragments + 300, Player.GetItemNum(48012));
         Assert.Equal(tokens + 5, Player.GetItemNum(50007));
-        Assert.False(Player.VIPFirstCanClaim);
+        UIMain.Instance.theVIPHoneyTrapPanel.PopUpVIPNotEnoughToUseFunction(2);
+        Assert.False(UIMain.Instance.theVIPHoneyTrapPanel.firstChargeInfoRoot.activeSelf);
+        Assert.True(UIMain.Instance.theVIPHoneyTrapPanel.notFirstChargeInfoRoot.activeSelf);
+        UIMain.Instance.theVIPHoneyTrapPanel.OnCloseBtnClicked();
 
         Row(panel, 0).ClaimFirstChargeReward();
         RunUntil(() => UIMain.Instance.theGeneralPopUpPanel.gameObject.activeSelf);
@@ -162,6 +165,8 @@ public class RechargeTests : InGameTest
     public void StaminaIsBoughtForTheConsumeTablesDiamondsAndTheCallbackRuns()
     {
         UIMain main = EnterMainScene();
+        // VIP 1 (a paid 60-diamond pack, doubled) buys stamina twice a day.
+        Pay(10001);
         bool done = false;
         // One bought today (seed): the second costs the table's price for purchase 2.
         int price = RechargeConfigManager.GetConsumeConfig(2).buyStaminaConsume;
@@ -170,27 +175,28 @@ public class RechargeTests : InGameTest
 
         main.theQuickBuyStaminaPopUp.OnBuyStaminaBtnClicked();
         RunUntil(() => done);
-        Assert.Equal(300 - price, Player.Diamond);
+        Assert.Equal(300 + 120 - price, Player.Diamond);
         Assert.Equal(2, Player.bossBattleChallengeInfo.buyTimes);
     }
 
     [Fact]
     public void AtTheVipLimitBuyingStaminaOpensTheVipPromptAndItsButtonOpensTheRechargeScreen()
     {
-        // VIP 2 allows 3 purchases a day; VIP 3 is the first to allow more.
-        ServerPlayer.bossInfo.buyTimes = 3;
+        // VIP 0 allows 1 purchase a day, bought already (seed); VIP 1 is the first to allow more.
         UIMain main = EnterMainScene();
         main.PopUpQuickBuyStaminaPopUp();
         main.theQuickBuyStaminaPopUp.OnBuyStaminaBtnClicked();
 
         VIPHoneyTrapPanel prompt = main.theVIPHoneyTrapPanel;
         Assert.True(prompt.gameObject.activeSelf);
-        Assert.StartsWith(string.Format(LSCManager.GetLS(LSInfo.您的VIP等级不够_需要VIP_), 3), prompt.contentLabel.text);
+        Assert.StartsWith(string.Format(LSCManager.GetLS(LSInfo.您的VIP等级不够_需要VIP_), 1), prompt.contentLabel.text);
+        // No charge made: the prompt offers the first charge.
+        Assert.True(prompt.firstChargeInfoRoot.activeSelf);
         Assert.Equal(300, Player.Diamond);
 
         prompt.GoToRechargePanel();
         Assert.False(prompt.gameObject.activeSelf);
         Assert.True(main.theRechargePanel.gameObject.activeSelf);
-        Assert.Equal("2", main.theRechargePanel.vipLevelL.spriteName);
+        Assert.Equal("0", main.theRechargePanel.vipLevelL.spriteName);
     }
 }

@@ -40,6 +40,8 @@ public class WishTests : InGameTest
         ServerPlayer.items.items.Find(item => item.id == 50007).num = 1;
         WishPanel panel = OpenWishScreen();
         C_PlayerInfo player = GameData.Instance.playerInfo;
+        // VIP 1 (a paid 60-diamond pack, doubled) buys a second wish a day.
+        Pay(10001);
 
         // No target yet: the hint, and no request.
         panel.OnWishBtnClicked();
@@ -66,8 +68,8 @@ public class WishTests : InGameTest
         Assert.Equal("20", panel.diamondNumLabel.text);
         panel.OnWishBtnClicked();
         RunUntil(() => player.buyWishTimes == 2);
-        Assert.Equal(280, player.Diamond);
-        Assert.Equal(280, ServerPlayer.diamond);
+        Assert.Equal(300 + 120 - 20, player.Diamond);
+        Assert.Equal(300 + 120 - 20, ServerPlayer.diamond);
         Assert.Equal(5, Detail(panel, 40002).myNum);
     }
 

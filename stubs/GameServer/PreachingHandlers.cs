@@ -1,7 +1,8 @@
 // Stand-in for the game's game server: the preaching board. A die moves the player 1..6 blocks
 // around its board (a controlled die the chosen number), each move gains belief, and the block
 // reached applies its plot: an event, a boss, a big empty block waiting to be built, two dice.
-// Dice are sold for the consume table's price up to the VIP table's daily limit; a patrol rolls
+// Dice are sold for the consume table's price up to the VIP table's daily limit (the diamonds left
+// follow unasked in the recharge contract, as the buy reply holds none); a patrol rolls
 // every die left and answers the list of moves. The rules' numbers are the seed's "preaching" lines.
 using System;
 using System.Collections.Generic;
@@ -288,6 +289,7 @@ namespace GameServer
                     belief.buyDiceNumToday++;
                     belief.diceNum++;
                 }
+                RechargeHandlers.SendDiamondsAndVip(session, player);
             }
             response.buyDiceNumToday = belief.buyDiceNumToday;
             response.buyMobileDiceNumToday = belief.buyMobileDiceNumToday;

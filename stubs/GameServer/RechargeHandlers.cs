@@ -111,7 +111,15 @@ namespace GameServer
             {
                 player.getVipFirst = true;
             }
+            SendDiamondsAndVip(session, player);
+        }
 
+        /// <summary>
+        /// Tells the player (unasked) its diamonds, VIP level and experience, packs bought and
+        /// first-charge flag: after a paid pack, and after dice bought, whose reply holds no diamonds.
+        /// </summary>
+        public static void SendDiamondsAndVip(Session session, EnterGameCharProto player)
+        {
             RechargeResponseProto response = new RechargeResponseProto();
             response.diamond = player.diamond;
             response.viplevel = player.viplevel;
@@ -152,7 +160,6 @@ namespace GameServer
             }
             else
             {
-                player.getVipFirst = false;
                 player.getVipFirstReward = true;
                 foreach (RewardItemProto item in firstChargeReward)
                 {
