@@ -59,6 +59,15 @@ public class RechargeTests : InGameTest
     }
 
     [Fact]
+    public void MonthCardRowsShowTheirNamesAndPrices()
+    {
+        RechargeVIPItemRoot root = OpenRecharge().theRechargeVIPItemRoot;
+        Assert.Equal("Diamonds Combo", root.theMonthCardInfo.itemNameLabel.text);
+        Assert.Equal("$14.99", root.theLuxuryMonthCardInfo.priceLabel.text);
+        Assert.Equal("Supreme Diamonds Combo", root.theLifeLongMonthCardInfo.itemNameLabel.text);
+    }
+
+    [Fact]
     public void PrivilegePreviewPagesThroughTheLevelsAndStopsAtBothEnds()
     {
         RechargePanel panel = OpenRecharge();

@@ -16,7 +16,9 @@
 //                                        element i takes vi (one value: every element); "name" names the
 //                                        object, "active" shows or hides it, a callback list (NGUI's
 //                                        onChange) gets one calling the owner's method named v (given the
-//                                        element when it takes one), any other member takes v
+//                                        element when it takes one), any other member takes v; a member
+//                                        "part.member" is one of the object held in the made object's
+//                                        field part (a label's text: "nameLabel.text")
 // Fields of the stand-in libraries' own types (UnityEngine, NGUI) are not wired; missing art (any
 // other engine-object field) is a blank placeholder object.
 using System;
@@ -193,6 +195,15 @@ namespace UnityEngine
 
             private static void Set(Component owner, Object target, string member, string v)
             {
+                int dot = member.IndexOf('.');
+                if (dot > 0)
+                {
+                    FieldInfo part = target.GetType().GetField(member.Substring(0, dot), BindingFlags.Instance | BindingFlags.Public);
+                    Object held = part == null ? null : part.GetValue(target) as Object;
+                    if (held == null) Debug.LogError("Views: no " + member.Substring(0, dot) + " on " + target.GetType().Name);
+                    else Set(owner, held, member.Substring(dot + 1), v);
+                    return;
+                }
                 if (member == "name")
                 {
                     target.name = v;
