@@ -18,7 +18,9 @@
 //                                        object, "active" shows or hides it, a callback list (NGUI's
 //                                        onChange) gets one calling the owner's method named v (given the
 //                                        element when it takes one), another list (an atlas's
-//                                        sprites) gets an entry named v, any other member takes v
+//                                        sprites) gets an entry named v, any other member takes v; a
+//                                        member "part.member" is one of the object held in the made
+//                                        object's field part (a label's text: "nameLabel.text")
 //   Scene.Root.active: false             a root object the scene holds hidden
 // Fields of the stand-in libraries' own types (UnityEngine, NGUI) are not wired; missing art (any
 // other engine-object field) is a blank placeholder object.
@@ -201,6 +203,15 @@ namespace UnityEngine
 
             private static void Set(Component owner, Object target, string member, string v)
             {
+                int dot = member.IndexOf('.');
+                if (dot > 0)
+                {
+                    FieldInfo part = target.GetType().GetField(member.Substring(0, dot), BindingFlags.Instance | BindingFlags.Public);
+                    Object held = part == null ? null : part.GetValue(target) as Object;
+                    if (held == null) Debug.LogError("Views: no " + member.Substring(0, dot) + " on " + target.GetType().Name);
+                    else Set(owner, held, member.Substring(dot + 1), v);
+                    return;
+                }
                 if (member == "name")
                 {
                     target.name = v;
