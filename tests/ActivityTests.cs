@@ -269,18 +269,14 @@ public class ActivityTests : InGameTest
         SignInItemProp day3 = Row<SignInItemProp>(panel.theSignInPanel.thePropRoot, 0);
         Assert.Equal(string.Format(LSCManager.GetLS(LSInfo.第_天), 3), day3.titleLabel.text);
         Assert.True(day3.claimRewardBtn.activeSelf);
+        Assert.True(alert.activeSelf);
 
+        // Day 3, the last claim left at VIP 0 (day 2's bonus wants VIP 2).
         day3.OnClaimRewardBtnClicked();
         RunUntil(() => day3.gottenMarkArr[0].activeSelf);
         Assert.Equal(3, Player.ContSign.signNum);
         Assert.Equal(4, Player.GetItemNum(50006));
         Assert.True(Row<SignInItemProp>(panel.theSignInPanel.thePropRoot, 1).notAchievedBtn.activeSelf);
-        Assert.True(alert.activeSelf);
-
-        // Day 2's VIP bonus, the last claim left.
-        SignInItemProp day2 = Row<SignInItemProp>(panel.theSignInPanel.thePropRoot, 3);
-        day2.OnClaimRewardBtnClicked();
-        RunUntil(() => day2.gottenMarkArr[0].activeSelf);
         Assert.False(alert.activeSelf);
     }
 
