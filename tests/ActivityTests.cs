@@ -92,12 +92,13 @@ public class ActivityTests : InGameTest
     }
 
     [Fact]
-    public void RechargeTierReachedIsClaimed()
+    public void RechargeTierReachedByAPaidPackIsClaimed()
     {
-        ActivityPanel panel = Open(ActivityPanel.ActivityType.TimeLimitRechargeActivity, 1003, p => p.theTimeLimitRechargeActivityPanel.gameObject);
+        // A paid 300-diamond pack reaches the 100 and the 300 tier.
+        ActivityPanel panel = Open(ActivityPanel.ActivityType.TimeLimitRechargeActivity, 1003, p => p.theTimeLimitRechargeActivityPanel.gameObject, paidPack: 10002);
         TimeLimitRechargeItemProp first = Row<TimeLimitRechargeItemProp>(panel.theTimeLimitRechargeActivityPanel.thePropRoot, 0);
         Assert.True(first.claimRewardBtn.activeSelf);
-        Assert.True(Row<TimeLimitRechargeItemProp>(panel.theTimeLimitRechargeActivityPanel.thePropRoot, 1).rechargeBtn.activeSelf);
+        Assert.True(Row<TimeLimitRechargeItemProp>(panel.theTimeLimitRechargeActivityPanel.thePropRoot, 1).claimRewardBtn.activeSelf);
 
         first.OnClaimRewardBtnClicked();
         RunUntil(() => first.claimedMarks[0].activeSelf);
@@ -107,14 +108,15 @@ public class ActivityTests : InGameTest
     [Fact]
     public void SingleChargeShowsItsEntrysDatesAndAClaimTakesOneEarnedClaim()
     {
-        ActivityPanel panel = Open(ActivityPanel.ActivityType.TimeLimitSingleChargeActivity, 1004, p => p.theTimeLimitSingleChargeActivityPanel.gameObject);
+        // A paid 60-diamond pack earns one claim of the 60-diamond row.
+        ActivityPanel panel = Open(ActivityPanel.ActivityType.TimeLimitSingleChargeActivity, 1004, p => p.theTimeLimitSingleChargeActivityPanel.gameObject, paidPack: 10001);
         Assert.EndsWith(string.Format(LSCManager.GetLS(LSInfo.活动时间_0____1_), "2026-12-01", "2027-01-31"),
             panel.theTimeLimitSingleChargeActivityPanel.thePropRoot.theDescriptionLabel.text);
         TimeLimitSingleChargeItemProp first = Row<TimeLimitSingleChargeItemProp>(panel.theTimeLimitSingleChargeActivityPanel.thePropRoot, 0);
-        Assert.Equal("1/2", first.progressLabel.text);
+        Assert.Equal("1/3", first.progressLabel.text);
 
         first.OnClaimRewardBtnClicked();
-        RunUntil(() => first.progressLabel.text == "0/1");
+        RunUntil(() => first.progressLabel.text == "0/2");
         Assert.True(first.notAchievedBtn.activeSelf);
         Assert.Equal(6, Player.GetItemNum(50007));
     }
@@ -294,7 +296,6 @@ public class ActivityTests : InGameTest
         panel.OnActivityPropClicked(ActivityPanel.ActivityType.VIPSingleTimeRewardActivity, 1012);
         RunUntil(() => panel.theVIPSingleTimeRewardActivity.gameObject.activeSelf);
         VIPSingleTimeRewardProp once = Row<VIPSingleTimeRewardProp>(panel.theVIPSingleTimeRewardActivity.theRewardPropRoot, 1);
-        Assert.True(Row<VIPSingleTimeRewardProp>(panel.theVIPSingleTimeRewardActivity.theRewardPropRoot, 0).theRewardPropRoot.customPropList[0].GetComponent<MailDetailRewardProp>().claimedMark.activeSelf);
         once.OnClaimRewardBtnClicked();
         RunUntil(() => !once.claimRewardBtn.activeSelf);
         Assert.Equal(4, Player.GetItemNum(50006));

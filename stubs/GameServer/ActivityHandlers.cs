@@ -143,6 +143,33 @@ namespace GameServer
             handlers[MessageID.ACTIVITY_WEEKLY_GIFT_CLAIM] = (session, frame) => a.ClaimGift(session, WeeklyGiftType, frame.Read<VipGiftClaimRequestProto>().level, MessageID.ACTIVITY_WEEKLY_GIFT_CLAIM_RESULT);
             handlers[MessageID.ACHIEVEMENT_INFO] = (session, frame) => a.AchievementInfo(session);
             handlers[MessageID.ACHIEVEMENT_GET_REWARD] = (session, frame) => a.ClaimAchievement(session, frame.Read<AchievementRewardRequestProto>().id);
+            state.recharged = a.Recharged;
+        }
+
+        /// <summary>
+        /// A paid pack of that many diamonds: it counts toward every accumulated-recharge tier, and earns
+        /// a claim on each single-recharge row of that amount that has claims left.
+        /// </summary>
+        private void Recharged(EnterGameCharProto player, int diamonds)
+        {
+            Activities a = Of(player);
+            foreach (Entry entry in a.entries)
+            {
+                if (entry.detail.activityType == RechargeType)
+                {
+                    a.tiers[entry.detail.mainId].ForEach(t => t.currentNum += diamonds);
+                }
+                else if (entry.detail.activityType == SingleChargeType)
+                {
+                    foreach (ActivitySpendItemProto charge in a.charges[entry.detail.mainId])
+                    {
+                        if (charge.needRechargeNum == diamonds && charge.currentNum + charge.rewardGotten < charge.maxNum)
+                        {
+                            charge.currentNum++;
+                        }
+                    }
+                }
+            }
         }
 
         private EnterGameCharProto Player(Session session)

@@ -74,6 +74,7 @@ namespace GameServer
                 if (RechargeConfigManager.rechargeConfigDic.TryGetValue(goodsId, out pack))
                 {
                     PaidPack(session, player, pack);
+                    server.State.recharged(player, (int)pack.getCryStal);
                     return true;
                 }
                 int cardId = goodsId - 20000;

@@ -35,6 +35,8 @@ namespace GameServer
         public WishBoard wishBoard;
         /// <summary>The preaching board's rules ("preaching" lines), read by PreachingHandlers.</summary>
         public readonly List<string[]> preaching = new List<string[]>();
+        /// <summary>What a paid pack tells the activities (set by ActivityHandlers): the character and the pack's diamonds.</summary>
+        public Action<EnterGameCharProto, int> recharged;
         /// <summary>The seed's recharge lines (firstChargeReward), which RechargeHandlers reads.</summary>
         public readonly List<string[]> rechargeSeed = new List<string[]>();
 
