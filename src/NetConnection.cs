@@ -16,8 +16,6 @@ public class NetConnection
     private readonly Queue<NetFrame> mReceived = new Queue<NetFrame>();
     private volatile bool mConnected;
 
-    public bool IsConnected { get { return mConnected; } }
-
     public bool Connect(string host, int port)
     {
         Close();

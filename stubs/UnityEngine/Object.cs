@@ -56,8 +56,6 @@ namespace UnityEngine
 
         public static void Destroy(Object obj, float t) { PlayerLoop.Destroy(obj, t); }
 
-        public static void DestroyImmediate(Object obj) { PlayerLoop.DestroyNow(obj); }
-
         public static void DontDestroyOnLoad(Object target) { PlayerLoop.KeepOnLoad(target); }
     }
 }

@@ -22,12 +22,6 @@ namespace UnityEngine
         /// <summary>The clip played last (null before any).</summary>
         public string playing { get; private set; }
 
-        public void AddClip(AnimationClip clip, string newName)
-        {
-            clip.name = newName;
-            clips[newName] = clip;
-        }
-
         public AnimationClip GetClip(string name)
         {
             AnimationClip clip;

@@ -9,10 +9,7 @@ namespace UnityEngine
         internal static int frames;
 
         public static float deltaTime { get { return FrameLength; } }
-        public static float unscaledDeltaTime { get { return FrameLength; } }
         public static float time { get { return (float)(frames / 60.0); } }
-        public static float unscaledTime { get { return time; } }
         public static float realtimeSinceStartup { get { return time; } }
-        public static int frameCount { get { return frames; } }
     }
 }
