@@ -26,8 +26,8 @@ public class WishPanelRankPropRoot : UICustomPropRoot
 	}
 	
 	/// <summary>
-	/// Nulls go last, then ascending rank, then ascending item ID, giving a stable order for equal
-	/// ranks.
+	/// Nulls go last, unranked rows (rank 0) before them, the rest by ascending rank, then ascending
+	/// item ID, giving a stable order for equal ranks.
 	/// </summary>
 	static int CompareWishRankDetail(C_WishRankDetail a, C_WishRankDetail b)
 	{
