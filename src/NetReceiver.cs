@@ -102,6 +102,7 @@ public partial class NetReceiver
     private void RECEIVE_ENTER_GAME_CHAR(EnterGameCharProto player)
     {
         GameData.Instance.InitPlayerInfo(player);
+        GameTimeManager.instance.SyncServerTime(player.currentTime);
 
         if (UIStart.instance != null)
         {

@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using GameServer;
 using UnityEngine;
@@ -59,6 +60,7 @@ public class StartChainTests : InGameTest
     public void NewAccountWithoutCharacterCreatesOneAndEntersMainScene()
     {
         PlayerPrefs.SetString("Servers", "2:");
+        GameTimeManager.instance.SyncServerTime(0);
         StartServer();
         UIStart start = StartAtLogin();
 
@@ -74,6 +76,8 @@ public class StartChainTests : InGameTest
         Assert.NotNull(UIMain.Instance);
         Assert.Equal("Brenna", GameData.Instance.playerInfo.name);
         Assert.Equal("1:2:", PlayerPrefs.GetString("Servers"));
+        // The clock took the server's time from the enter-game reply.
+        Assert.InRange(GameTimeManager.instance.Local_MS - DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(), -60000L, 60000L);
     }
 
     [Fact]
