@@ -1,21 +1,29 @@
 using System.Collections.Generic;
 using lanmetia;
 
-/// <summary>The VIP daily gifts, one a VIP level.</summary>
-public class C_DailyGift
+/// <summary>The VIP gifts of each level, made from the reply as rows of type T.</summary>
+public class C_VipGiftLevels<T> where T : C_DailyGiftItem, new()
 {
-    public List<C_DailyGiftItem> itemList = new List<C_DailyGiftItem>();
+    public List<T> itemList = new List<T>();
 
-    public C_DailyGift(VipGiftProto proto)
+    public C_VipGiftLevels(VipGiftProto proto)
     {
         for (int i = 0; i < proto.items.Count; i++)
         {
-            C_DailyGiftItem item = new C_DailyGiftItem();
+            T item = new T();
             item.level = proto.items[i].level;
             item.hasGot = proto.items[i].hasGot;
             item.itemList = C_ActivityItem.CreateFromActivityItemProtos(proto.items[i].items);
             itemList.Add(item);
         }
+    }
+}
+
+/// <summary>The VIP daily gifts, one a VIP level.</summary>
+public class C_DailyGift : C_VipGiftLevels<C_DailyGiftItem>
+{
+    public C_DailyGift(VipGiftProto proto) : base(proto)
+    {
     }
 }
 
@@ -41,41 +49,23 @@ public class C_DailyGiftResponse
 }
 
 /// <summary>The VIP one-time gifts, one a VIP level.</summary>
-public class C_OnceGift
+public class C_OnceGift : C_VipGiftLevels<C_OnceGiftItem>
 {
-    public List<C_OnceGiftItem> itemList = new List<C_OnceGiftItem>();
-
-    public C_OnceGift(VipGiftProto proto)
+    public C_OnceGift(VipGiftProto proto) : base(proto)
     {
-        for (int i = 0; i < proto.items.Count; i++)
-        {
-            C_OnceGiftItem item = new C_OnceGiftItem();
-            item.level = proto.items[i].level;
-            item.hasGot = proto.items[i].hasGot;
-            item.itemList = C_ActivityItem.CreateFromActivityItemProtos(proto.items[i].items);
-            itemList.Add(item);
-        }
     }
 }
 
 /// <summary>The one-time gift of a VIP level and whether it was taken (hasGot 0: no).</summary>
-public class C_OnceGiftItem
+public class C_OnceGiftItem : C_DailyGiftItem
 {
-    public int level;
-    public int hasGot;
-    public List<C_ActivityItem> itemList;
 }
 
 /// <summary>What a one-time gift claim gave.</summary>
-public class C_OnceGiftResponse
+public class C_OnceGiftResponse : C_DailyGiftResponse
 {
-    public int level;
-    public List<C_ActivityItem> itemList;
-
-    public C_OnceGiftResponse(VipGiftClaimResponseProto proto)
+    public C_OnceGiftResponse(VipGiftClaimResponseProto proto) : base(proto)
     {
-        level = proto.level;
-        itemList = C_ActivityItem.CreateFromActivityItemProtos(proto.items);
     }
 }
 
