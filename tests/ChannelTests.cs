@@ -60,7 +60,7 @@ public class ChannelTests : InGameTest
     }
 
     [Fact]
-    public void EuSdkLogoutGoesBackToTheStartScene()
+    public void EuSdkLogoutGoesBackToTheStartSceneWhereLoginReenters()
     {
         EnterMainSceneThroughSDK();
 
@@ -69,7 +69,10 @@ public class ChannelTests : InGameTest
 
         Assert.Equal("RestartScene", PlayerLoop.SceneName);
         Assert.Null(LoadingManager.Instance.mainSceneGO);
-        Assert.NotNull(UIStart.instance);
+        Assert.False(UIStart.instance.waitingServerPanel.gameObject.activeSelf);
+        UIStart.instance.loginPartPanel.OnLoginBtnClick();
+        RunUntil(() => LoadingManager.Instance.RecentSceneType == SCENE_TYPE.MainScene);
+        Assert.Equal("Corwin", GameData.Instance.playerInfo.name);
     }
 
     [Fact]

@@ -125,6 +125,41 @@ public class StartChainTests : InGameTest
     }
 
     [Fact]
+    public void AWrongRememberedPasswordIsRefusedWithTheServersWord()
+    {
+        StartServer();
+        PlayerPrefs.SetString("Account", "player01");
+        PlayerPrefs.SetString("Password", "wrong");
+        UIStart start = StartAtLogin();
+        start.loginPartPanel.OnLoginBtnClick();
+        RunUntil(() => start.popUpPanel.contentLabel.text.Length > 0);
+        Assert.Equal(ErrorCodeConfigManager.GetErrorCode(5), start.popUpPanel.contentLabel.text);
+        Assert.True(start.loginPartPanel.gameObject.activeSelf);
+    }
+
+    [Fact]
+    public void ChangedPasswordIsKeptAndLogsIn()
+    {
+        StartServer();
+        UIStart start = StartAtLogin();
+        start.loginPartPanel.OnAccountBtnClick();
+        start.accountPartPanel.OnChangePasswordBtnClick();
+        ChangePasswordPartPanel change = start.changePasswordPanel;
+        change.accountInput.value = "player01";
+        change.passwordInput.value = "wrong";
+        change.newPasswordInput.value = "secret02";
+        change.OnConfirmBtnClick();
+        RunUntil(() => start.popUpPanel.gameObject.activeSelf);
+        Assert.Equal("Wrong account or password", start.popUpPanel.contentLabel.text);
+
+        change.passwordInput.value = "secret01";
+        change.OnConfirmBtnClick();
+        RunUntil(() => !start.loginPartPanel.gameObject.activeSelf);
+        Assert.Equal("secret02", PlayerPrefs.GetString("Password"));
+        Assert.Equal("secret02", server.State.accounts["player01"].password);
+    }
+
+    [Fact]
     public void TheStartScreenShowsOnlyTheLoginPartAndTheNotice()
     {
         StartServer();
