@@ -399,25 +399,6 @@ public partial class NetReceiver
         }
     }
 
-    /// <summary>Adds the items to the player's bag: onto its stack of that item, or as a new stack.</summary>
-    private static void AddItem(C_Item item)
-    {
-        List<C_Item> bag = GameData.Instance.playerInfo.Items.Items;
-        C_Item stack = bag.Find(i => i.ItemID == item.ItemID);
-        if (stack == null)
-        {
-            C_Item newStack = new C_Item();
-            newStack.ItemID = item.ItemID;
-            newStack.type = item.type;
-            newStack.Num = item.Num;
-            bag.Add(newStack);
-        }
-        else
-        {
-            stack.Num += item.Num;
-        }
-    }
-
     private static void TakeItem(int itemID, double num)
     {
         GameData.Instance.playerInfo.Items.Items.Find(i => i.ItemID == itemID).Num -= num;

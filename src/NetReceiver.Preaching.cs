@@ -1,6 +1,4 @@
-using System.Collections.Generic;
 using lanmetia;
-using UnityEngine;
 
 /// <summary>
 /// The preaching board's replies: each updates the player's belief data and calls the preaching
@@ -28,35 +26,8 @@ public partial class NetReceiver
         {
             return false;
         }
-        string _error = ErrorCodeConfigManager.GetErrorCode(-result);
-        if (UIMain.Instance != null)
-        {
-            UIMain.Instance.PopUpSingelBtnMessageBox(LSCManager.GetLS(LSInfo.提示), _error);
-        }
-        else
-        {
-            Debug.LogWarning("NetReceiver: " + _error);
-        }
+        PopUpServerError(result, LSInfo.提示);
         return true;
-    }
-
-    /// <summary>Adds num of the item to the bag (a negative num takes them).</summary>
-    private static void AddBagItem(int itemID, double num)
-    {
-        List<C_Item> _items = GameData.Instance.playerInfo.Items.Items;
-        for (int i = 0; i < _items.Count; i++)
-        {
-            if (_items[i].ItemID == itemID)
-            {
-                _items[i].Num += num;
-                return;
-            }
-        }
-        C_Item _item = new C_Item();
-        _item.ItemID = itemID;
-        _item.type = ItemConfigManager.GetItemConfig(itemID).itemType;
-        _item.Num = num;
-        _items.Add(_item);
     }
 
     /// <summary>
@@ -81,7 +52,7 @@ public partial class NetReceiver
         }
         if (_panel.theControlledDicePopUp.gameObject.activeSelf)
         {
-            AddBagItem(ControlledDieItemID, -1);
+            AddItem(C_Item.CreateFromItemProto(new ItemProto { id = ControlledDieItemID, num = -1 }));
         }
         _panel.OnServerBeliefGoResponse(_result, true);
     }
@@ -96,7 +67,8 @@ public partial class NetReceiver
         C_BeliefInfo _beliefInfo = GameData.Instance.playerInfo.beliefInfo;
         if (response.buyMobileDiceNumToday > _beliefInfo.buyControlledDiceTimes)
         {
-            AddBagItem(ControlledDieItemID, response.buyMobileDiceNumToday - _beliefInfo.buyControlledDiceTimes);
+            int _bought = response.buyMobileDiceNumToday - _beliefInfo.buyControlledDiceTimes;
+            AddItem(C_Item.CreateFromItemProto(new ItemProto { id = ControlledDieItemID, num = _bought }));
         }
         _beliefInfo.diceNum = response.diceNum;
         _beliefInfo.buyDiceTimes = response.buyDiceNumToday;
@@ -151,7 +123,7 @@ public partial class NetReceiver
         C_BeliefFightEndResponse _response = new C_BeliefFightEndResponse(response);
         for (int i = 0; i < _response.itemList.Count; i++)
         {
-            AddBagItem(_response.itemList[i].ItemID, _response.itemList[i].Num);
+            AddItem(_response.itemList[i]);
         }
 
         PreachingPanel _panel = OpenPreachingPanel();

@@ -56,7 +56,7 @@ public partial class NetReceiver
         GameMain.instance.LeaveWaitServerPanel();
         if (response.result < 0)
         {
-            PopUpRefusal(response.result);
+            PopUpServerError(response.result, LSInfo.提示);
             return;
         }
 
@@ -64,7 +64,7 @@ public partial class NetReceiver
         for (int i = 0; i < response.reward.Count; i++)
         {
             items.Add(C_Item.CreateFromRewardItemProto(response.reward[i]));
-            PutInBag(items[i]);
+            AddItem(items[i]);
         }
         UIMain.Instance.PopUpGetItemPanel(items);
     }
@@ -75,7 +75,7 @@ public partial class NetReceiver
         GameMain.instance.LeaveWaitServerPanel();
         if (response.result < 0)
         {
-            PopUpRefusal(response.result);
+            PopUpServerError(response.result, LSInfo.提示);
             return;
         }
 
@@ -90,7 +90,7 @@ public partial class NetReceiver
         GameMain.instance.LeaveWaitServerPanel();
         if (response.result < 0)
         {
-            PopUpRefusal(response.result);
+            PopUpServerError(response.result, LSInfo.提示);
             return;
         }
 
@@ -104,31 +104,6 @@ public partial class NetReceiver
         if (UIMain.Instance != null && UIMain.Instance.theRechargePanel.gameObject.activeInHierarchy)
         {
             UIMain.Instance.theRechargePanel.ApplyInfo();
-        }
-    }
-
-    /// <summary>Result below 0: the negated ID of the ErrorCodeConfig row naming the refusal.</summary>
-    private static void PopUpRefusal(int result)
-    {
-        UIMain.Instance.PopUpSingelBtnMessageBox(LSCManager.GetLS(LSInfo.提示), ErrorCodeConfigManager.GetErrorCode(-result));
-    }
-
-    /// <summary>Adds the item onto the player's stack of it, or as a new stack.</summary>
-    private static void PutInBag(C_Item item)
-    {
-        List<C_Item> bag = GameData.Instance.playerInfo.Items.Items;
-        C_Item stack = bag.Find(i => i.ItemID == item.ItemID);
-        if (stack == null)
-        {
-            C_Item newStack = new C_Item();
-            newStack.ItemID = item.ItemID;
-            newStack.type = item.type;
-            newStack.Num = item.Num;
-            bag.Add(newStack);
-        }
-        else
-        {
-            stack.Num += item.Num;
         }
     }
 }

@@ -12,7 +12,7 @@ public partial class NetReceiver
         GameMain.instance.LeaveWaitServerPanel();
         if (response.result < 0)
         {
-            PopUpWantedError(response.result);
+            PopUpServerError(response.result, LSInfo.提示);
             return;
         }
         C_RefreshWanted result = new C_RefreshWanted(response);
@@ -28,7 +28,7 @@ public partial class NetReceiver
         GameMain.instance.LeaveWaitServerPanel();
         if (response.result < 0)
         {
-            PopUpWantedError(response.result);
+            PopUpServerError(response.result, LSInfo.提示);
             return;
         }
         C_WantedBattleBegin result = new C_WantedBattleBegin(response);
@@ -79,7 +79,7 @@ public partial class NetReceiver
         GameMain.instance.LeaveWaitServerPanel();
         if (response.result < 0)
         {
-            PopUpWantedError(response.result);
+            PopUpServerError(response.result, LSInfo.提示);
             return;
         }
         C_BossOperate result = new C_BossOperate(response);
@@ -94,7 +94,7 @@ public partial class NetReceiver
         GameMain.instance.LeaveWaitServerPanel();
         if (response.result < 0)
         {
-            PopUpWantedError(response.result);
+            PopUpServerError(response.result, LSInfo.提示);
             return;
         }
         C_WantedDamageReward result = new C_WantedDamageReward(response);
@@ -130,10 +130,5 @@ public partial class NetReceiver
                 panel.WantedStartBattlePanel.ReceiveBossInfoChange(result);
             }
         }
-    }
-
-    private static void PopUpWantedError(int result)
-    {
-        UIMain.Instance.PopUpSingelBtnMessageBox(LSCManager.GetLS(LSInfo.提示), ErrorCodeConfigManager.GetErrorCode(-result));
     }
 }

@@ -25,7 +25,7 @@ public partial class NetReceiver
         GameMain.instance.LeaveWaitServerPanel();
         if (response.result < 0)
         {
-            PopUpWishServerError(response.result);
+            PopUpServerError(response.result, LSInfo.错误);
             return;
         }
 
@@ -50,7 +50,7 @@ public partial class NetReceiver
         GameMain.instance.LeaveWaitServerPanel();
         if (response.result < 0)
         {
-            PopUpWishServerError(response.result);
+            PopUpServerError(response.result, LSInfo.错误);
             return;
         }
 
@@ -62,10 +62,5 @@ public partial class NetReceiver
             new ItemProto { id = response.targetSoulId, num = response.targetFregmentNum },
         });
         UIMain.Instance.theWishPanel.theSoulTransferPanel.OnSoulTransferServerResponse();
-    }
-
-    private static void PopUpWishServerError(int result)
-    {
-        UIMain.Instance.PopUpSingelBtnMessageBox(LSCManager.GetLS(LSInfo.错误), ErrorCodeConfigManager.GetErrorCode(-result));
     }
 }

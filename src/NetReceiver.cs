@@ -110,4 +110,40 @@ public partial class NetReceiver
         }
         LoadingManager.Instance.StartLoadMainScene();
     }
+
+    /// <summary>
+    /// A refused request: result below 0 is the negated ID of the ErrorCodeConfig row naming the refusal,
+    /// shown under title (logged when no main screen is loaded).
+    /// </summary>
+    private static void PopUpServerError(int result, LSInfo title)
+    {
+        string _error = ErrorCodeConfigManager.GetErrorCode(-result);
+        if (UIMain.Instance != null)
+        {
+            UIMain.Instance.PopUpSingelBtnMessageBox(LSCManager.GetLS(title), _error);
+        }
+        else
+        {
+            Debug.LogWarning("NetReceiver: " + _error);
+        }
+    }
+
+    /// <summary>Adds the item to the player's bag, onto its stack of that item or as a new stack (a negative Num takes them).</summary>
+    private static void AddItem(C_Item item)
+    {
+        List<C_Item> bag = GameData.Instance.playerInfo.Items.Items;
+        C_Item stack = bag.Find(i => i.ItemID == item.ItemID);
+        if (stack == null)
+        {
+            C_Item newStack = new C_Item();
+            newStack.ItemID = item.ItemID;
+            newStack.type = item.type;
+            newStack.Num = item.Num;
+            bag.Add(newStack);
+        }
+        else
+        {
+            stack.Num += item.Num;
+        }
+    }
 }

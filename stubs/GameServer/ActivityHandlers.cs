@@ -172,16 +172,6 @@ namespace GameServer
             }
         }
 
-        private EnterGameCharProto Player(Session session)
-        {
-            EnterGameCharProto player = null;
-            if (session.account != null)
-            {
-                session.account.chars.TryGetValue(session.serverId, out player);
-            }
-            return player;
-        }
-
         private Activities Of(EnterGameCharProto player)
         {
             Activities a;
@@ -195,7 +185,7 @@ namespace GameServer
 
         private void EnterActivity(Session session)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             if (player == null)
             {
                 return;
@@ -211,7 +201,7 @@ namespace GameServer
         /// <summary>Answers with the state of the activity, in the reply of its kind.</summary>
         private void Info(Session session, int mainId)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             if (player == null)
             {
                 return;
@@ -309,7 +299,7 @@ namespace GameServer
         /// </summary>
         private void ClaimTier(Session session, ActivityGetRewardRequestProto request, MessageID reply)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             if (player == null)
             {
                 return;
@@ -364,7 +354,7 @@ namespace GameServer
         /// <summary>Takes one earned claim of a single-recharge tier.</summary>
         private void ClaimCharge(Session session, ActivityGetRewardRequestProto request)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             if (player == null)
             {
                 return;
@@ -394,7 +384,7 @@ namespace GameServer
         /// <summary>Buys a flash-sale offer: it must be open, not bought, not sold out and its cost held.</summary>
         private void SecKill(Session session, ActivitySeckillRequestProto request)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             if (player == null)
             {
                 return;
@@ -418,7 +408,7 @@ namespace GameServer
             {
                 response.result = SoldOut;
             }
-            else if (offer.provide.Exists(p => Count(player, p.id) < p.num))
+            else if (offer.provide.Exists(p => ServerState.ItemNum(player, p.id) < p.num))
             {
                 response.result = NotEnough;
             }
@@ -426,7 +416,7 @@ namespace GameServer
             {
                 foreach (ActivityItemProto cost in offer.provide)
                 {
-                    Take(player, cost.id, cost.num);
+                    ServerState.TakeItem(player, cost.id, cost.num);
                 }
                 Give(player, new List<ActivityItemProto> { offer.target });
                 offer.currentNum++;
@@ -444,7 +434,7 @@ namespace GameServer
         /// </summary>
         private void Draw(Session session, DrawActivityEquipRequestProto request)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             if (player == null)
             {
                 return;
@@ -470,7 +460,7 @@ namespace GameServer
                     if (request.block == 0 || request.block == i + 1)
                     {
                         response.blockItem.Add(new BlockItemProto { block = i + 1, item = boxes[i] });
-                        Give(player, boxes[i].id, boxes[i].num);
+                        ServerState.AddItem(player, boxes[i].id, boxes[i].num);
                         ItemProto special = lottery.special.Find(s => s.id == boxes[i].id);
                         if (special != null && special.num > 0)
                         {
@@ -507,7 +497,7 @@ namespace GameServer
         /// <summary>New boxes for RefreshPrice diamonds.</summary>
         private void Refresh(Session session, int tabId)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             if (player == null)
             {
                 return;
@@ -538,7 +528,7 @@ namespace GameServer
         /// <summary>The lottery's ranking: the seeded players and the character, by score.</summary>
         private void RankInfo(Session session, int tabId)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             if (player == null)
             {
                 return;
@@ -564,7 +554,7 @@ namespace GameServer
         /// <summary>An offering at an altar window: only while it is open, once.</summary>
         private void Pray(Session session, int id)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             if (player == null)
             {
                 return;
@@ -603,7 +593,7 @@ namespace GameServer
 
         private void FoundationInfo(Session session, int mainId, MessageID reply, int result)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             if (player == null)
             {
                 return;
@@ -625,7 +615,7 @@ namespace GameServer
 
         private void FoundationNumInfo(Session session, int mainId)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             if (player == null)
             {
                 return;
@@ -649,7 +639,7 @@ namespace GameServer
         /// <summary>Buys the growth fund once for its price; the answer is the fund's page.</summary>
         private void BuyFoundation(Session session, int mainId)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             if (player == null)
             {
                 return;
@@ -681,7 +671,7 @@ namespace GameServer
         /// <summary>Redeems a code: each known code once a character; unknown or used codes are refused.</summary>
         private void Coupon(Session session, GetCouponFromManagerProto request)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             if (player == null)
             {
                 return;
@@ -700,7 +690,7 @@ namespace GameServer
                 foreach (string text in reward.Split(','))
                 {
                     RewardItemProto item = Reward(text);
-                    Give(player, item.id, item.num);
+                    ServerState.AddItem(player, item.id, item.num);
                 }
                 response.rewardStr = reward;
                 response.result = Ok;
@@ -715,7 +705,7 @@ namespace GameServer
         /// </summary>
         private void Sign(Session session, int day)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             if (player == null)
             {
                 return;
@@ -761,7 +751,7 @@ namespace GameServer
             {
                 foreach (RewardItemProto item in detail.reward)
                 {
-                    Give(player, item.id, item.num);
+                    ServerState.AddItem(player, item.id, item.num);
                     response.reward.Add(item);
                 }
             }
@@ -780,7 +770,7 @@ namespace GameServer
         /// </summary>
         private void ClaimGift(Session session, int kind, int level, MessageID reply)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             if (player == null)
             {
                 return;
@@ -818,7 +808,7 @@ namespace GameServer
 
         private void AchievementInfo(Session session)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             if (player == null)
             {
                 return;
@@ -830,7 +820,7 @@ namespace GameServer
 
         private void ClaimAchievement(Session session, int id)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             if (player == null)
             {
                 return;
@@ -858,7 +848,7 @@ namespace GameServer
                 achievement.gotten = true;
                 foreach (RewardItemProto item in achievement.reward.items)
                 {
-                    Give(player, item.id, item.num);
+                    ServerState.AddItem(player, item.id, item.num);
                 }
                 response.reward = achievement.reward;
                 response.result = Ok;
@@ -921,37 +911,8 @@ namespace GameServer
         {
             foreach (ActivityItemProto item in items)
             {
-                Give(player, item.id, item.num);
+                ServerState.AddItem(player, item.id, item.num);
             }
-        }
-
-        /// <summary>Adds num of the item to the character's bag (its stack, or a new one).</summary>
-        private static void Give(EnterGameCharProto player, int id, int num)
-        {
-            if (player.items == null)
-            {
-                player.items = new ItemsProto();
-            }
-            ItemProto stack = player.items.items.Find(i => i.id == id);
-            if (stack == null)
-            {
-                player.items.items.Add(new ItemProto { id = id, num = num });
-            }
-            else
-            {
-                stack.num += num;
-            }
-        }
-
-        private static int Count(EnterGameCharProto player, int id)
-        {
-            ItemProto stack = player.items == null ? null : player.items.items.Find(i => i.id == id);
-            return stack == null ? 0 : stack.num;
-        }
-
-        private static void Take(EnterGameCharProto player, int id, int num)
-        {
-            player.items.items.Find(i => i.id == id).num -= num;
         }
 
         /// <summary>Reads "type:id:num".</summary>

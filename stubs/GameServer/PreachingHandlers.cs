@@ -70,20 +70,10 @@ namespace GameServer
             handlers[MessageID.BELIEF_FIGHT_END] = (session, frame) => FightEnd(session, frame.Read<BeliefFightEndRequestProto>());
         }
 
-        private static EnterGameCharProto Player(Session session)
-        {
-            EnterGameCharProto player = null;
-            if (session.account != null)
-            {
-                session.account.chars.TryGetValue(session.serverId, out player);
-            }
-            return player;
-        }
-
         /// <summary>diceType 1: one of the dice, a random 1..6; 2: a controlled die, the value chosen.</summary>
         private static void Go(Session session, BeliefGoRequestProto request)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             if (player == null)
             {
                 session.Send(MessageID.BELIEF_GO_RESULT, new BeliefGoResultProto { result = PlayerHandlers.NotLoggedIn });
@@ -93,7 +83,7 @@ namespace GameServer
             int step;
             if (request.diceType == 2)
             {
-                if (request.mobileDiceValue < 1 || request.mobileDiceValue > 6 || !TakeItem(player, ControlledDieItem, 1))
+                if (request.mobileDiceValue < 1 || request.mobileDiceValue > 6 || !ServerState.TakeItem(player, ControlledDieItem, 1))
                 {
                     session.Send(MessageID.BELIEF_GO_RESULT, Fill(new BeliefGoResultProto { result = NoDice }, belief));
                     return;
@@ -254,7 +244,7 @@ namespace GameServer
         /// <summary>intValue1 1: a die, 2: a controlled die; the price of today's next purchase, while the VIP level allows one more.</summary>
         private static void BuyDice(Session session, IntIntProto request)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             BeliefBuyDiceResponseProto response = new BeliefBuyDiceResponseProto();
             if (player == null)
             {
@@ -282,7 +272,7 @@ namespace GameServer
                 if (controlled)
                 {
                     belief.buyMobileDiceNumToday++;
-                    AddItem(player, ControlledDieItem, 1);
+                    ServerState.AddItem(player, ControlledDieItem, 1);
                 }
                 else
                 {
@@ -304,7 +294,7 @@ namespace GameServer
         /// </summary>
         private static void Build(Session session, BeliefUpgradeSturctureRequestProto request)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             BeliefUpgradeSturctureResponseProto response = new BeliefUpgradeSturctureResponseProto { index = request.index };
             if (player == null)
             {
@@ -380,7 +370,7 @@ namespace GameServer
         /// </summary>
         private static void Travel(Session session, IntIntProto request)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             BeliefTravelResultProto response = new BeliefTravelResultProto();
             if (player == null)
             {
@@ -424,7 +414,7 @@ namespace GameServer
         /// </summary>
         private static void FightEnd(Session session, BeliefFightEndRequestProto request)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             BeliefFigheEndResponseProto response = new BeliefFigheEndResponseProto();
             BeliefBlockProto block = player == null ? null : Block(player.belief, request.index);
             if (player == null)
@@ -455,7 +445,7 @@ namespace GameServer
                     {
                         foreach (ItemProto item in reward)
                         {
-                            AddItem(player, item.id, item.num);
+                            ServerState.AddItem(player, item.id, item.num);
                             response.items.Add(new ItemProto { id = item.id, num = item.num });
                         }
                     }
@@ -474,34 +464,6 @@ namespace GameServer
                 response.stepInBlock = Fill(new BeliefGoResultProto(), belief);
             }
             session.Send(MessageID.BELIEF_FIGHT_END_RESULT, response);
-        }
-
-        private static void AddItem(EnterGameCharProto player, int id, int num)
-        {
-            if (player.items == null)
-            {
-                player.items = new ItemsProto();
-            }
-            ItemProto stack = player.items.items.Find(i => i.id == id);
-            if (stack == null)
-            {
-                player.items.items.Add(new ItemProto { id = id, num = num });
-            }
-            else
-            {
-                stack.num += num;
-            }
-        }
-
-        private static bool TakeItem(EnterGameCharProto player, int id, int num)
-        {
-            ItemProto stack = player.items == null ? null : player.items.items.Find(i => i.id == id);
-            if (stack == null || stack.num < num)
-            {
-                return false;
-            }
-            stack.num -= num;
-            return true;
         }
     }
 }

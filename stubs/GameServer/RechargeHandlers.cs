@@ -50,11 +50,6 @@ namespace GameServer
             handlers[MessageID.BUY_TIMES] = (session, frame) => BuyTimes(session, frame.Read<BuyTimesRequestProto>());
         }
 
-        private static EnterGameCharProto Player(Session session)
-        {
-            return session.account.chars[session.serverId];
-        }
-
         /// <summary>
         /// The billing platform's word that the character's order of goodsId was paid: a diamond pack
         /// (1xxxx, a RechargeConfig row) or a month card (2000x, card id x). False when the character is
@@ -69,7 +64,7 @@ namespace GameServer
             }
             lock (server.State)
             {
-                EnterGameCharProto player = Player(session);
+                EnterGameCharProto player = ServerState.Player(session);
                 RechargeConfigManager.RechargeConfig pack;
                 if (RechargeConfigManager.rechargeConfigDic.TryGetValue(goodsId, out pack))
                 {
@@ -153,7 +148,7 @@ namespace GameServer
         /// <summary>Once, after a first charge: the seed's reward into the bag.</summary>
         private static void ClaimFirstChargeReward(Session session)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             FirstChargeRewardResponseProto response = new FirstChargeRewardResponseProto();
             if (!player.getVipFirst || player.getVipFirstReward)
             {
@@ -164,7 +159,7 @@ namespace GameServer
                 player.getVipFirstReward = true;
                 foreach (RewardItemProto item in firstChargeReward)
                 {
-                    AddItem(player, item.id, item.num);
+                    ServerState.AddItem(player, item.id, item.num);
                     response.reward.Add(item);
                 }
             }
@@ -174,22 +169,22 @@ namespace GameServer
         /// <summary>Takes num of the item (a stamina potion gives its stamina).</summary>
         private static void UseItem(Session session, ItemUseProto request)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             ItemUseResponseProto response = new ItemUseResponseProto();
             response.itemId = request.itemId;
-            if (request.num <= 0 || ItemNum(player, request.itemId) < request.num)
+            if (request.num <= 0 || ServerState.ItemNum(player, request.itemId) < request.num)
             {
                 response.result = NotEnoughItem;
             }
             else
             {
-                AddItem(player, request.itemId, -request.num);
+                ServerState.AddItem(player, request.itemId, -request.num);
                 if (request.itemId == StaminaPotionID)
                 {
                     player.stamina += StaminaPerPotion * request.num;
                 }
             }
-            response.num = ItemNum(player, request.itemId);
+            response.num = ServerState.ItemNum(player, request.itemId);
             session.Send(MessageID.ITEM_USE_RESULT, response);
         }
 
@@ -199,7 +194,7 @@ namespace GameServer
         /// </summary>
         private static void BuyTimes(Session session, BuyTimesRequestProto request)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             if (player.bossInfo == null)
             {
                 player.bossInfo = new BossInfoProto();
@@ -229,40 +224,6 @@ namespace GameServer
             response.buyTimes = player.bossInfo.buyTimes;
             response.diamond = player.diamond;
             session.Send(MessageID.BUY_TIMES_RESULT, response);
-        }
-
-        private static int ItemNum(EnterGameCharProto player, int itemId)
-        {
-            int num = 0;
-            if (player.items != null)
-            {
-                foreach (ItemProto item in player.items.items)
-                {
-                    if (item.id == itemId)
-                    {
-                        num += item.num;
-                    }
-                }
-            }
-            return num;
-        }
-
-        /// <summary>Adds (or, negative, takes) num of the item on its stack in the bag.</summary>
-        private static void AddItem(EnterGameCharProto player, int itemId, int num)
-        {
-            if (player.items == null)
-            {
-                player.items = new ItemsProto();
-            }
-            ItemProto stack = player.items.items.Find(i => i.id == itemId);
-            if (stack == null)
-            {
-                player.items.items.Add(new ItemProto { id = itemId, num = num });
-            }
-            else
-            {
-                stack.num += num;
-            }
         }
     }
 }

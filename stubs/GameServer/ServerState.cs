@@ -152,6 +152,75 @@ namespace GameServer
             return (int)((now.ToUnixTimeMilliseconds() + (long)now.Offset.TotalMilliseconds) / 86400000L);
         }
 
+        /// <summary>The session's character on its server; null when it has none (or no account).</summary>
+        public static EnterGameCharProto Player(Session session)
+        {
+            EnterGameCharProto player = null;
+            if (session.account != null)
+            {
+                session.account.chars.TryGetValue(session.serverId, out player);
+            }
+            return player;
+        }
+
+        /// <summary>How many of the item the character's bag holds.</summary>
+        public static int ItemNum(EnterGameCharProto player, int itemID)
+        {
+            int num = 0;
+            if (player.items != null)
+            {
+                foreach (ItemProto item in player.items.items)
+                {
+                    if (item.id == itemID)
+                    {
+                        num += item.num;
+                    }
+                }
+            }
+            return num;
+        }
+
+        /// <summary>
+        /// Adds (or with a negative num takes) items on the bag's stack of that item, or a new stack.
+        /// Given changed, also notes the stack's new count there and drops a stack left at 0 or below.
+        /// </summary>
+        public static void AddItem(EnterGameCharProto player, int itemID, int num, List<ItemProto> changed = null)
+        {
+            if (player.items == null)
+            {
+                player.items = new ItemsProto();
+            }
+            ItemProto stack = player.items.items.Find(i => i.id == itemID);
+            if (stack == null)
+            {
+                stack = new ItemProto { id = itemID };
+                player.items.items.Add(stack);
+            }
+            stack.num += num;
+            if (changed == null)
+            {
+                return;
+            }
+            changed.RemoveAll(i => i.id == itemID);
+            changed.Add(new ItemProto { id = itemID, num = stack.num });
+            if (stack.num <= 0)
+            {
+                player.items.items.Remove(stack);
+            }
+        }
+
+        /// <summary>Takes num of the item from its stack; false (and nothing taken) when the bag has fewer.</summary>
+        public static bool TakeItem(EnterGameCharProto player, int itemID, int num)
+        {
+            ItemProto stack = player.items == null ? null : player.items.items.Find(i => i.id == itemID);
+            if (stack == null || stack.num < num)
+            {
+                return false;
+            }
+            stack.num -= num;
+            return true;
+        }
+
         /// <summary>The time the given number of days from now, in milliseconds since 1970; 0 for 0 days.</summary>
         private static long DaysFromNow(int days)
         {

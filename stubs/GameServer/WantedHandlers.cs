@@ -40,11 +40,6 @@ namespace GameServer
             handlers[MessageID.RANK_LIST] = (session, frame) => RankList(state, session, frame.Read<RankListRequestProto>());
         }
 
-        private static EnterGameCharProto Player(Session session)
-        {
-            return session.account.chars[session.serverId];
-        }
-
         private static long Now()
         {
             return DateTimeOffset.UtcNow.ToUnixTimeMilliseconds();
@@ -52,17 +47,17 @@ namespace GameServer
 
         private static void Refresh(ServerState state, Session session, WantedRefreshRequestProto request)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             WantedRefreshResponseProto response = new WantedRefreshResponseProto();
             if (request.costType == RefreshTokenID)
             {
-                if (ItemNum(player, RefreshTokenID) < 1)
+                if (ServerState.ItemNum(player, RefreshTokenID) < 1)
                 {
                     response.result = NotEnoughItems;
                 }
                 else
                 {
-                    AddItem(player, RefreshTokenID, -1, response.items);
+                    ServerState.AddItem(player, RefreshTokenID, -1, response.items);
                 }
             }
             else if (player.diamond < RefreshDiamonds)
@@ -95,11 +90,11 @@ namespace GameServer
 
         private static void BattleBegin(Session session, WantedBattleBeginRequestProto request)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             WantedProto wanted = player.wantedInfo;
             WantedBattleBeginResponseProto response = new WantedBattleBeginResponseProto();
             WantedBossDetailProto boss = FindBoss(wanted.wantedList, request.instId) ?? FindBoss(wanted.shareList, request.instId);
-            int tickets = ItemNum(player, TicketID);
+            int tickets = ServerState.ItemNum(player, TicketID);
             int missing = Math.Max(0, request.battleType - tickets);
             int price = 0;
             if (request.costType == 2)
@@ -123,7 +118,7 @@ namespace GameServer
             }
             else
             {
-                AddItem(player, TicketID, -(request.battleType - missing), response.items);
+                ServerState.AddItem(player, TicketID, -(request.battleType - missing), response.items);
                 player.diamond -= price;
                 if (price > 0)
                 {
@@ -144,7 +139,7 @@ namespace GameServer
 
         private static void BattleEnd(ServerState state, Session session, WantedBattleEndRequestProto request)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             WantedProto wanted = player.wantedInfo;
             WantedBattleEndResponseProto response = new WantedBattleEndResponseProto();
             WantedBossDetailProto boss = FindBoss(wanted.shareList, request.instId);
@@ -204,7 +199,7 @@ namespace GameServer
 
         private static void Share(ServerState state, Session session, WantedBossShareRequestProto request)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             WantedBossShareResponseProto response = new WantedBossShareResponseProto();
             WantedBossDetailProto boss = FindBoss(player.wantedInfo.shareList, request.instId);
             if (boss == null || boss.finderId != player.cid || boss.curHP <= 0)
@@ -220,7 +215,7 @@ namespace GameServer
 
         private static void Operate(ServerState state, Session session, BossOperateRequestProto request)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             BossOperateResponseProto response = new BossOperateResponseProto();
             WantedBossDetailProto boss = FindBoss(player.wantedInfo.shareList, request.instId);
             // Only a boss that is killed or has escaped leaves the boss list.
@@ -247,7 +242,7 @@ namespace GameServer
 
         private static void DamageReward(Session session, WantedDamageRewardRequestProto request)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             WantedProto wanted = player.wantedInfo;
             WantedDamageRewardResponseProto response = new WantedDamageRewardResponseProto();
             WantedRewardProto reward = wanted.rewardList.Find(r => r.id == request.id);
@@ -260,7 +255,7 @@ namespace GameServer
                 wanted.alreadyGotList.Add(reward.id);
                 foreach (ItemProto item in reward.rewards)
                 {
-                    AddItem(player, item.id, item.num, response.items);
+                    ServerState.AddItem(player, item.id, item.num, response.items);
                 }
                 response.reward = reward;
             }
@@ -273,7 +268,7 @@ namespace GameServer
         /// </summary>
         private static void RankList(ServerState state, Session session, RankListRequestProto request)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             List<RankListResponseDetailProto> rows = new List<RankListResponseDetailProto>();
             foreach (WantedRanker ranker in state.wantedRankers)
             {
@@ -330,34 +325,6 @@ namespace GameServer
             return big.Length > 0 ? (double)BigDecimal.Parse(big) : value;
         }
 
-        private static int ItemNum(EnterGameCharProto player, int itemID)
-        {
-            ItemProto stack = player.items == null ? null : player.items.items.Find(i => i.id == itemID);
-            return stack == null ? 0 : stack.num;
-        }
-
-        /// <summary>Adds (or with a negative num takes) items and notes the stack's new count in changed.</summary>
-        private static void AddItem(EnterGameCharProto player, int itemID, int num, List<ItemProto> changed)
-        {
-            if (player.items == null)
-            {
-                player.items = new ItemsProto();
-            }
-            ItemProto stack = player.items.items.Find(i => i.id == itemID);
-            if (stack == null)
-            {
-                stack = new ItemProto { id = itemID };
-                player.items.items.Add(stack);
-            }
-            stack.num += num;
-            changed.RemoveAll(i => i.id == itemID);
-            changed.Add(new ItemProto { id = itemID, num = stack.num });
-            if (stack.num <= 0)
-            {
-                player.items.items.Remove(stack);
-            }
-        }
-
         /// <summary>Gives the reward of that kind (as the seed's wantedPay names it); null when none.</summary>
         private static ItemProto Pay(ServerState state, EnterGameCharProto player, string kind, List<ItemProto> changed)
         {
@@ -366,7 +333,7 @@ namespace GameServer
             {
                 return null;
             }
-            AddItem(player, pay.id, pay.num, changed);
+            ServerState.AddItem(player, pay.id, pay.num, changed);
             return new ItemProto { id = pay.id, num = pay.num };
         }
     }

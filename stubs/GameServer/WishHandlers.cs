@@ -25,14 +25,9 @@ namespace GameServer
         {
             ConfigTables.Init();
             WishBoard board = state.wishBoard = new WishBoard(state.wishSeed);
-            handlers[MessageID.WISH_RANK] = (session, frame) => session.Send(MessageID.WISH_RANK_RESULT, board.RankFor(Player(session).name));
+            handlers[MessageID.WISH_RANK] = (session, frame) => session.Send(MessageID.WISH_RANK_RESULT, board.RankFor(ServerState.Player(session).name));
             handlers[MessageID.WISH_ITEM] = (session, frame) => Wish(board, session, frame.Read<WishRequestProto>());
             handlers[MessageID.SOUL_CONVERT] = (session, frame) => SoulConvert(session, frame.Read<SoulConvertRequestProto>());
-        }
-
-        private static EnterGameCharProto Player(Session session)
-        {
-            return session.account.chars[session.serverId];
         }
 
         /// <summary>
@@ -42,7 +37,7 @@ namespace GameServer
         /// </summary>
         private static void Wish(WishBoard board, Session session, WishRequestProto request)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             if (player.wish == null)
             {
                 player.wish = new WishProto();
@@ -53,9 +48,9 @@ namespace GameServer
             {
                 player.wish.chargeTimes = 1;
             }
-            else if (ItemNum(player, WishTokenID) > 0)
+            else if (ServerState.ItemNum(player, WishTokenID) > 0)
             {
-                AddItem(player, WishTokenID, -1);
+                ServerState.AddItem(player, WishTokenID, -1);
             }
             else if (player.wish.chargeTimes >= RechargeConfigManager.GetVipConfig(player.viplevel).wishTimes)
             {
@@ -86,7 +81,7 @@ namespace GameServer
                         response.newItemRank.Add(new IntIntProto { intValue1 = rank.Key, intValue2 = rank.Value });
                     }
                 }
-                response.stone = ItemNum(player, WishTokenID);
+                response.stone = ServerState.ItemNum(player, WishTokenID);
                 response.diamond = player.diamond;
                 response.chargeTimes = player.wish.chargeTimes;
                 response.itemTimes = board.Count(player.name, request.itemId);
@@ -101,11 +96,11 @@ namespace GameServer
         /// </summary>
         private static void SoulConvert(Session session, SoulConvertRequestProto request)
         {
-            EnterGameCharProto player = Player(session);
+            EnterGameCharProto player = ServerState.Player(session);
             SoulConvertResponseProto response = new SoulConvertResponseProto();
             int price = Aptitude(request.sourceSoulId) >= Aptitude(request.targetSoulId) ? SoulPriceEqualOrLower : SoulPriceHigher;
             int cost = price * request.convertNum;
-            if (ItemNum(player, request.sourceSoulId) < request.convertNum)
+            if (ServerState.ItemNum(player, request.sourceSoulId) < request.convertNum)
             {
                 response.result = NotEnoughFragments;
             }
@@ -115,13 +110,13 @@ namespace GameServer
             }
             else
             {
-                AddItem(player, request.sourceSoulId, -request.convertNum);
-                AddItem(player, request.targetSoulId, request.convertNum);
+                ServerState.AddItem(player, request.sourceSoulId, -request.convertNum);
+                ServerState.AddItem(player, request.targetSoulId, request.convertNum);
                 player.diamond -= cost;
                 response.sourceSoulId = request.sourceSoulId;
-                response.sourceFregmentNum = ItemNum(player, request.sourceSoulId);
+                response.sourceFregmentNum = ServerState.ItemNum(player, request.sourceSoulId);
                 response.targetSoulId = request.targetSoulId;
-                response.targetFregmentNum = ItemNum(player, request.targetSoulId);
+                response.targetFregmentNum = ServerState.ItemNum(player, request.targetSoulId);
                 response.convertNum = request.convertNum;
                 response.diamond = player.diamond;
             }
@@ -136,38 +131,6 @@ namespace GameServer
                 return EquipmentConfigManger.GetEquipmentConfigForTargetCrack(fragmentID).totalAptitudeNum;
             }
             return RetinueConfigManger.GetRetinueConfigForTargetCrack(fragmentID).totalAptitude;
-        }
-
-        private static int ItemNum(EnterGameCharProto player, int itemID)
-        {
-            int num = 0;
-            if (player.items != null)
-            {
-                foreach (ItemProto item in player.items.items)
-                {
-                    if (item.id == itemID)
-                    {
-                        num += item.num;
-                    }
-                }
-            }
-            return num;
-        }
-
-        /// <summary>Adds (or with a negative count takes) items on the bag's stack of that item.</summary>
-        private static void AddItem(EnterGameCharProto player, int itemID, int count)
-        {
-            if (player.items == null)
-            {
-                player.items = new ItemsProto();
-            }
-            ItemProto stack = player.items.items.Find(item => item.id == itemID);
-            if (stack == null)
-            {
-                stack = new ItemProto { id = itemID };
-                player.items.items.Add(stack);
-            }
-            stack.num += count;
         }
     }
 
