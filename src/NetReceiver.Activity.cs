@@ -225,7 +225,7 @@ public partial class NetReceiver
         GameMain.instance.LeaveWaitServerPanel();
         if (response.result != 0)
         {
-            UIMain.Instance.PopUpSingelBtnMessageBox(LSCManager.GetLS(LSInfo.提示), ErrorCodeConfigManager.GetErrorCode(-response.result));
+            PopUpServerError(response.result, LSInfo.提示);
             return;
         }
         C_DrawActivityEquipmentResponse draw = new C_DrawActivityEquipmentResponse(response);
@@ -242,7 +242,7 @@ public partial class NetReceiver
         GameMain.instance.LeaveWaitServerPanel();
         if (response.result != 0)
         {
-            UIMain.Instance.PopUpSingelBtnMessageBox(LSCManager.GetLS(LSInfo.提示), ErrorCodeConfigManager.GetErrorCode(-response.result));
+            PopUpServerError(response.result, LSInfo.提示);
             return;
         }
         GameData.Instance.playerInfo.Diamond = response.diamond;
@@ -289,7 +289,7 @@ public partial class NetReceiver
         GameMain.instance.LeaveWaitServerPanel();
         if (response.result != 0)
         {
-            UIMain.Instance.PopUpSingelBtnMessageBox(LSCManager.GetLS(LSInfo.提示), ErrorCodeConfigManager.GetErrorCode(-response.result));
+            PopUpServerError(response.result, LSInfo.提示);
             return;
         }
         GameData.Instance.playerInfo.Diamond = response.diamond;
