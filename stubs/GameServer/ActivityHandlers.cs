@@ -689,7 +689,7 @@ namespace GameServer
                 a.usedCoupons.Add(code);
                 foreach (string text in reward.Split(','))
                 {
-                    RewardItemProto item = Reward(text);
+                    RewardItemProto item = ServerState.Reward(text);
                     ServerState.AddItem(player, item.id, item.num);
                 }
                 response.rewardStr = reward;
@@ -915,19 +915,12 @@ namespace GameServer
             }
         }
 
-        /// <summary>Reads "type:id:num".</summary>
-        private static RewardItemProto Reward(string text)
-        {
-            string[] p = text.Split(':');
-            return new RewardItemProto { type = int.Parse(p[0]), id = int.Parse(p[1]), num = int.Parse(p[2]) };
-        }
-
         private static List<ActivityItemProto> Items(string[] f, int from)
         {
             List<ActivityItemProto> items = new List<ActivityItemProto>();
             for (int i = from; i < f.Length; i++)
             {
-                RewardItemProto r = Reward(f[i]);
+                RewardItemProto r = ServerState.Reward(f[i]);
                 items.Add(new ActivityItemProto { type = r.type, id = r.id, num = r.num });
             }
             return items;
@@ -1001,7 +994,7 @@ namespace GameServer
                         ActivityRankRewardProto rankReward = new ActivityRankRewardProto { rank = int.Parse(f[3]), reward = new RewardProto() };
                         for (int i = 4; i < f.Length; i++)
                         {
-                            rankReward.reward.items.Add(Reward(f[i]));
+                            rankReward.reward.items.Add(ServerState.Reward(f[i]));
                         }
                         a.lotteries[mainId].rewards.Add(rankReward);
                         break;
@@ -1041,7 +1034,7 @@ namespace GameServer
                         };
                         for (int i = 10; i < bar; i++)
                         {
-                            achievement.reward.items.Add(Reward(f[i]));
+                            achievement.reward.items.Add(ServerState.Reward(f[i]));
                         }
                         AchievementSeriesProto series = a.achievements.Find(s => s.type == mainId);
                         if (series == null)

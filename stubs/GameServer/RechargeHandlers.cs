@@ -41,8 +41,7 @@ namespace GameServer
             {
                 for (int i = 1; i < f.Length; i++)
                 {
-                    string[] p = f[i].Split(':');
-                    firstChargeReward.Add(new RewardItemProto { type = int.Parse(p[0]), id = int.Parse(p[1]), num = int.Parse(p[2]) });
+                    firstChargeReward.Add(ServerState.Reward(f[i]));
                 }
             }
             handlers[MessageID.CLAIM_FIRST_CHARGE_REWARD] = (session, frame) => ClaimFirstChargeReward(session);

@@ -228,7 +228,7 @@ namespace GameServer
         }
 
         /// <summary>Reads a reward "type:id:num".</summary>
-        private static RewardItemProto Reward(string text)
+        public static RewardItemProto Reward(string text)
         {
             string[] p = text.Split(':');
             return new RewardItemProto { type = int.Parse(p[0]), id = int.Parse(p[1]), num = int.Parse(p[2]) };
