@@ -70,6 +70,7 @@ public class ChannelTests : InGameTest
         Assert.Equal("RestartScene", PlayerLoop.SceneName);
         Assert.Null(LoadingManager.Instance.mainSceneGO);
         Assert.False(UIStart.instance.waitingServerPanel.gameObject.activeSelf);
+        RunUntil(() => !UIStart.instance.loadingPartPanel.activeSelf);
         UIStart.instance.loginPartPanel.OnLoginBtnClick();
         RunUntil(() => LoadingManager.Instance.RecentSceneType == SCENE_TYPE.MainScene);
         Assert.Equal("Corwin", GameData.Instance.playerInfo.name);
