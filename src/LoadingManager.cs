@@ -1040,7 +1040,7 @@ public class LoadingManager : MonoBehaviour {
     }
 
     /// <summary>
-    /// Each shown model is pushed onto a history stack. PopModelStack rebuilds the top entry, so
+    /// Each shown model is pushed onto a history stack. PopModelStack drops the current entry and rebuilds the one below it, so
     /// callers can restore what was shown before a nested view.
     /// </summary>
     public void CreateModelAtModelCamera(string characterPrefabName, float YOffset)
@@ -1079,9 +1079,14 @@ public class LoadingManager : MonoBehaviour {
         {
             // Both stacks are pushed together, so they always have the same count and can be
             // popped in step.
-            string characterPrefabName = characterPrefabNameStack.Pop();
-            float YOffset = YOffsetStack.Pop();
-            CreateModelImpl(characterPrefabName, YOffset);
+            characterPrefabNameStack.Pop();
+            YOffsetStack.Pop();
+            if (characterPrefabNameStack.Count > 0)
+            {
+                string characterPrefabName = characterPrefabNameStack.Peek();
+                float YOffset = YOffsetStack.Peek();
+                CreateModelImpl(characterPrefabName, YOffset);
+            }
         }
     }
 
