@@ -296,8 +296,14 @@ public class UIStart_AssetBundle : MonoBehaviour
 
         progressBar.value = 0.0f;
         progressLabel.text = string.Empty;
-        recentProgressingFileLabel.text = string.Empty;
-        downloadSpeedLabel.text = string.Empty;
+        if (recentProgressingFileLabel != null)
+        {
+            recentProgressingFileLabel.text = string.Empty;
+        }
+        if (downloadSpeedLabel != null)
+        {
+            downloadSpeedLabel.text = string.Empty;
+        }
 
         RecentState = ABState.Decompressing;
 
