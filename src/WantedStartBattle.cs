@@ -119,6 +119,8 @@ public class WantedStartBattle : MonoBehaviour
 		}
 		
 		// update hp bar accordingly
+		mWantedBoss.curHp = result.BossInfo.curHp;
+		mWantedBoss.maxHp = result.BossInfo.maxHp;
 		SetBossBlood(
 			mWantedBoss.curHp,
 			mWantedBoss.maxHp);
