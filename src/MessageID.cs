@@ -16,7 +16,7 @@ public enum MessageID
     /// <summary>server: EnterGameCharProto, the player's whole state, after a login or a creation that entered</summary>
     ENTER_GAME_CHAR = 5,
 
-    // The activity centre and its reward screens (issue 7): 100-199.
+    // The activity centre and its reward screens: 100-199.
     /// <summary>client: no body; asks for the activity list</summary>
     ENTER_ACTIVITY = 100,
     /// <summary>server: EnterActivityResponseProto, the running activities</summary>
@@ -136,7 +136,7 @@ public enum MessageID
     /// <summary>server: SoulConvertResponseProto (result: 0 moved, below 0 an error code; both fragment counts and the diamonds after)</summary>
     SOUL_CONVERT_RESULT = 205,
 
-    // The wanted boss (issue 9): 250-299.
+    // The wanted boss: 250-299.
     /// <summary>client: WantedRefreshRequestProto (costType: 22 a refresh token, 0 100 diamonds)</summary>
     WANTED_REFRESH = 250,
     /// <summary>server: WantedRefreshResponseProto (result 0: the new wanted list, diamonds and bag changes; below 0 an error code)</summary>
@@ -190,7 +190,7 @@ public enum MessageID
     /// <summary>server: BeliefFigheEndResponseProto (the block's move result afterwards, the items won)</summary>
     BELIEF_FIGHT_END_RESULT = 309,
 
-    // Recharge, VIP, first-charge reward, month cards and stamina (issue 11): 350-399.
+    // Recharge, VIP, first-charge reward, month cards and stamina: 350-399.
     /// <summary>server, unasked: RechargeResponseProto, a diamond pack paid (the billing platform told the server) or dice bought: the player's diamonds, VIP level and experience, pack prices bought, first-charge flag</summary>
     RECHARGE_RESULT = 350,
     /// <summary>server, unasked: BuyMonthCardResponseProto, a month card paid: the card's id and the time it runs until</summary>

@@ -13,8 +13,7 @@ public class UIMain : MonoBehaviour
     static private UIMain instance;
     public static UIMain Instance { get { return instance; } }
 
-    // The screen of each UIState (GetUIStatePanel). A screen whose class is not in the build yet is
-    // a plain object here; its issue puts the typed panel field in its place.
+    // The screen of each UIState (GetUIStatePanel).
     public GameObject mainStatePanel;
     public ActivityPanel theActivityPanel;
     public WishPanel theWishPanel;

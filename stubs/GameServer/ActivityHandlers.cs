@@ -1,5 +1,5 @@
 // Stand-in for the game's game server: the handlers of the activity centre, its reward screens and
-// the achievements (issue 7). Each character gets its own activity state, made from the seed's
+// the achievements. Each character gets its own activity state, made from the seed's
 // "activity" lines the first time it asks, and every answer is computed from that state and the
 // character: a claim marks the tier taken and adds its reward to the bag, a claim not reached or
 // already taken is refused, a purchase takes its diamonds (or items), a lottery draw takes its

@@ -1,4 +1,4 @@
-// Stand-in for the game's game server: the recharge and stamina handlers (issue 11). A paid order
+// Stand-in for the game's game server: the recharge and stamina handlers. A paid order
 // comes from the billing platform, never from the client: the billing stand-in never pays, so only a
 // test's own call to Paid makes one; it then gives the pack's diamonds (double the first time at that
 // price) and VIP experience, or runs the month card, and tells the player. The first-charge reward
