@@ -149,7 +149,7 @@ namespace GameServer
         public static int Today()
         {
             DateTimeOffset now = DateTimeOffset.Now;
-            return (int)((now.ToUnixTimeMilliseconds() + (long)now.Offset.TotalMilliseconds) / 86400000L);
+            return (int)((now.ToUnixTimeMilliseconds() + (long)now.Offset.TotalMilliseconds) / GameDefine.MILSECOND_ONE_DAY);
         }
 
         /// <summary>The session's character on its server; null when it has none (or no account).</summary>
