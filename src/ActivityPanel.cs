@@ -97,7 +97,7 @@ public class ActivityPanel : MonoBehaviour
                 theCouponActivity.ApplyInfo();
                 break;
             case ActivityType.TimeLimitExchangeActivity:
-                // The exchange screen is not among the first commit's screens: its alert is seen, no more.
+                // The program has no exchange screen: its alert is seen, no more.
                 MarkAlertSeen(GameData.Instance.activityExchangeAlreadyAlertIDList, mainID);
                 break;
             default:

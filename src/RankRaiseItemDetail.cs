@@ -129,7 +129,7 @@ public class RankRaiseItemDetail : MonoBehaviour {
 		attributeLabel.text = theBonusBattleInfo.GetChineseString();
 	}
 
-	// The host's way in (no screen opens the card in the first commit): shows the card on the weapon or
+	// The host's way in (no screen opens the card): shows the card on the weapon or
 	// companion of that id the player holds.
 	public void ApplyHeldWeapon (int weaponID) {
 		gameObject.SetActive(true);

@@ -2,7 +2,7 @@ using UnityEngine;
 
 /// <summary>
 /// The tutorial's driver, kept across scenes (Instance); each scene's UI holds its own copy of the
-/// tutorial pieces, which LoadingManager binds to Instance after a load. The first commit has no
+/// tutorial pieces, which LoadingManager binds to Instance after a load. The program has no
 /// tutorial steps, so no step is ever active: the pieces stay hidden.
 /// </summary>
 public class TutorialManager : MonoBehaviour
@@ -40,7 +40,7 @@ public class TutorialManager : MonoBehaviour
 
     /// <summary>
     /// Runs the current step where a scene has nothing of its own to show; true if a step is active
-    /// (the caller then waits for it). With no steps in the first commit it clears and gives false.
+    /// (the caller then waits for it). With no steps it clears and gives false.
     /// </summary>
     public bool OnTutorialStepForEmptyStep()
     {

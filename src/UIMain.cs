@@ -87,8 +87,7 @@ public class UIMain : MonoBehaviour
         {
             FadeToUIState(UIState.RechargeState);
         }
-        // GuildBossState: the guild boss screen is not among the first commit's screens, so the
-        // main state stays.
+        // GuildBossState: the program has no guild boss screen, so the main state stays.
     }
 
     /// <summary>
