@@ -5,7 +5,7 @@ public class BattleLogic
 {
     /// <summary>
     /// The equipment's bonus: its kind's total aptitude for each rank, star (raise) and awake level
-    /// it has. isPeak asks for the peak-arena figure, which no rule sets apart yet.
+    /// it has. isPeak asks for the peak-arena figure, which no rule sets apart.
     /// </summary>
     public static BonusBattleInfo CalculateSingleEquipmentBonus(C_Weapon weapon, bool isPeak)
     {

@@ -1,5 +1,5 @@
 // Stand-in for the game's game server: the handlers of the login, character creation and entering
-// the game. A later screen adds its handlers in a file like this one: one method a MessageID,
+// the game. Each screen's handlers are in a file like this one: one method a MessageID,
 // registered in Register.
 using System;
 using System.Collections.Generic;
