@@ -60,7 +60,7 @@ public class SelfUpdateTimeLabel : MonoBehaviour
     /// <summary>The time left as shown; a part second counts as a whole one.</summary>
     private static string FormatTime(long leftMS, TimeFormatType inputFormatType)
     {
-        long leftSeconds = (leftMS + 999) / 1000;
+        long leftSeconds = (leftMS + GameDefine.MILSECOND_1SECOND - 1) / GameDefine.MILSECOND_1SECOND;
 
         // BasicVersion, the only format asked for.
         return (leftSeconds / 3600).ToString("D2") + ":" + (leftSeconds / 60 % 60).ToString("D2") + ":" + (leftSeconds % 60).ToString("D2");
