@@ -71,7 +71,7 @@ namespace UnityEngine
             else if (type == typeof(char)) WriteString(sb, value.ToString());
             else if (type.IsPrimitive) sb.Append(Convert.ToString(value, CultureInfo.InvariantCulture));
             else if (typeof(Object).IsAssignableFrom(type))
-                sb.Append("{\"instanceID\":").Append((object)value == null ? 0 : ((Object)value).GetInstanceID()).Append('}');
+                sb.Append("{\"instanceID\":").Append(value == null ? 0 : ((Object)value).GetInstanceID()).Append('}');
             else if (type.IsArray || value is IList || (value == null && type.IsGenericType))
             {
                 Type element = type.IsArray ? type.GetElementType() : type.GetGenericArguments()[0];

@@ -112,8 +112,7 @@ namespace UnityEngine
                 {
                     if (b.started || !b.isActiveAndEnabled || b.destroyed) continue;
                     b.started = true;
-                    object result = Send(b, "Start");
-                    IEnumerator routine = result as IEnumerator;
+                    IEnumerator routine = Send(b, "Start") as IEnumerator;
                     if (routine != null && b is MonoBehaviour) StartCoroutine((MonoBehaviour)b, routine);
                 }
                 foreach (Behaviour b in behaviours)
@@ -302,8 +301,7 @@ namespace UnityEngine
             GameObject go = obj as GameObject;
             if ((object)go != null)
             {
-                bool active = go.activeInHierarchy;
-                DestroyTree(go, active);
+                DestroyTree(go, go.activeInHierarchy);
                 if (go.transform.parentTransform != null) go.transform.parentTransform.children.Remove(go.transform);
                 go.transform.parentTransform = null;
                 return;
