@@ -231,7 +231,7 @@ public class ActivityTests : InGameTest
 
         fund.OnBuyFoundationBtnClicked();
         RunUntil(() => UIMain.Instance.theGeneralPopUpPanel.gameObject.activeSelf);
-        Assert.Equal(ErrorCodeConfigManager.GetErrorCode(401), UIMain.Instance.theGeneralPopUpPanel.contentLabel.text);
+        Assert.Equal(ErrorCodeConfigManager.GetErrorCode(-GameServer.ActivityHandlers.AlreadyTaken), UIMain.Instance.theGeneralPopUpPanel.contentLabel.text);
         Assert.Equal(200, Player.Diamond);
     }
 

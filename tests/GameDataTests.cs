@@ -46,13 +46,11 @@ public class GameDataTests
     [Fact]
     public void SignInRewardIsClaimableTodayOrThroughTheVipBonusOnly()
     {
-        EnterGameCharProto proto = SeededEnterGame();
-        GameData.Instance.InitPlayerInfo(proto);
+        GameData.Instance.InitPlayerInfo(SeededEnterGame());
         // Last signed yesterday: day 3 (unclaimed) is reached by today's sign-in.
         Assert.True(GameData.Instance.theSasayakiSystem.CanClaimSignInReward());
 
-        C_ContSign contSign = GameData.Instance.playerInfo.ContSign;
-        contSign.lastSignDay = ServerState.Today();
+        GameData.Instance.playerInfo.ContSign.lastSignDay = ServerState.Today();
         // Signed today: only day 2's VIP 2 bonus is left, for a VIP 2 player only.
         Assert.False(GameData.Instance.theSasayakiSystem.CanClaimSignInReward());
         GameData.Instance.playerInfo.vipLevel = 2;

@@ -77,7 +77,7 @@ public class StartChainTests : InGameTest
         Assert.Equal("Brenna", GameData.Instance.playerInfo.name);
         Assert.Equal("1:2:", PlayerPrefs.GetString("Servers"));
         // The clock took the server's time from the enter-game reply.
-        Assert.InRange(GameTimeManager.instance.Local_MS - DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(), -60000L, 60000L);
+        Assert.InRange(GameTimeManager.instance.Local_MS - DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(), -GameDefine.MILSECOND_1MINITE, GameDefine.MILSECOND_1MINITE);
     }
 
     [Fact]
@@ -133,7 +133,7 @@ public class StartChainTests : InGameTest
         UIStart start = StartAtLogin();
         start.loginPartPanel.OnLoginBtnClick();
         RunUntil(() => start.popUpPanel.contentLabel.text.Length > 0);
-        Assert.Equal(ErrorCodeConfigManager.GetErrorCode(5), start.popUpPanel.contentLabel.text);
+        Assert.Equal(ErrorCodeConfigManager.GetErrorCode(-PlayerHandlers.WrongAccountOrPassword), start.popUpPanel.contentLabel.text);
         Assert.True(start.loginPartPanel.gameObject.activeSelf);
     }
 

@@ -187,9 +187,9 @@ public class WantedTests : InGameTest
         RunUntil(() => LoadingManager.Instance.RecentSceneType == SCENE_TYPE.StageScene && BattleManager.Instance != null);
         BattleManager.Instance.EndWantedBattle(30000);
         RunUntil(() => BattleManager.Instance.theWantedBossBattlePanel.gameObject.activeSelf);
-        WantedBossDetailProto finders = ServerPlayer.wantedInfo.shareList.Find(b => b.bossId == 101);
-        Assert.Equal("Brenna", finders.killerName);
-        Assert.Equal(0, finders.curHP);
+        WantedBossDetailProto boss = ServerPlayer.wantedInfo.shareList.Find(b => b.bossId == 101);
+        Assert.Equal("Brenna", boss.killerName);
+        Assert.Equal(0, boss.curHP);
     }
 
     [Fact]
